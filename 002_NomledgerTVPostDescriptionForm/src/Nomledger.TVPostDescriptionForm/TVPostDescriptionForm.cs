@@ -6,7 +6,6 @@ using BaseWrapper;
 using FrameworkWrapper;
 using VWE.Framework.Base;
 using VWE.Framework.Base.Data;
-using ActionListProvider;
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using NomledgerWrapper;
@@ -290,6 +289,10 @@ namespace Nomledger
 
         public NomledgerWrapper.PostDescriptionAreaEnum PostAreaType
         {
+            get
+            {
+                return mPostDescriptionAreaStringList.GetEnum(PostAreaComboBox.SelectedIndex);
+            }
             set
             {
                 PostAreaComboBox.SelectedIndex = mPostDescriptionAreaStringList.GetIndex(value);

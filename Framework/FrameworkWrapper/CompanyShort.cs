@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using BaseWrapper;
+
+namespace FrameworkWrapper
+{
+	/// Kurzform einer Firma: Schlüssel und Name, wie ihn die Firmenauswahl zeigt.
+	public class CompanyShort : IDisposable
+	{
+		public CompanyShort(string objectId, string name)
+		{
+			ObjectID = objectId;
+			Name = name;
+		}
+
+		public string ObjectID { get; private set; }
+		public string Name { get; private set; }
+
+		/// Die Firmen des Datenbestands in ihrer Reihenfolge.
+		public static List<CompanyShort> GetCompanies()
+		{
+			List<CompanyShort> result = new List<CompanyShort>();
+			foreach (XElement company in DataStore.Current.GetRecords("Companies"))
+			{
+				result.Add(new CompanyShort((string)company.Attribute("ObjectID"), (string)company.Attribute("Name")));
+			}
+			return result;
+		}
+
+		public override string ToString()
+		{
+			return Name;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+}
