@@ -5,6 +5,8 @@ using FrameworkWrapper;
 using Nomledger;
 using NomledgerWrapper;
 using VarCom10;
+using VSelfservice;
+using Burkovsky.Controls;
 
 namespace Personnel
 {
@@ -12,8 +14,23 @@ namespace Personnel
 	/// der aktuellen Firma und des Menüs der Module.
 	public class TVMainForm : TVForm
 	{
-		public static readonly string[] GlobalActionNames = { "SaveAction", "BackAction", "DetailAction", "NewAction",
-			"DeleteAction", "PrintAction", "FirstAction", "PreviousAction", "NextAction", "LastAction", "ReloadAction" };
+		/// Die globalen Aktionen und was sie am Controller des aktiven Dokuments auslösen.
+		private static readonly Dictionary<string, Action<VDocumentController>> mGlobalActions = new Dictionary<string, Action<VDocumentController>>
+		{
+			{ "SaveAction", c => c.Save() },
+			{ "BackAction", c => c.NextState(StateNavigation.PREVIOUS_STATE) },
+			{ "DetailAction", c => c.NextState(StateNavigation.NEXT_STATE) },
+			{ "NewAction", c => c.Create() },
+			{ "DeleteAction", c => c.Delete() },
+			{ "PrintAction", c => c.Print() },
+			{ "FirstAction", c => c.First() },
+			{ "PreviousAction", c => c.Previous() },
+			{ "NextAction", c => c.Next() },
+			{ "LastAction", c => c.Last() },
+			{ "ReloadAction", c => c.Reload() }
+		};
+		private static readonly string[] mActionTexts = { "Speichern", "Zurück", "Detail", "Neu", "Löschen", "Drucken",
+			"Erster", "Vorheriger", "Nächster", "Letzter", "Neu laden" };
 
 		public TTntActionList ActionList1;
 		public ToolStripComboBox CompanyComboBox;
@@ -29,17 +46,23 @@ namespace Personnel
 
 			ActionList1 = new TTntActionList();
 			ActionList1.Name = "ActionList1";
-			foreach (string name in GlobalActionNames)
+			int i = 0;
+			foreach (KeyValuePair<string, Action<VDocumentController>> entry in mGlobalActions)
 			{
-				ActionList1.AddAction(name, name.Replace("Action", ""));
+				Action<VDocumentController> execute = entry.Value;
+				TTntAction action = ActionList1.AddAction(entry.Key, mActionTexts[i++]);
+				action.Enabled = false;
+				action.Execute += delegate { ExecuteOnActiveDocument(execute); };
 			}
 			Controls.Add(ActionList1);
+			MdiChildActivate += TVMainForm_MdiChildActivate;
 
 			mMenu = new MenuStrip();
 			ToolStripMenuItem file = new ToolStripMenuItem("&Datei");
 			file.DropDownItems.Add("&Beenden", null, delegate { Close(); });
 			ToolStripMenuItem modules = new ToolStripMenuItem("&Module");
 			modules.DropDownItems.Add("Fibu - Bezeichnungen", null, PostDescriptionsMenuItem_Click);
+			modules.DropDownItems.Add("Self Service", null, delegate { OpenDocument(new TVSelfserviceForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");
@@ -49,6 +72,7 @@ namespace Personnel
 			{
 				CompanyComboBox.Items.Add(company);
 			}
+			CompanyComboBox.SelectedIndexChanged += delegate { CompanyShort.SetCurrent(GetCurrentCompany()); };
 			if (CompanyComboBox.Items.Count > 0)
 			{
 				CompanyComboBox.SelectedIndex = 0;
@@ -67,6 +91,41 @@ namespace Personnel
 		public CompanyShort GetCurrentCompany()
 		{
 			return CompanyComboBox.SelectedItem as CompanyShort;
+		}
+
+		/// Öffnet ein Modul-Dokument als MDI-Kind.
+		public TVDocument OpenDocument(TVDocument document)
+		{
+			document.MdiParent = this;
+			document.Initialize();
+			document.Show();
+			document.UpdateVActions();
+			return document;
+		}
+
+		private void TVMainForm_MdiChildActivate(object sender, EventArgs e)
+		{
+			TVDocument document = ActiveMdiChild as TVDocument;
+			if (document != null)
+			{
+				document.UpdateVActions();
+			}
+			else
+			{
+				foreach (TTntAction action in ActionList1.Actions)
+				{
+					action.Enabled = false;
+				}
+			}
+		}
+
+		private void ExecuteOnActiveDocument(Action<VDocumentController> execute)
+		{
+			TVDocument document = ActiveMdiChild as TVDocument;
+			if (document != null && document.GetDocumentController() != null)
+			{
+				execute(document.GetDocumentController());
+			}
 		}
 
 		/// Öffnet die Bezeichnungsauswahl wie die Buchungserfassung und zeigt die gewählte Bezeichnung.

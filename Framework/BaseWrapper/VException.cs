@@ -8,5 +8,14 @@ namespace BaseWrapper
 		public VException(string message) : base(message)
 		{
 		}
+
+		public VException(string module, string message, int code) : base(message)
+		{
+			Module = module;
+			Code = code;
+		}
+
+		public string Module { get; private set; }
+		public int Code { get; private set; }
 	}
 }

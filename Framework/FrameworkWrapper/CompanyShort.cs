@@ -28,6 +28,19 @@ namespace FrameworkWrapper
 			return result;
 		}
 
+		private static CompanyShort mCurrent;
+
+		/// Die Firma, die im Hauptfenster gewählt ist; mit ihr öffnen die Dokumente.
+		public static CompanyShort GetCurrent()
+		{
+			return mCurrent;
+		}
+
+		public static void SetCurrent(CompanyShort company)
+		{
+			mCurrent = company;
+		}
+
 		public override string ToString()
 		{
 			return Name;

@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
+using BaseWrapper;
 
 namespace VarCom10
 {
@@ -33,8 +36,16 @@ namespace VarCom10
 		public Color RequiredColor { get; set; }
 	}
 
-	public class TVDateField : DateTimePicker
+	/// Datumsfeld (Eingabe TT.MM.JJJJ); leer ist ein leeres Datum.
+	public class TVDateField : TextBox
 	{
+		public bool Required { get; set; }
+		public Color RequiredColor { get; set; }
+
+		public VDate GetVDate()
+		{
+			return VDate.Parse(Text);
+		}
 	}
 
 	public class TVComboBox : ComboBox
@@ -91,6 +102,19 @@ namespace VarCom10
 
 	public class TVPageControl : TabControl
 	{
+		private int mOriginalIndex;
+
+		public TVPageControl()
+		{
+			HandleCreated += delegate { mOriginalIndex = SelectedIndex; };
+		}
+
+		/// Zeigt wieder die Seite, die beim Anlegen gewählt war.
+		public void InitializeOriginalState()
+		{
+			SelectedIndex = mOriginalIndex;
+		}
+
 		public TabPage ActivePage
 		{
 			get
@@ -112,6 +136,104 @@ namespace VarCom10
 			set
 			{
 				SelectedIndex = value;
+			}
+		}
+	}
+
+	/// Seiten ohne Reiter: das Dokument wählt die Seite seines Zustands.
+	public class TVPageControlWithoutTabs : TVPageControl
+	{
+		public TVPageControlWithoutTabs()
+		{
+			Appearance = TabAppearance.FlatButtons;
+			ItemSize = new Size(0, 1);
+			SizeMode = TabSizeMode.Fixed;
+		}
+	}
+
+	public class TVToolBar : ToolStrip
+	{
+		public List<string> LicensedButtons { get; set; }
+	}
+
+	/// Firmenauswahl in der Werkzeugleiste eines Dokuments.
+	public class TVCompanyComboBox : ToolStripComboBox
+	{
+		public TVCompanyComboBox()
+		{
+			DropDownStyle = ComboBoxStyle.DropDownList;
+		}
+	}
+
+	/// Verweis auf die Hilfeseite eines Formulars.
+	public class TVHelpInfo : Panel
+	{
+		public TVHelpInfo(IContainer container)
+		{
+			Visible = false;
+			container.Add(this);
+		}
+
+		public string HelpFile { get; set; }
+		public string HelpPage { get; set; }
+	}
+
+	public delegate void ButtonClickEventHandler(object sender);
+	public delegate void ChangeEventHandler(object sender);
+	public delegate void PanelExitEventHandler(object sender);
+
+	/// Eingabefeld mit Knopf (Suche, Dateiauswahl): OnButtonClick beim Knopf, OnEditChange bei jeder
+	/// Änderung, OnPanelExit beim Verlassen.
+	public class TVEditPanel : UserControl
+	{
+		private TextBox mEdit = new TextBox();
+		private Button mButton = new Button();
+
+		public event ButtonClickEventHandler OnButtonClick;
+		public event ChangeEventHandler OnEditChange;
+		public event PanelExitEventHandler OnPanelExit;
+
+		public TVEditPanel()
+		{
+			mButton.Text = "...";
+			mButton.Dock = DockStyle.Right;
+			mButton.Width = 24;
+			mButton.TabStop = false;
+			mEdit.Dock = DockStyle.Fill;
+			Controls.Add(mEdit);
+			Controls.Add(mButton);
+			Height = 21;
+			mButton.Click += delegate { if (OnButtonClick != null) OnButtonClick(this); };
+			mEdit.TextChanged += delegate { if (OnEditChange != null) OnEditChange(this); };
+			Leave += delegate { if (OnPanelExit != null) OnPanelExit(this); };
+		}
+
+		public Bitmap Bitmap { get; set; }
+		public bool Required { get; set; }
+		public Color RequiredColor { get; set; }
+
+		public int MaxLength
+		{
+			get
+			{
+				return mEdit.MaxLength;
+			}
+			set
+			{
+				mEdit.MaxLength = value;
+			}
+		}
+
+		[Browsable(true)]
+		public override string Text
+		{
+			get
+			{
+				return mEdit.Text;
+			}
+			set
+			{
+				mEdit.Text = value;
 			}
 		}
 	}

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BaseWrapper;
+using Burkovsky.Controls;
 
 namespace VarCom10
 {
@@ -72,6 +73,11 @@ namespace VarCom10
 		public static void ShowException(VException ex)
 		{
 			MessageBox.Show(ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+
+		public static void ShowMessage(string message)
+		{
+			MessageBox.Show(message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 	}
 }

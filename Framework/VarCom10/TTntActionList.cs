@@ -1,24 +1,11 @@
-using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Windows.Forms;
+using Burkovsky.Controls;
 
 namespace VarCom10
 {
-	/// Eine benannte Aktion; die Dokumente binden ihre Knöpfe an die Aktionen des Hauptfensters.
-	public class TTntAction : Component
-	{
-		public string Name { get; set; }
-		public string Caption { get; set; }
-		public bool Enabled { get; set; }
-		public TTntActionList ActionList { get; set; }
-	}
-
 	/// Liste der Aktionen eines Formulars; unsichtbar, NetHelpers.FindActionByName findet sie unter den Controls.
-	public class TTntActionList : Control, ISupportInitialize
+	public class TTntActionList : ActionListProvider, ISupportInitialize
 	{
-		private List<TTntAction> mActions = new List<TTntAction>();
-
 		public TTntActionList()
 		{
 			Visible = false;
@@ -29,21 +16,13 @@ namespace VarCom10
 			container.Add(this);
 		}
 
-		public List<TTntAction> Actions
-		{
-			get
-			{
-				return mActions;
-			}
-		}
-
-		public TTntAction AddAction(string name, string caption)
+		public TTntAction AddAction(string name, string text)
 		{
 			TTntAction action = new TTntAction();
 			action.Name = name;
-			action.Caption = caption;
+			action.Text = text;
 			action.ActionList = this;
-			mActions.Add(action);
+			Actions.Add(action);
 			return action;
 		}
 

@@ -1,15 +1,11 @@
 using System;
 using VarCom10;
 using BaseWrapper;
-using VFrameworkStringLists;
 using System.IO;
-using PersonnelReportsStringLists;
 using PersonnelGui;
 using PReportsWrapper;
 using PersonnelBosEEWrapper;
-using PersonnelWrapper;
 using System.Windows.Forms;
-using PersonnelGlobalWrapper;
 using PComponents;
 
 namespace VSelfservice {
@@ -27,6 +23,36 @@ namespace VSelfservice {
         private String mOidDokumentNotMM;
         private string mDokumentMMVEditPanelText;
         private String mOidDokumentMM;
+
+        public SelfserviceListState(TVSelfserviceListFrame frame, SelfserviceController controller, SelfserviceListState state) {
+            mFrame = frame;
+            mController = controller;
+            mDocumentController = controller;
+            mGrid = frame.Grid;
+            mGrid.SetState(this);
+            mFrame.SetState(this);
+        }
+
+        public void SearchDocumentMM(bool mustShow, string text) {
+            mOidDokumentMM = SearchDocument(mustShow, true, text, mFrame.FOidDocumentMMVEditPanel);
+            mOidDokumentNotMM = null;
+        }
+
+        public void SearchDocumentNotMM(bool mustShow, string text) {
+            mOidDokumentNotMM = SearchDocument(mustShow, false, text, mFrame.FOidDocumentNotMMVEditPanel);
+            mOidDokumentMM = null;
+        }
+
+        private String SearchDocument(bool mustShow, bool repeated, string text, TVEditPanel panel) {
+            using (PForms.TPSelfserviceDocumentSearchForm dlg = new PForms.TPSelfserviceDocumentSearchForm()) {
+                if (dlg.ShowDocuments(mustShow, repeated, text) == DialogResult.OK && dlg.GetSelected() != null) {
+                    panel.Text = dlg.GetSelected().GetName();
+                    return dlg.GetSelected().GetObjectID();
+                }
+            }
+            panel.Text = "";
+            return null;
+        }
 
         private void ReleaseReferences() {
             mFrame.SetState(null);

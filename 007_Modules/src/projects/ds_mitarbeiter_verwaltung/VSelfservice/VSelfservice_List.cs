@@ -400,8 +400,8 @@ namespace VSelfservice {
 			this.DestinationFileVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
 			this.DestinationFileVEditPanel.Size = new System.Drawing.Size(436, 21);
 			this.DestinationFileVEditPanel.TabIndex = 3;
-			this.DestinationFileVEditPanel.OnButtonClick += new PComponents.ButtonClickEventHandler(this.DestinationFileVEditPanel_OnButtonClick);
-			this.DestinationFileVEditPanel.OnEditChange += new PComponents.ChangeEventHandler(this.Change);
+			this.DestinationFileVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.DestinationFileVEditPanel_OnButtonClick);
+			this.DestinationFileVEditPanel.OnEditChange += new ChangeEventHandler(this.Change);
 			this.DestinationFileVEditPanel.Leave += new System.EventHandler(this.DestinationFile_Leave);
 			// 
 			// ServerClientVLabel
@@ -538,9 +538,9 @@ namespace VSelfservice {
 			this.FOidDocumentNotMMVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
 			this.FOidDocumentNotMMVEditPanel.Size = new System.Drawing.Size(436, 21);
 			this.FOidDocumentNotMMVEditPanel.TabIndex = 6;
-			this.FOidDocumentNotMMVEditPanel.OnPanelExit += new PComponents.PanelExitEventHandler(this.FOidDocumentNotMMVEditPanel_OnPanelExit);
-			this.FOidDocumentNotMMVEditPanel.OnButtonClick += new PComponents.ButtonClickEventHandler(this.FOidDocumentNotMMVEditPanel_OnButtonClick);
-			this.FOidDocumentNotMMVEditPanel.OnEditChange += new PComponents.ChangeEventHandler(this.Change);
+			this.FOidDocumentNotMMVEditPanel.OnPanelExit += new PanelExitEventHandler(this.FOidDocumentNotMMVEditPanel_OnPanelExit);
+			this.FOidDocumentNotMMVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.FOidDocumentNotMMVEditPanel_OnButtonClick);
+			this.FOidDocumentNotMMVEditPanel.OnEditChange += new ChangeEventHandler(this.Change);
 			// 
 			// FOidDocumentMMVEditPanel
 			// 
@@ -553,9 +553,9 @@ namespace VSelfservice {
 			this.FOidDocumentMMVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
 			this.FOidDocumentMMVEditPanel.Size = new System.Drawing.Size(436, 21);
 			this.FOidDocumentMMVEditPanel.TabIndex = 7;
-			this.FOidDocumentMMVEditPanel.OnPanelExit += new PComponents.PanelExitEventHandler(this.FOidDocumentMMVEditPanel_OnPanelExit);
-			this.FOidDocumentMMVEditPanel.OnButtonClick += new PComponents.ButtonClickEventHandler(this.FOidDocumentMMVEditPanel_OnButtonClick);
-			this.FOidDocumentMMVEditPanel.OnEditChange += new PComponents.ChangeEventHandler(this.Change);
+			this.FOidDocumentMMVEditPanel.OnPanelExit += new PanelExitEventHandler(this.FOidDocumentMMVEditPanel_OnPanelExit);
+			this.FOidDocumentMMVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.FOidDocumentMMVEditPanel_OnButtonClick);
+			this.FOidDocumentMMVEditPanel.OnEditChange += new ChangeEventHandler(this.Change);
 			// 
 			// FForValidDateVDateField
 			// 
@@ -681,8 +681,8 @@ namespace VSelfservice {
 			this.FDestinationFileVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
 			this.FDestinationFileVEditPanel.Size = new System.Drawing.Size(436, 21);
 			this.FDestinationFileVEditPanel.TabIndex = 3;
-			this.FDestinationFileVEditPanel.OnButtonClick += new PComponents.ButtonClickEventHandler(this.FDestinationFileVEditPanel_OnButtonClick);
-			this.FDestinationFileVEditPanel.OnEditChange += new PComponents.ChangeEventHandler(this.Change);
+			this.FDestinationFileVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.FDestinationFileVEditPanel_OnButtonClick);
+			this.FDestinationFileVEditPanel.OnEditChange += new ChangeEventHandler(this.Change);
 			this.FDestinationFileVEditPanel.Leave += new System.EventHandler(this.FDestinationFile_Leave);
 			// 
 			// FKindOfUploadVLabel

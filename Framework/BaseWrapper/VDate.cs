@@ -1,0 +1,55 @@
+using System;
+using System.Globalization;
+
+namespace BaseWrapper
+{
+	/// Ein Datum der Geschäftsobjekte; new VDate() ist das leere Datum.
+	public class VDate : IDisposable
+	{
+		private DateTime? mDate;
+
+		public VDate()
+		{
+		}
+
+		public VDate(DateTime date)
+		{
+			mDate = date.Date;
+		}
+
+		/// Liest TT.MM.JJJJ (oder JJJJ-MM-TT); leerer Text ergibt das leere Datum.
+		public static VDate Parse(string text)
+		{
+			if (string.IsNullOrEmpty(text) || text.Trim().Length == 0)
+			{
+				return new VDate();
+			}
+			DateTime date;
+			if (!DateTime.TryParseExact(text.Trim(), new[] { "dd.MM.yyyy", "d.M.yyyy", "yyyy-MM-dd" },
+				CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+			{
+				throw new VException("BaseWrapper", "Ungültiges Datum: " + text, 0);
+			}
+			return new VDate(date);
+		}
+
+		public bool IsEmpty()
+		{
+			return !mDate.HasValue;
+		}
+
+		public DateTime GetDateTime()
+		{
+			return mDate.Value;
+		}
+
+		public override string ToString()
+		{
+			return mDate.HasValue ? mDate.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) : "";
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using VarCom10;
+
+namespace PersonnelGui
+{
+	/// Art einer Liste eines Zustands.
+	public enum StateType
+	{
+		LIST,
+		CALLBACK_LIST
+	}
+
+	/// Der Dokument-Controller der Personal-Module.
+	public class VPDocumentController : VDocumentController
+	{
+		public VPDocumentController(TVDocument document) : base(document)
+		{
+		}
+	}
+}
