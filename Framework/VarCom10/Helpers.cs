@@ -68,16 +68,47 @@ namespace VarCom10
 		}
 	}
 
-	public static class TVMessageForm
+	/// Meldungsfenster des Programms: zeigt eine Meldung oder einen Fehler modal mit OK.
+	public class TVMessageForm : TVForm
 	{
+		public Label MessageLabel;
+
+		private TVMessageForm(string caption, string message)
+		{
+			Text = caption;
+			StartPosition = FormStartPosition.CenterParent;
+			MinimizeBox = false;
+			MaximizeBox = false;
+			AutoSize = true;
+			AutoSizeMode = AutoSizeMode.GrowAndShrink;
+			MessageLabel = new Label();
+			MessageLabel.Text = message;
+			MessageLabel.AutoSize = true;
+			MessageLabel.MaximumSize = new System.Drawing.Size(500, 0);
+			MessageLabel.Location = new System.Drawing.Point(12, 12);
+			Button ok = new Button();
+			ok.Text = "OK";
+			ok.DialogResult = DialogResult.OK;
+			ok.Location = new System.Drawing.Point(12, MessageLabel.PreferredHeight + 24);
+			Controls.Add(MessageLabel);
+			Controls.Add(ok);
+			AcceptButton = ok;
+		}
+
 		public static void ShowException(VException ex)
 		{
-			MessageBox.Show(ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			using (TVMessageForm form = new TVMessageForm("Fehler", ex.Message))
+			{
+				form.ShowDialog();
+			}
 		}
 
 		public static void ShowMessage(string message)
 		{
-			MessageBox.Show(message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			using (TVMessageForm form = new TVMessageForm("Information", message))
+			{
+				form.ShowDialog();
+			}
 		}
 	}
 }
