@@ -174,7 +174,7 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
-		public void SeveralServerFilesNeedAWildcard()
+		public void OtherKindsAndTheWildcardRule()
 		{
 			File.WriteAllText(Path.Combine(mServerFolder, "Lohn_1002.pdf"), "L1002");
 			mFrame.VPageControl1.SelectedIndex = 1;
@@ -193,6 +193,14 @@ namespace Personnel.Tests
 			Raise(mFrame.FDestinationFileVEdit, "OnLeave");
 			Click(mDoc.PrintButton);
 			Assert.StartsWith("Lohn_1002.pdf|Arbeitsvertrag|", File.ReadAllText(Path.Combine(mPortal, "C1", "1002", "inbox.txt")));
+
+			string client = Path.Combine(mServerFolder, "Zeugnis_1001.pdf");
+			File.WriteAllText(client, "Z1001");
+			mFrame.FKindOfUploadVComboBox.SelectedIndex = 3;
+			mFrame.FDestinationFileVEditPanel.Text = client;
+			Raise(mFrame.FDestinationFileVEditPanel, "OnLeave");
+			Click(mDoc.PrintButton);
+			Assert.Equal("Z1001", File.ReadAllText(Path.Combine(mPortal, "C1", "1001", "Zeugnis_1001.pdf")));
 		}
 
 		[Fact]

@@ -590,6 +590,7 @@ namespace VSelfservice {
 			this.FSaveFileNameVEdit.Location = new System.Drawing.Point(238, 90);
 			this.FSaveFileNameVEdit.Name = "FSaveFileNameVEdit";
 			this.FSaveFileNameVEdit.Required = true;
+			this.FSaveFileNameVEdit.TextChanged += new System.EventHandler(this.Change);
 			this.FSaveFileNameVEdit.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
 			this.FSaveFileNameVEdit.Size = new System.Drawing.Size(436, 21);
 			this.FSaveFileNameVEdit.TabIndex = 4;
