@@ -17,6 +17,24 @@ namespace BaseWrapper
 			mDate = date.Date;
 		}
 
+		/// Das größte Datum ("bis auf Weiteres").
+		public static readonly VDate MAXDATE = new VDate(new DateTime(9999, 12, 31));
+
+		public VDate(VDate other)
+		{
+			mDate = other == null ? null : other.mDate;
+		}
+
+		public VDate AddDay(int days)
+		{
+			return IsEmpty() ? new VDate() : new VDate(mDate.Value.AddDays(days));
+		}
+
+		public int CompareTo(VDate other)
+		{
+			return Nullable.Compare(mDate, other.mDate);
+		}
+
 		/// Liest TT.MM.JJJJ (oder JJJJ-MM-TT); leerer Text ergibt das leere Datum.
 		public static VDate Parse(string text)
 		{

@@ -6,7 +6,7 @@ namespace PersonnelGui
 	public enum StateType
 	{
 		LIST,
-		CALLBACK_LIST
+		ALL
 	}
 
 	/// Der Dokument-Controller der Personal-Module.

@@ -20,6 +20,7 @@ namespace VarCom10
 
 	public class TVCheckBox : CheckBox
 	{
+		public Label VLabel { get; set; }
 	}
 
 	public class TVLabel : Label
@@ -46,6 +47,11 @@ namespace VarCom10
 		{
 			return VDate.Parse(Text);
 		}
+
+		public void SetDate(VDate date)
+		{
+			Text = date == null ? "" : date.ToString();
+		}
 	}
 
 	public class TVComboBox : ComboBox
@@ -57,7 +63,26 @@ namespace VarCom10
 		public int OldIndex { get; set; }
 		public bool Required { get; set; }
 		public Color RequiredColor { get; set; }
-		public object VItems { get; set; }
+		private object mVItems;
+
+		/// Die Stringliste, deren Texte die Einträge sind.
+		public object VItems
+		{
+			get
+			{
+				return mVItems;
+			}
+			set
+			{
+				mVItems = value;
+				TTntStringList list = value as TTntStringList;
+				if (list != null)
+				{
+					Items.Clear();
+					Items.AddRange(list.Strings.ToArray());
+				}
+			}
+		}
 
 		public int ItemIndex
 		{
@@ -92,6 +117,24 @@ namespace VarCom10
 		public TVNumberField()
 		{
 			TextAlign = HorizontalAlignment.Right;
+		}
+
+		public int GetInt()
+		{
+			int value;
+			return int.TryParse(Text.Replace(".", "").Trim(), out value) ? value : 0;
+		}
+
+		public decimal GetFixed()
+		{
+			decimal value;
+			return decimal.TryParse(Text.Replace(".", "").Replace(",", ".").Trim(), System.Globalization.NumberStyles.Number,
+				System.Globalization.CultureInfo.InvariantCulture, out value) ? value : 0m;
+		}
+
+		public void SetFixed(decimal value)
+		{
+			Text = value == 0m && !ShowZero ? "" : value.ToString("N" + DecimalPlaces, System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
 		}
 
 		public void SetInt(int value)

@@ -73,7 +73,11 @@ namespace VarCom10
 	{
 		public Label MessageLabel;
 
-		private TVMessageForm(string caption, string message)
+		private TVMessageForm(string caption, string message) : this(caption, message, false)
+		{
+		}
+
+		private TVMessageForm(string caption, string message, bool question)
 		{
 			Text = caption;
 			StartPosition = FormStartPosition.CenterParent;
@@ -87,12 +91,30 @@ namespace VarCom10
 			MessageLabel.MaximumSize = new System.Drawing.Size(500, 0);
 			MessageLabel.Location = new System.Drawing.Point(12, 12);
 			Button ok = new Button();
-			ok.Text = "OK";
-			ok.DialogResult = DialogResult.OK;
+			ok.Text = question ? "Ja" : "OK";
+			ok.DialogResult = question ? DialogResult.Yes : DialogResult.OK;
 			ok.Location = new System.Drawing.Point(12, MessageLabel.PreferredHeight + 24);
 			Controls.Add(MessageLabel);
 			Controls.Add(ok);
 			AcceptButton = ok;
+			if (question)
+			{
+				Button no = new Button();
+				no.Text = "Nein";
+				no.DialogResult = DialogResult.No;
+				no.Location = new System.Drawing.Point(96, ok.Top);
+				Controls.Add(no);
+				CancelButton = no;
+			}
+		}
+
+		/// Fragt mit Ja/Nein.
+		public static DialogResult ShowQuestion(string message)
+		{
+			using (TVMessageForm form = new TVMessageForm("Frage", message, true))
+			{
+				return form.ShowDialog();
+			}
 		}
 
 		public static void ShowException(VException ex)

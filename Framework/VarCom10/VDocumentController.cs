@@ -42,13 +42,17 @@ namespace VarCom10
 		{
 			mState = state;
 			mDocument.SetActivePageIndex(state.GetPageIndex());
-			state.Activate();
+			state.Initialize();
 			UpdateActions();
 		}
 
 		/// Der Zustand neben dem aktuellen in der Richtung (StateNavigation), oder null.
 		public VState GetNeighbourState(int direction)
 		{
+			if (mState != null && mState.GetState(direction) != null)
+			{
+				return mState.GetState(direction);
+			}
 			int index = mStates.IndexOf(mState) + direction;
 			return index >= 0 && index < mStates.Count ? mStates[index] : null;
 		}
@@ -222,6 +226,11 @@ namespace VarCom10
 				ShowException(e);
 			}
 			UpdateActions();
+		}
+
+		public TVDocument GetVDocument()
+		{
+			return mDocument;
 		}
 
 		public void ShowException(VException e)

@@ -9,9 +9,13 @@ namespace VarCom10
 	{
 	}
 
-	/// Was ein Zustand seinen Nachbarn bietet: die gewählten Objekte (Liste -> Detail).
+	/// Was ein Listenzustand seinen Nachbarn bietet: das gewählte Objekt und die Position (Liste -> Detail).
 	public interface DataSource<T, TData>
 	{
+		T GetSelected();
+		int GetPosition();
+		void SetPosition(int pos);
+		int GetCount();
 	}
 
 	/// Ein Zustand eines Dokuments: eine Seite mit ihren Daten und den Antworten auf die Aktionsabfragen.
@@ -20,6 +24,7 @@ namespace VarCom10
 		protected VDocumentController mDocumentController;
 		private int mPageIndex;
 		private bool mPrinting;
+		private Dictionary<int, VState> mNeighbours = new Dictionary<int, VState>();
 
 		public VDocumentController GetController()
 		{
@@ -36,8 +41,25 @@ namespace VarCom10
 			return mPageIndex;
 		}
 
-		/// Wird aufgerufen, wenn der Zustand der aktuelle wird.
-		public virtual void Activate()
+		/// Der Nachbarzustand in der Richtung (StateNavigation).
+		public void AddState(int direction, VState state)
+		{
+			mNeighbours[direction] = state;
+		}
+
+		public VState GetState(int direction)
+		{
+			VState state;
+			return mNeighbours.TryGetValue(direction, out state) ? state : null;
+		}
+
+		public bool IsCurrentState()
+		{
+			return mDocumentController != null && mDocumentController.GetState() == this;
+		}
+
+		/// Zeigt die Daten des Zustands; der Controller ruft es, wenn der Zustand der aktuelle wird.
+		public virtual void Initialize()
 		{
 		}
 
@@ -191,26 +213,49 @@ namespace VarCom10
 		}
 	}
 
-	/// Ein Listenzustand: die Objekte (mBos), die gewählte Zeile (mPos) und das Grid, das sie zeigt.
-	public abstract class VListState<T, TData> : VState
+	/// Basis der Listenzustände: das Grid fragt sie nach Formatierung, Editierbarkeit und Eingaben.
+	public abstract class VBaseListState : VState
 	{
-		protected List<T> mBos = new List<T>();
-		protected int mPos;
 		protected VStateGrid mGrid;
+		protected int mPos;
+		protected bool mChanged;
 
 		public abstract void FillData();
 
 		public abstract void RetrieveData();
 
-		public void ClearBos()
+		public virtual VCellFormatter GridGetCellFormatter(int col, int row)
 		{
-			mBos.Clear();
-			mPos = 0;
-			if (mGrid != null)
-			{
-				mGrid.Rows.Clear();
-			}
+			return null;
 		}
+
+		public virtual bool GridIsCellEditable(int col, int row)
+		{
+			return false;
+		}
+
+		/// Nach einer Eingabe in einer Zelle; value kann geändert, valid auf false gesetzt werden.
+		public virtual void GridEditorExit(int col, int row, ref string value, ref bool valid)
+		{
+		}
+
+		/// Das Grid meldet eine geänderte Zelle.
+		public void GridCellChanged(int row)
+		{
+			mPos = row;
+			mChanged = true;
+			mDocumentController.UpdateActions();
+		}
+
+		/// Das Grid meldet die gewählte Zeile.
+		public virtual void GridRowSelected(int row)
+		{
+			mPos = row;
+			mDocumentController.UpdateActions();
+		}
+
+		/// Die Anzahl der Objekte der Liste.
+		protected abstract int GetBoCount();
 
 		public override bool IsFirstItem()
 		{
@@ -219,15 +264,15 @@ namespace VarCom10
 
 		public override bool IsLastItem()
 		{
-			return mPos >= mBos.Count - 1;
+			return mPos >= GetBoCount() - 1;
 		}
 
-		private void MoveTo(int pos)
+		protected void MoveTo(int pos)
 		{
 			mPos = pos;
-			if (mGrid != null && pos < mGrid.RowCount && mGrid.ColumnCount > 0)
+			if (mGrid != null)
 			{
-				mGrid.CurrentCell = mGrid.Rows[pos].Cells[0];
+				mGrid.SelectRow(pos);
 			}
 		}
 
@@ -243,12 +288,33 @@ namespace VarCom10
 
 		public override void Next()
 		{
-			MoveTo(Math.Min(mPos + 1, Math.Max(mBos.Count - 1, 0)));
+			MoveTo(Math.Min(mPos + 1, Math.Max(GetBoCount() - 1, 0)));
 		}
 
 		public override void Last()
 		{
-			MoveTo(Math.Max(mBos.Count - 1, 0));
+			MoveTo(Math.Max(GetBoCount() - 1, 0));
+		}
+	}
+
+	/// Ein Listenzustand: die Objekte (mBos), die gewählte Zeile (mPos) und das Grid, das sie zeigt.
+	public abstract class VListState<T, TData> : VBaseListState
+	{
+		protected List<T> mBos = new List<T>();
+
+		public void ClearBos()
+		{
+			mBos.Clear();
+			mPos = 0;
+			if (mGrid != null)
+			{
+				mGrid.RowsCount = 0;
+			}
+		}
+
+		protected override int GetBoCount()
+		{
+			return mBos.Count;
 		}
 	}
 }
