@@ -6,6 +6,7 @@ using Nomledger;
 using NomledgerWrapper;
 using VarCom10;
 using VSelfservice;
+using VWithDrawal;
 using Burkovsky.Controls;
 
 namespace Personnel
@@ -63,6 +64,7 @@ namespace Personnel
 			ToolStripMenuItem modules = new ToolStripMenuItem("&Module");
 			modules.DropDownItems.Add("Fibu - Bezeichnungen", null, PostDescriptionsMenuItem_Click);
 			modules.DropDownItems.Add("Self Service", null, delegate { OpenDocument(new TVSelfserviceForm()); });
+			modules.DropDownItems.Add("Austritt", null, delegate { OpenDocument(new TVWithDrawalForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

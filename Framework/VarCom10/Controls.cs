@@ -48,9 +48,18 @@ namespace VarCom10
 			return VDate.Parse(Text);
 		}
 
+		private string mShownText = "";
+
 		public void SetDate(VDate date)
 		{
 			Text = date == null ? "" : date.ToString();
+			mShownText = Text;
+		}
+
+		/// Hat der Benutzer das Datum seit SetDate geändert?
+		public bool IsChanged()
+		{
+			return Text != mShownText;
 		}
 	}
 
@@ -267,6 +276,8 @@ namespace VarCom10
 			}
 		}
 
+		private string mShownText = "";
+
 		[Browsable(true)]
 		public override string Text
 		{
@@ -277,7 +288,14 @@ namespace VarCom10
 			set
 			{
 				mEdit.Text = value;
+				mShownText = mEdit.Text;
 			}
+		}
+
+		/// Hat der Benutzer den Text geändert, seit das Programm ihn gesetzt hat?
+		public bool IsChanged()
+		{
+			return mEdit.Text != mShownText;
 		}
 	}
 }

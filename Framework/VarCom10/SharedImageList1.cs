@@ -31,13 +31,18 @@ namespace VarCom10
 			}
 		}
 
-		public override ForwardSoftware.Windows.Forms.SharedImageLists GetSharedImageLists()
+		protected override ForwardSoftware.Windows.Forms.SharedImageLists GetSharedInstance()
 		{
 			if (mShared == null)
 			{
 				mShared = new SharedImageList1();
 			}
 			return mShared;
+		}
+
+		public new SharedImageList1 GetSharedImageLists()
+		{
+			return (SharedImageList1)GetSharedInstance();
 		}
 	}
 }

@@ -16,6 +16,7 @@ namespace Burkovsky.Controls
 		public string Category { get; set; }
 		public bool Checked { get; set; }
 		public string ID { get; set; }
+		public int ImageIndex { get; set; }
 		public Keys ShortcutKeys { get; set; }
 		public string Text { get; set; }
 		public string ToolTipText { get; set; }

@@ -18,7 +18,12 @@ namespace ForwardSoftware.Windows.Forms
 		}
 
 		/// The one shared instance of the derived class, which holds the lists.
-		public abstract SharedImageLists GetSharedImageLists();
+		public SharedImageLists GetSharedImageLists()
+		{
+			return GetSharedInstance();
+		}
+
+		protected abstract SharedImageLists GetSharedInstance();
 
 		/// A new image list owned by the container, with the images of the shared list.
 		public ImageList NewImageList(IContainer container, ImageList shared)

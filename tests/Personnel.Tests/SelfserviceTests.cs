@@ -99,7 +99,7 @@ namespace Personnel.Tests
 			Assert.Equal("Neu laden", mDoc.ReloadToolButton.Text);
 			Assert.True(mDoc.ReloadToolButton.Enabled);
 			Assert.False(mDoc.PrintButton.Enabled);
-			Assert.Equal(new[] { "1001  Müller, Anna", "1002  Schmidt, Peter", "1003  Weber, Julia" },
+			Assert.Equal(new[] { "1001  Müller, Anna", "1002  Schmidt, Peter", "1003  Weber, Julia", "1004  Koch, Lena", "1005  Richter, Jonas", "1006  Klein, Miriam" },
 				mFrame.PReportFilterPanel1.EmployeeListBox.Items.Cast<string>());
 		}
 
@@ -108,7 +108,8 @@ namespace Personnel.Tests
 		{
 			Check(0);
 			mDoc.FirmaComboBox.SelectedIndex = 1;
-			Assert.Equal(new[] { "2001  Fischer, Klaus", "2002  Wagner, Sabine" }, mFrame.PReportFilterPanel1.EmployeeListBox.Items.Cast<string>());
+			Assert.Equal(new[] { "2001  Fischer, Klaus", "2002  Wagner, Sabine", "2003  Schröder, Paul", "2004  Neumann, Laura" },
+				mFrame.PReportFilterPanel1.EmployeeListBox.Items.Cast<string>());
 			Assert.Empty(mFrame.PReportFilterPanel1.EmployeeListBox.CheckedIndices.Cast<int>());
 		}
 
@@ -209,7 +210,7 @@ namespace Personnel.Tests
 			Check(1);
 			Click(mDoc.ReloadToolButton);
 			Assert.Empty(mFrame.PReportFilterPanel1.EmployeeListBox.CheckedIndices.Cast<int>());
-			Assert.Equal(3, mFrame.PReportFilterPanel1.EmployeeListBox.Items.Count);
+			Assert.Equal(6, mFrame.PReportFilterPanel1.EmployeeListBox.Items.Count);
 			Assert.False(Action("NewAction").Enabled);
 			Assert.False(Action("DeleteAction").Enabled);
 			Assert.False(Action("SaveAction").Enabled);

@@ -9,7 +9,6 @@ using PersonnelGui;
 using PersonnelGlobalWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelWrapper;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 
 namespace VWithDrawal
 {
@@ -60,6 +59,20 @@ namespace VWithDrawal
 		private PersonInChargeStringList mPersonInCharge1StringList;
 		private PersonInChargeStringList mPersonInCharge2StringList;
 		private ListDisplayOfEmployeeEnumStringList mListDisplayStringListForFilter;
+
+		public WithDrawalCBListState(TVWithDrawalCBListFrame frame, WithDrawalController controller, DataSource<EEEmployment, EmptyData> dataSource)
+			: base(controller, dataSource)
+		{
+			mFrame = frame;
+			mController = controller;
+			mDataSource = dataSource;
+			mGrid = frame.Grid;
+			mStringList = new TTntStringList("", "Bitte das Austrittsdatum arbeitsrechtlich eingeben.");
+			mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+			mFrame.ListDisplayForFilterVComboBox.VItems = mListDisplayStringListForFilter;
+			mFrame.ListDisplayForFilterVComboBox.SelectedIndex = mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ActiveOnly);
+			mFrame.PlantVComboBox.SetCompany(controller.GetCurrentCompany().ObjectID);
+		}
 
 		private void ReleaseResources()
 		{
@@ -297,6 +310,7 @@ namespace VWithDrawal
 				eEEmployment100.SetValidFrom(mGrid.GetCellValueAsVDate(mGridVal_From, mPos));
 				
 				mController.SetmVDate(new VDate(mGrid.GetCellValueAsVDate(mGridVal_From, mPos)));
+				mController.SetOid(eEEmployment100.GetRoot().GetObjectID());
 				
 				employment100.SetDateOfWithDrawal(mGrid.GetCellValueAsVDate(mGridDateOfWithDrawal, mPos));
 				employment100.SetDateOfWithDrawalSI(mGrid.GetCellValueAsVDate(mGridDateOfWithDrawalSI, mPos));

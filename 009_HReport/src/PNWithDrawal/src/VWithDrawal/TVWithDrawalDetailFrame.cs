@@ -130,7 +130,7 @@ namespace VWithDrawal
       this.PTopPanel1.TabIndex = 0;
       this.PTopPanel1.TopLabel = null;
       this.PTopPanel1.TopLabelVisible = false;
-      this.PTopPanel1.Type = PComponents.TopPanelValues.tpvDate100Days;
+      this.PTopPanel1.Type = PComponents.TopPanelValues.PROCESSING;
       this.PTopPanel1.VDateLabel = null;
       this.PTopPanel1.OnChange += new System.EventHandler(this.Change);
       // 
@@ -672,7 +672,7 @@ namespace VWithDrawal
         (OidWithDrawalReasonVEditPanel.Text.Length > 0) && 
         (OidWithDrawalReasonVEditPanel.IsChanged()))
       {
-        mState.SearchDesignations(false, OidWithDrawalReasonVEditPanel.Text, TypeOfDesignationEnum.odWithDrawal);
+        mState.SearchDesignations(false, OidWithDrawalReasonVEditPanel.Text, TypeOfDesignationEnum.WithDrawalReason);
       }
     }
 
@@ -680,7 +680,7 @@ namespace VWithDrawal
     {
       if(mState != null)
       {
-        mState.SearchDesignations(true, OidWithDrawalReasonVEditPanel.Text, TypeOfDesignationEnum.odWithDrawal);
+        mState.SearchDesignations(true, OidWithDrawalReasonVEditPanel.Text, TypeOfDesignationEnum.WithDrawalReason);
       }
     }
 
@@ -694,7 +694,7 @@ namespace VWithDrawal
         (OidDsmRgnReasonVEditPanel.Text.Length > 0) && 
         (OidDsmRgnReasonVEditPanel.IsChanged()))
       {
-        mState.SearchDesignations(false, OidDsmRgnReasonVEditPanel.Text, TypeOfDesignationEnum.odDsmRgn);
+        mState.SearchDesignations(false, OidDsmRgnReasonVEditPanel.Text, TypeOfDesignationEnum.DsmRgnReason);
       }
     }
 
@@ -715,7 +715,7 @@ namespace VWithDrawal
     {
       if(mState != null)
       {
-        mState.SearchDesignations(true, OidDsmRgnReasonVEditPanel.Text, TypeOfDesignationEnum.odDsmRgn);
+        mState.SearchDesignations(true, OidDsmRgnReasonVEditPanel.Text, TypeOfDesignationEnum.DsmRgnReason);
       }
     }
     protected WithDrawalDetailState mState;

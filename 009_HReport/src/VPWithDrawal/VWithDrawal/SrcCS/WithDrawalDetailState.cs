@@ -113,6 +113,52 @@ namespace VWithDrawal
 
         private string mOidWithDrawalReason;
 
+        public WithDrawalDetailState(TVWithDrawalDetailFrame frame, WithDrawalController controller, DataSource<EEEmployment, EmptyData> navigator)
+            : base(controller, navigator)
+        {
+            mFrame = frame;
+            mController = controller;
+            mEmployeeShort = new EmployeeShort();
+            mEmployment = new Employment();
+            mStringList = new TTntStringList("", "", "Soll der Austritt widerrufen werden?");
+            mFrame.InsolvencyDsmRgnReasonVComboBox.VItems = controller.GetInsolvencyDsmRgnReasonEnumStringList();
+            mFrame.DsmRgnOnPartOfVComboBox.VItems = controller.GetDsmRgnOnPartOfEnumStringList();
+            mFrame.SetState(this);
+        }
+
+        ///<summary>
+        ///Sucht den Kündigungs- oder Austrittsgrund zum Code (mit Dialog, wenn mustShow oder nicht eindeutig).
+        ///</summary>
+        public void SearchDesignations(bool mustShow, string code, TypeOfDesignationEnum type)
+        {
+            using (TPDesignationSearchForm dlg = new TPDesignationSearchForm())
+            {
+                if (dlg.ShowDesignations(mustShow, mController.GetCurrentCompany().ObjectID, type, code) != DialogResult.OK || dlg.GetSelected() == null)
+                {
+                    return;
+                }
+                Designation designation = dlg.GetSelected();
+                if (type == TypeOfDesignationEnum.DsmRgnReason)
+                {
+                    mOidDsmRgnReason = designation.GetObjectID();
+                    mFrame.OidDsmRgnReasonVEditPanel.Text = designation.GetDesignationRoot().GetDesignation();
+                    ((TextBox)mFrame.OidDsmRgnReasonVEdit).Text = designation.GetDesignationTP().GetLongDescription();
+                }
+                else
+                {
+                    mOidWithDrawalReason = designation.GetObjectID();
+                    mFrame.OidWithDrawalReasonVEditPanel.Text = designation.GetDesignationRoot().GetDesignation();
+                    ((TextBox)mFrame.OidWithDrawalReasonVEdit).Text = designation.GetDesignationTP().GetLongDescription();
+                }
+                EnableSave();
+            }
+        }
+
+        public override void SaveImpl()
+        {
+            mBo.WithDrawal();
+        }
+
         private void dx()
         {
             if (mStringList is IDisposable disposable)
@@ -370,6 +416,7 @@ namespace VWithDrawal
         protected override void EmployeeCopyAssignments()
         {
             mEmployment.Assign((BWBoInterface)(object)mBo.GetEmployment());
+            mEmployeeShort.Assign((BWBoInterface)(object)mBo.GetRoot());
         }
 
         [HandleProcessCorruptedStateExceptions]

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using BaseWrapper;
+
+namespace PersonnelCompassignmentWrapper
+{
+	/// Ein Betrieb einer Firma (Tabelle "Plants": ObjectID, Company, PlantKey, Name).
+	public class PPlantFoundation : IDisposable
+	{
+		private XElement mRecord;
+
+		private PPlantFoundation(XElement record)
+		{
+			mRecord = record;
+		}
+
+		public string GetObjectID()
+		{
+			return (string)mRecord.Attribute("ObjectID") ?? "";
+		}
+
+		public PPlant GetPlant()
+		{
+			return new PPlant((string)mRecord.Attribute("PlantKey") ?? "", (string)mRecord.Attribute("Name") ?? "");
+		}
+
+		public static PPlantFoundation GetObjectFromObjectId(string oid, VDate effectiveFrom, VDate validFrom)
+		{
+			foreach (XElement record in DataStore.Current.GetRecords("Plants"))
+			{
+				if ((string)record.Attribute("ObjectID") == oid)
+				{
+					return new PPlantFoundation(record);
+				}
+			}
+			throw new VException("PersonnelCompassignmentWrapper", "Der Betrieb " + oid + " ist nicht vorhanden.", 0);
+		}
+
+		/// Die Betriebe der Firma (alle Firmen bei null oder ""), nach Betriebsschlüssel.
+		public static List<PPlantFoundation> GetPlants(string oidCompany)
+		{
+			List<PPlantFoundation> result = new List<PPlantFoundation>();
+			foreach (XElement record in DataStore.Current.GetRecords("Plants"))
+			{
+				if (string.IsNullOrEmpty(oidCompany) || (string)record.Attribute("Company") == oidCompany)
+				{
+					result.Add(new PPlantFoundation(record));
+				}
+			}
+			result.Sort(delegate(PPlantFoundation a, PPlantFoundation b) { return string.CompareOrdinal(a.GetPlant().GetPlantKey(), b.GetPlant().GetPlantKey()); });
+			return result;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Die Angaben eines Betriebs: Schlüssel und Name.
+	public class PPlant : IDisposable
+	{
+		private string mPlantKey;
+		private string mName;
+
+		public PPlant(string plantKey, string name)
+		{
+			mPlantKey = plantKey;
+			mName = name;
+		}
+
+		public string GetPlantKey()
+		{
+			return mPlantKey;
+		}
+
+		public string GetName()
+		{
+			return mName;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+}
