@@ -99,6 +99,7 @@ namespace Personnel
 		public TVDocument OpenDocument(TVDocument document)
 		{
 			document.MdiParent = this;
+			document.WindowState = FormWindowState.Maximized;
 			document.Initialize();
 			document.Show();
 			document.UpdateVActions();
