@@ -2,77 +2,34 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Burkovsky.Controls;
-using VarCom10;
 using VSelfservice;
 using Xunit;
 
 namespace Personnel.Tests
 {
 	/// Die Dokumentübergabe an den Self Service (007), geöffnet aus dem Menü des Hauptfensters.
-	public class SelfserviceTests : IDisposable
+	public class SelfserviceTests : ModuleTest
 	{
-		private TVMainForm mMain;
 		private TVSelfserviceForm mDoc;
 		private TVSelfserviceListFrame mFrame;
 		private string mPortal;
 		private string mServerFolder;
-		private List<string> mMessages = new List<string>();
 
 		public SelfserviceTests()
 		{
-			StoreFixture.OpenCopy();
 			mPortal = Path.Combine(Path.GetTempPath(), "portal-" + Guid.NewGuid().ToString("N"));
 			SelfservicePortal.Portal.Folder = mPortal;
 			mServerFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "var", "test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(mServerFolder);
-			mMain = new TVMainForm();
-			mMain.Show();
-			((ToolStripMenuItem)mMain.MainMenuStrip.Items[1]).DropDownItems[1].PerformClick();
-			mDoc = mMain.MdiChildren.OfType<TVSelfserviceForm>().Single();
+			mDoc = Open<TVSelfserviceForm>("Self Service");
 			mFrame = mDoc.VSelfserviceListFrame1;
-			Application.DoEvents();
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
-			mMain.Close();
-			mMain.Dispose();
+			base.Dispose();
 			Directory.Delete(mServerFolder, true);
-		}
-
-		private TTntAction Action(string name)
-		{
-			return NetHelpers.FindActionByName(mMain, name);
-		}
-
-		/// Klickt den Knopf; Meldungen, die dabei modal erscheinen, werden gelesen und geschlossen.
-		private void Click(ToolStripItem button)
-		{
-			Timer timer = new Timer();
-			timer.Interval = 50;
-			timer.Tick += delegate
-			{
-				foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-				{
-					if (form != mMain && form != mDoc)
-					{
-						mMessages.Add(((TVMessageForm)form).MessageLabel.Text);
-						form.Close();
-					}
-				}
-			};
-			timer.Start();
-			button.PerformClick();
-			timer.Dispose();
-			Application.DoEvents();
-		}
-
-		private static void Raise(Control control, string method)
-		{
-			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
 		private void Check(params int[] indices)
