@@ -32,3 +32,29 @@ namespace BaseWrapper
 		int GetMaxHits();
 	}
 }
+
+namespace BaseWrapper
+{
+	public delegate void FinishHandler(int result);
+
+	/// Basis der Abfrageergebnisse, die in Portionen abgeholt werden: meldet mit EventFinish, dass alles abgeholt ist.
+	public class VCallbackBase
+	{
+		public event FinishHandler EventFinish;
+
+		/// Hört jemand auf das Ende?
+		public bool HasFinishListeners()
+		{
+			return EventFinish != null;
+		}
+
+		/// Meldet das Ende (result = Anzahl der gelieferten Objekte).
+		public void Finish(int result)
+		{
+			if (EventFinish != null)
+			{
+				EventFinish(result);
+			}
+		}
+	}
+}

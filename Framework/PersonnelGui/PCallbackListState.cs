@@ -200,13 +200,23 @@ namespace PersonnelGui
 			}
 		}
 
+		/// Das Laden ist zu Ende: die Zeile wählen und Finished() melden, über das Ende-Ereignis
+		/// der Abfrage, wenn der Zustand darauf hört, sonst direkt.
 		private void Complete()
 		{
 			mPos = 0;
 			SetmPos();
 			SetGridFormat();
 			MoveTo(mPos);
-			Finished();
+			VCallbackBase callback = mCallback as VCallbackBase;
+			if (callback != null && callback.HasFinishListeners())
+			{
+				callback.Finish(mBos.Count);
+			}
+			else
+			{
+				Finished();
+			}
 		}
 
 		/// Übernimmt die Eingaben der gewählten Zeile, prüft und speichert sie, und lädt die Liste neu.

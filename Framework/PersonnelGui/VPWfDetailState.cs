@@ -2,29 +2,15 @@ using VarCom10;
 
 namespace PersonnelGui
 {
-	/// Ein Detailzustand: zeigt das Objekt, das sein Navigator (die Liste) gewählt hat, nimmt Änderungen an
-	/// (EnableSave) und speichert sie; Erster/Vorheriger/Nächster/Letzter blättern im Navigator.
-	public abstract class VPWfDetailState<TBo, TData> : VState
+	/// Ein Detailzustand, der Änderungen annimmt (EnableSave) und speichert.
+	public abstract class VPWfDetailState<TBo, TData> : VDetailState<TBo, TData>
 		where TBo : class
 	{
-		protected TBo mBo;
 		protected bool mChanged;
-		private DataSource<TBo, TData> mNavigator;
 
-		protected VPWfDetailState(VDocumentController controller, DataSource<TBo, TData> navigator)
+		protected VPWfDetailState(VDocumentController controller, DataSource<TBo, TData> navigator) : base(controller, navigator)
 		{
-			mDocumentController = controller;
-			mNavigator = navigator;
 		}
-
-		public void SetNavigator(DataSource<TBo, TData> navigator)
-		{
-			mNavigator = navigator;
-		}
-
-		public abstract void FillData();
-
-		public abstract void RetrieveData();
 
 		public virtual void CheckValues()
 		{
@@ -41,7 +27,7 @@ namespace PersonnelGui
 
 		public override void Initialize()
 		{
-			mBo = mNavigator.GetSelected();
+			mBo = mDataSource.GetSelected();
 			if (mBo != null)
 			{
 				EmployeeCopyAssignments();
@@ -68,42 +54,6 @@ namespace PersonnelGui
 			CheckValues();
 			SaveImpl();
 			Initialize();
-		}
-
-		public override bool IsFirstItem()
-		{
-			return mNavigator.GetPosition() <= 0;
-		}
-
-		public override bool IsLastItem()
-		{
-			return mNavigator.GetPosition() >= mNavigator.GetCount() - 1;
-		}
-
-		private void MoveTo(int pos)
-		{
-			mNavigator.SetPosition(pos);
-			Initialize();
-		}
-
-		public override void First()
-		{
-			MoveTo(0);
-		}
-
-		public override void Previous()
-		{
-			MoveTo(System.Math.Max(mNavigator.GetPosition() - 1, 0));
-		}
-
-		public override void Next()
-		{
-			MoveTo(System.Math.Min(mNavigator.GetPosition() + 1, mNavigator.GetCount() - 1));
-		}
-
-		public override void Last()
-		{
-			MoveTo(mNavigator.GetCount() - 1);
 		}
 	}
 }

@@ -5,9 +5,119 @@ using BaseWrapper;
 
 namespace VarCom10
 {
-	/// Das Grid der Module.
+	public delegate void OnCanEditCellEvent(object sender, int col, int row, ref bool canEdit);
+	public delegate void OnFormatCellEvent(int col, int row, ref VCellFormatter formatter);
+
+	/// Das Grid der Module. Ohne Zustand fragt es seine Ereignisse nach Formatierung und Editierbarkeit.
 	public class VGrid : DataGridView
 	{
+		public event OnCanEditCellEvent OnCanEditCell;
+		public event OnFormatCellEvent VOnFormatCell;
+
+		public VGrid()
+		{
+			AllowUserToAddRows = false;
+			AllowUserToDeleteRows = false;
+		}
+
+		protected virtual VCellFormatter GetFormatter(int col, int row)
+		{
+			VCellFormatter formatter = null;
+			if (VOnFormatCell != null)
+			{
+				VOnFormatCell(col, row, ref formatter);
+			}
+			return formatter ?? new VCellFormatter();
+		}
+
+		protected virtual bool CanEditCell(int col, int row)
+		{
+			bool canEdit = false;
+			if (OnCanEditCell != null)
+			{
+				OnCanEditCell(this, col, row, ref canEdit);
+			}
+			return canEdit;
+		}
+
+		public void SetCellValue(int col, int row, object value)
+		{
+			if (row >= RowCount)
+			{
+				RowsCount = row + 1;
+			}
+			Rows[row].Cells[col].Value = GetFormatter(col, row).Format(value);
+		}
+
+		public string GetCellValueAsString(int col, int row)
+		{
+			object value = Rows[row].Cells[col].Value;
+			return value == null ? "" : value.ToString().Trim();
+		}
+
+		public VDate GetCellValueAsVDate(int col, int row)
+		{
+			return VDate.Parse(GetCellValueAsString(col, row));
+		}
+
+		public bool GetCellValueAsBool(int col, int row)
+		{
+			return GetCellValueAsString(col, row).Length > 0;
+		}
+
+		/// Leert das Grid bis auf eine Zeile; AppendRow hängt eine an.
+		public void Empty()
+		{
+			RowsCount = 0;
+			RowsCount = 1;
+		}
+
+		public void AppendRow()
+		{
+			RowsCount = RowCount + 1;
+		}
+
+		public int GetRowCount()
+		{
+			return RowCount;
+		}
+
+		public int GetColumnCount()
+		{
+			return ColumnCount;
+		}
+
+		public int DataToCellColumnIndex(int col)
+		{
+			return col;
+		}
+
+		public int DataToCellRowIndex(int row)
+		{
+			return row;
+		}
+
+		public int CellToDataColumnIndex(int col)
+		{
+			return col;
+		}
+
+		public int CellToDataRowIndex(int row)
+		{
+			return row;
+		}
+
+		public bool IsRowIndexValid(int row)
+		{
+			return row >= 0 && row < RowCount;
+		}
+
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		{
+			e.Cancel = !CanEditCell(e.ColumnIndex, e.RowIndex) || GetFormatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter;
+			EditorMode = !e.Cancel;
+			base.OnCellBeginEdit(e);
+		}
 		public string AdditionalExcelInfo { get; set; }
 		public bool AdvanceOnEnter { get; set; }
 		public StringCollection ColumnHidden { get; set; }
@@ -47,46 +157,32 @@ namespace VarCom10
 	{
 		private VBaseListState mState;
 
-		public VStateGrid()
-		{
-			AllowUserToAddRows = false;
-			AllowUserToDeleteRows = false;
-		}
-
 		public void SetState(VBaseListState state)
 		{
 			mState = state;
 		}
 
-		private VCellFormatter GetFormatter(int col, int row)
+		protected override VCellFormatter GetFormatter(int col, int row)
 		{
 			VCellFormatter formatter = mState != null ? mState.GridGetCellFormatter(col, row) : null;
 			return formatter ?? new VCellFormatter();
 		}
 
-		public void SetCellValue(int col, int row, object value)
+		protected override bool CanEditCell(int col, int row)
 		{
-			if (row >= RowCount)
+			return mState != null && mState.GridIsCellEditable(col, row);
+		}
+
+		/// Ein Klick in eine editierbare Ja/Nein-Zelle schaltet sie um.
+		protected override void OnCellClick(DataGridViewCellEventArgs e)
+		{
+			base.OnCellClick(e);
+			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && CanEditCell(e.ColumnIndex, e.RowIndex)
+				&& GetFormatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter)
 			{
-				RowsCount = row + 1;
+				SetCellValue(e.ColumnIndex, e.RowIndex, !GetCellValueAsBool(e.ColumnIndex, e.RowIndex));
+				mState.GridCellChanged(e.ColumnIndex, e.RowIndex);
 			}
-			Rows[row].Cells[col].Value = GetFormatter(col, row).Format(value);
-		}
-
-		public string GetCellValueAsString(int col, int row)
-		{
-			object value = Rows[row].Cells[col].Value;
-			return value == null ? "" : value.ToString().Trim();
-		}
-
-		public VDate GetCellValueAsVDate(int col, int row)
-		{
-			return VDate.Parse(GetCellValueAsString(col, row));
-		}
-
-		public bool GetCellValueAsBool(int col, int row)
-		{
-			return GetCellValueAsString(col, row).Length > 0;
 		}
 
 		/// Beendet eine laufende Eingabe und übernimmt sie.
@@ -119,28 +215,6 @@ namespace VarCom10
 			Columns[col].Visible = false;
 		}
 
-		public int CellToDataColumnIndex(int col)
-		{
-			return col;
-		}
-
-		public int CellToDataRowIndex(int row)
-		{
-			return row;
-		}
-
-		public bool IsRowIndexValid(int row)
-		{
-			return row >= 0 && row < RowCount;
-		}
-
-		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
-		{
-			e.Cancel = mState == null || !mState.GridIsCellEditable(e.ColumnIndex, e.RowIndex);
-			EditorMode = !e.Cancel;
-			base.OnCellBeginEdit(e);
-		}
-
 		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
 		{
 			if (mState != null && IsCurrentCellInEditMode)
@@ -162,7 +236,7 @@ namespace VarCom10
 			base.OnCellEndEdit(e);
 			if (mState != null)
 			{
-				mState.GridCellChanged(e.RowIndex);
+				mState.GridCellChanged(e.ColumnIndex, e.RowIndex);
 			}
 		}
 
@@ -179,6 +253,19 @@ namespace VarCom10
 	/// Formatiert die Werte einer Zelle für die Anzeige und prüft Eingaben.
 	public class VCellFormatter
 	{
+		private bool mInputRequired;
+
+		/// Muss die Zelle bei einer Eingabe einen Wert haben?
+		public void SetInputRequired(bool required)
+		{
+			mInputRequired = required;
+		}
+
+		protected bool IsMissing(string text)
+		{
+			return mInputRequired && text.Trim().Length == 0;
+		}
+
 		public virtual string Format(object value)
 		{
 			return value == null ? "" : value.ToString();
@@ -186,7 +273,7 @@ namespace VarCom10
 
 		public virtual bool IsValid(string text)
 		{
-			return true;
+			return !IsMissing(text);
 		}
 	}
 
@@ -206,7 +293,7 @@ namespace VarCom10
 			try
 			{
 				VDate.Parse(text);
-				return true;
+				return !IsMissing(text);
 			}
 			catch (VException)
 			{
@@ -230,6 +317,11 @@ namespace VarCom10
 
 	/// Ein Stammdatenschlüssel, der zur Auskunft angezeigt wird.
 	public class VDetailCellFormatter : VCellFormatter
+	{
+	}
+
+	/// Eine Zahl, zu der es eine Auskunft gibt (z. B. die Personalnummer).
+	public class VIntDetailCellFormatter : VIntCellFormatter
 	{
 	}
 }

@@ -21,9 +21,19 @@ namespace VarCom10
 	/// Fragen an den Benutzer.
 	public static class TVMessageDialog
 	{
-		public static DialogResult MessageDlg(string message, MessageBoxIcon icon, MessageBoxButtons buttons, int helpContext)
+		public static DialogResult MessageDlg(string message, MessageBoxIcon icon, MessageBoxButtons buttons, MessageBoxDefaultButton defaultButton)
 		{
+			if (buttons == MessageBoxButtons.OK)
+			{
+				TVMessageForm.ShowMessage(message);
+				return DialogResult.OK;
+			}
 			return TVMessageForm.ShowQuestion(message);
+		}
+
+		public static void ShowMessage(string message)
+		{
+			TVMessageForm.ShowMessage(message);
 		}
 	}
 }

@@ -228,6 +228,26 @@ namespace VarCom10
 			UpdateActions();
 		}
 
+		private object mBoInterface;
+		private VDate mVDate = new VDate();
+
+		/// Das Objekt, das das Dokument gerade zeigt.
+		public void SetBoInterface(object bo)
+		{
+			mBoInterface = bo;
+		}
+
+		/// Der Stichtag, mit dem das Dokument arbeitet (nach einem Speichern das Datum der Änderung).
+		public VDate GetmVDate()
+		{
+			return mVDate;
+		}
+
+		public void SetmVDate(VDate date)
+		{
+			mVDate = date;
+		}
+
 		public TVDocument GetVDocument()
 		{
 			return mDocument;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using BaseWrapper;
 
 namespace VarCom10
@@ -18,12 +19,62 @@ namespace VarCom10
 		int GetCount();
 	}
 
+	/// Führt die Druckaufträge eines Zustands aus und meldet ihr Ergebnis.
+	public class VPrintHelper
+	{
+		private VState mState;
+		private VDocumentController mController;
+		private bool mPrinting;
+
+		public VPrintHelper(VState state, VDocumentController controller)
+		{
+			mState = state;
+			mController = controller;
+		}
+
+		public bool IsPrinting()
+		{
+			return mPrinting;
+		}
+
+		/// Holt den Druckauftrag des Zustands, führt ihn aus und zeigt seine Meldung.
+		public void Print()
+		{
+			VPrintCallback callback = mState.GetPrintCallback();
+			if (callback == null)
+			{
+				return;
+			}
+			mPrinting = true;
+			try
+			{
+				TVMessageForm.ShowMessage(callback.Execute());
+			}
+			catch (VException e)
+			{
+				mController.ShowException(e);
+			}
+			finally
+			{
+				mPrinting = false;
+			}
+		}
+	}
+
+	/// Platzhalter, wenn ein Zustand kein Objekt gewählt hat.
+	public class EmptyBoInterface : BWBoInterface
+	{
+		public void Dispose()
+		{
+		}
+	}
+
 	/// Ein Zustand eines Dokuments: eine Seite mit ihren Daten und den Antworten auf die Aktionsabfragen.
 	public abstract class VState : IDisposable
 	{
 		protected VDocumentController mDocumentController;
 		private int mPageIndex;
-		private bool mPrinting;
+		private VPrintHelper mPrintHelper;
 		private Dictionary<int, VState> mNeighbours = new Dictionary<int, VState>();
 
 		public VDocumentController GetController()
@@ -174,33 +225,30 @@ namespace VarCom10
 			return null;
 		}
 
-		/// Holt den Druckauftrag des Zustands, führt ihn aus und meldet sein Ergebnis.
+		/// Führt den Druckauftrag des Zustands aus (über seinen VPrintHelper).
 		public virtual void Print()
 		{
-			VPrintCallback callback = GetPrintCallback();
-			if (callback == null)
+			GetPrintHelper().Print();
+		}
+
+		public void SetPrintHelper(VPrintHelper printHelper)
+		{
+			mPrintHelper = printHelper;
+		}
+
+		private VPrintHelper GetPrintHelper()
+		{
+			if (mPrintHelper == null)
 			{
-				return;
+				mPrintHelper = new VPrintHelper(this, mDocumentController);
 			}
-			mPrinting = true;
-			try
-			{
-				TVMessageForm.ShowMessage(callback.Execute());
-			}
-			catch (VException e)
-			{
-				mDocumentController.ShowException(e);
-			}
-			finally
-			{
-				mPrinting = false;
-			}
+			return mPrintHelper;
 		}
 
 		/// Läuft gerade ein Druckauftrag, den der Benutzer anhalten könnte?
 		public bool IsPrintStopActionEnabled()
 		{
-			return mPrinting;
+			return mPrintHelper != null && mPrintHelper.IsPrinting();
 		}
 
 		public void Dispose()
@@ -239,11 +287,17 @@ namespace VarCom10
 		{
 		}
 
+		/// Nach einer geänderten Zelle.
+		public virtual void GridDataChanged(int col, int row)
+		{
+		}
+
 		/// Das Grid meldet eine geänderte Zelle.
-		public void GridCellChanged(int row)
+		public void GridCellChanged(int col, int row)
 		{
 			mPos = row;
 			mChanged = true;
+			GridDataChanged(col, row);
 			mDocumentController.UpdateActions();
 		}
 
@@ -297,10 +351,13 @@ namespace VarCom10
 		}
 	}
 
-	/// Ein Listenzustand: die Objekte (mBos), die gewählte Zeile (mPos) und das Grid, das sie zeigt.
-	public abstract class VListState<T, TData> : VBaseListState
+	/// Ein Listenzustand: die Objekte (mBos), die gewählte Zeile (mPos) und das Grid, das sie zeigt;
+	/// er ist der Navigator seines Detailzustands.
+	public abstract class VListState<T, TData> : VBaseListState, DataSource<T, TData>
+		where T : class
 	{
 		protected List<T> mBos = new List<T>();
+		private bool mAskDelete;
 
 		public void ClearBos()
 		{
@@ -315,6 +372,123 @@ namespace VarCom10
 		protected override int GetBoCount()
 		{
 			return mBos.Count;
+		}
+
+		public bool IsValid()
+		{
+			return mBos != null && mPos >= 0 && mPos < mBos.Count;
+		}
+
+		public T GetSelected()
+		{
+			return IsValid() ? mBos[mPos] : null;
+		}
+
+		public int GetPosition()
+		{
+			return mPos;
+		}
+
+		public void SetPosition(int pos)
+		{
+			MoveTo(pos);
+		}
+
+		public int GetCount()
+		{
+			return mBos == null ? 0 : mBos.Count;
+		}
+
+		/// Lädt die Liste (neu).
+		public void Load()
+		{
+			Reload();
+		}
+
+		/// Soll Löschen vorher nachfragen?
+		public void SetAskDelete(bool ask)
+		{
+			mAskDelete = ask;
+		}
+
+		public bool ShouldDelete()
+		{
+			return !mAskDelete || TVMessageForm.ShowQuestion("Sollen die markierten Datensätze gelöscht werden?") == DialogResult.Yes;
+		}
+	}
+
+	/// Ein Detailzustand: zeigt das Objekt, das sein Navigator (der Listenzustand) gewählt hat;
+	/// Erster/Vorheriger/Nächster/Letzter blättern im Navigator.
+	public abstract class VDetailState<TBo, TData> : VState
+		where TBo : class
+	{
+		protected TBo mBo;
+		protected DataSource<TBo, TData> mDataSource;
+
+		protected VDetailState(VDocumentController controller, DataSource<TBo, TData> dataSource)
+		{
+			mDocumentController = controller;
+			mDataSource = dataSource;
+		}
+
+		public void SetNavigator(DataSource<TBo, TData> navigator)
+		{
+			mDataSource = navigator;
+		}
+
+		public abstract void FillData();
+
+		public abstract void RetrieveData();
+
+		public bool IsValid()
+		{
+			return mBo != null;
+		}
+
+		public override void Initialize()
+		{
+			mBo = mDataSource.GetSelected();
+			if (mBo != null)
+			{
+				FillData();
+			}
+			mDocumentController.UpdateActions();
+		}
+
+		public override bool IsFirstItem()
+		{
+			return mDataSource.GetPosition() <= 0;
+		}
+
+		public override bool IsLastItem()
+		{
+			return mDataSource.GetPosition() >= mDataSource.GetCount() - 1;
+		}
+
+		private void MoveTo(int pos)
+		{
+			mDataSource.SetPosition(pos);
+			Initialize();
+		}
+
+		public override void First()
+		{
+			MoveTo(0);
+		}
+
+		public override void Previous()
+		{
+			MoveTo(Math.Max(mDataSource.GetPosition() - 1, 0));
+		}
+
+		public override void Next()
+		{
+			MoveTo(Math.Min(mDataSource.GetPosition() + 1, mDataSource.GetCount() - 1));
+		}
+
+		public override void Last()
+		{
+			MoveTo(mDataSource.GetCount() - 1);
 		}
 	}
 }

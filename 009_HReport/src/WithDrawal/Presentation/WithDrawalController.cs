@@ -9,7 +9,6 @@ namespace VWithDrawal
 	/// Der Controller von "Mitarbeiter - Austritt": Liste der Beschäftigungen und Detail des Austritts.
 	public class WithDrawalController : VPDocumentController
 	{
-		private VDate mVDate = new VDate();
 		private string mOid = "";
 		private InsolvencyDsmRgnReasonEnumStringList mInsolvencyDsmRgnReasonEnumStringList = new InsolvencyDsmRgnReasonEnumStringList();
 		private DsmRgnOnPartOfEnumStringList mDsmRgnOnPartOfEnumStringList = new DsmRgnOnPartOfEnumStringList();
@@ -33,12 +32,6 @@ namespace VWithDrawal
 		public static void GetSortierung(ref Sortierung sortierung)
 		{
 			sortierung = new Sortierung();
-		}
-
-		/// Das Datum, ab dem die zuletzt gespeicherte Änderung gilt.
-		public void SetmVDate(VDate date)
-		{
-			mVDate = date;
 		}
 
 		/// Der Mitarbeiter der zuletzt gespeicherten Änderung; nach dem Neuladen wird seine Zeile gewählt.
