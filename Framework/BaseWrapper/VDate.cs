@@ -30,6 +30,18 @@ namespace BaseWrapper
 			return IsEmpty() ? new VDate() : new VDate(mDate.Value.AddDays(days));
 		}
 
+		/// Der letzte Tag des Monats dieses Datums.
+		public VDate GetLastDayOfMonth()
+		{
+			return IsEmpty() ? new VDate() : new VDate(new DateTime(mDate.Value.Year, mDate.Value.Month, DateTime.DaysInMonth(mDate.Value.Year, mDate.Value.Month)));
+		}
+
+		/// Gleich (als Methode, wie die Module sie rufen): beide leer oder derselbe Tag.
+		public bool op_Equality(VDate other)
+		{
+			return other != null && mDate == other.mDate;
+		}
+
 		public int CompareTo(VDate other)
 		{
 			return Nullable.Compare(mDate, other.mDate);

@@ -1,72 +1,38 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using PReportsWrapper;
-using VarCom10;
 
 namespace PForms
 {
 	/// Auswahl einer Self-Service-Dokumentart mit oder ohne wiederholte Ausgabe.
-	public class TPSelfserviceDocumentSearchForm : TVForm
+	public class TPSelfserviceDocumentSearchForm : TPSelectionForm
 	{
-		public ListBox DocumentListBox;
-		public Button OkButton;
 		private List<SelfserviceDocumentType> mDocuments;
 
-		public TPSelfserviceDocumentSearchForm()
+		public TPSelfserviceDocumentSearchForm() : base("SelfserviceDocumentSearchForm", "Dokumentart auswählen")
 		{
-			ID = "SelfserviceDocumentSearchForm";
-			Text = "Dokumentart auswählen";
-			Size = new System.Drawing.Size(360, 300);
-			StartPosition = FormStartPosition.CenterParent;
-			DocumentListBox = new ListBox();
-			DocumentListBox.Dock = DockStyle.Fill;
-			DocumentListBox.DoubleClick += delegate { if (DocumentListBox.SelectedIndex >= 0) DialogResult = DialogResult.OK; };
-			Panel buttons = new Panel();
-			buttons.Dock = DockStyle.Bottom;
-			buttons.Height = 32;
-			OkButton = new Button();
-			OkButton.Text = "OK";
-			OkButton.DialogResult = DialogResult.OK;
-			OkButton.Location = new System.Drawing.Point(180, 4);
-			Button cancel = new Button();
-			cancel.Text = "Abbrechen";
-			cancel.DialogResult = DialogResult.Cancel;
-			cancel.Location = new System.Drawing.Point(262, 4);
-			buttons.Controls.Add(OkButton);
-			buttons.Controls.Add(cancel);
-			Controls.Add(DocumentListBox);
-			Controls.Add(buttons);
-			AcceptButton = OkButton;
-			CancelButton = cancel;
-			DocumentListBox.SelectedIndexChanged += delegate { OkButton.Enabled = DocumentListBox.SelectedIndex >= 0; };
 		}
 
-		/// Sucht die Dokumentarten, deren Name mit text beginnt. Ohne mustShow gilt ein einziger Treffer
-		/// ohne Dialog; sonst zeigt der Dialog die Treffer (alle der Art, wenn keiner passt).
+		/// Die Dokumentarten, deren Name mit text beginnt (alle der Art, wenn keine passt).
 		public DialogResult ShowDocuments(bool mustShow, bool repeated, string text)
 		{
 			mDocuments = SelfserviceDocumentType.GetDocumentTypes(repeated, text);
-			if (!mustShow && mDocuments.Count == 1)
-			{
-				DocumentListBox.Items.Add(mDocuments[0].GetName());
-				DocumentListBox.SelectedIndex = 0;
-				return DialogResult.OK;
-			}
 			if (mDocuments.Count == 0)
 			{
+				mustShow = true;
 				mDocuments = SelfserviceDocumentType.GetDocumentTypes(repeated, "");
 			}
+			List<string> items = new List<string>();
 			foreach (SelfserviceDocumentType document in mDocuments)
 			{
-				DocumentListBox.Items.Add(document.GetName());
+				items.Add(document.GetName());
 			}
-			OkButton.Enabled = false;
-			return ShowDialog();
+			return ShowSelection(mustShow, items);
 		}
 
 		public SelfserviceDocumentType GetSelected()
 		{
-			return DocumentListBox.SelectedIndex >= 0 ? mDocuments[DocumentListBox.SelectedIndex] : null;
+			return GetSelectedIndex() >= 0 ? mDocuments[GetSelectedIndex()] : null;
 		}
 	}
 }

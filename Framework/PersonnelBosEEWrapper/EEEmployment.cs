@@ -107,6 +107,13 @@ namespace PersonnelBosEEWrapper
 		}
 
 		/// Das Datum, ab dem die nächste gespeicherte Version gilt (zunächst das der aktuellen Version).
+		/// Das Datum, ab dem die gespeicherte aktuelle Fassung gilt (unabhängig von SetValidFrom).
+		public VDate GetInternalValidFrom()
+		{
+			XElement version = GetCurrentVersion(mOidEmployee);
+			return version == null ? new VDate() : XmlValues.GetDate(version, "ValidFrom");
+		}
+
 		public VDate GetValidFrom()
 		{
 			return new VDate(mValidFrom);

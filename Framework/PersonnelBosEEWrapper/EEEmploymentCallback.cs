@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace PersonnelBosEEWrapper
 {
 	/// Das Ergebnis einer Abfrage der Beschäftigungen; die Liste holt es in Portionen von GetMaxHits() ab.
-	public class EEEmploymentCallback : BWCallback<EEEmployment>, IDisposable
+	public class EEEmploymentCallback : VCallbackBase, BWCallback<EEEmployment>, IDisposable
 	{
 		private List<EEEmployment> mEmployments;
 		private int mPos;

@@ -97,6 +97,13 @@ namespace PersonnelBosEEWrapper
 		}
 
 		/// Das arbeitsrechtliche Austrittsdatum der aktuellen Version der Beschäftigung (leer, wenn keines erfasst ist).
+		/// Das Eintrittsdatum der aktuellen Beschäftigung.
+		public VDate GetDateOfEntry()
+		{
+			XElement version = EEEmployment.GetCurrentVersion(mObjectID);
+			return version == null ? new VDate() : XmlValues.GetDate(version, "DateOfEntry");
+		}
+
 		public VDate GetDateOfWithDrawal()
 		{
 			XElement version = EEEmployment.GetCurrentVersion(mObjectID);

@@ -23,6 +23,7 @@ namespace PersonnelBosEEWrapper
 		private decimal mAmountCompensation;
 
 		private VDate mDateOfEntry;
+		private string mOidEmployee = "";
 		private string mOidPlant;
 		private string mOidEmployeeCircle;
 		private string mOidEmployeeGroup;
@@ -88,6 +89,7 @@ namespace PersonnelBosEEWrapper
 			mDsmRgnOnPartOf = employment.mDsmRgnOnPartOf;
 			mAmountCompensation = employment.mAmountCompensation;
 			mDateOfEntry = new VDate(employment.mDateOfEntry);
+			mOidEmployee = employment.mOidEmployee;
 			mOidPlant = employment.mOidPlant;
 			mOidEmployeeCircle = employment.mOidEmployeeCircle;
 			mOidEmployeeGroup = employment.mOidEmployeeGroup;
@@ -208,6 +210,12 @@ namespace PersonnelBosEEWrapper
 
 		// Werte der gespeicherten Version
 
+		/// Der Mitarbeiter der Beschäftigung.
+		public string GetOidEmployee()
+		{
+			return mOidEmployee;
+		}
+
 		public VDate GetDateOfEntry()
 		{
 			return new VDate(mDateOfEntry);
@@ -295,6 +303,7 @@ namespace PersonnelBosEEWrapper
 			mDsmRgnOnPartOf = XmlValues.GetEnum<DsmRgnOnPartOfEnum>(version, "DsmRgnOnPartOf");
 			mAmountCompensation = XmlValues.GetDecimal(version, "AmountCompensation");
 			mDateOfEntry = XmlValues.GetDate(version, "DateOfEntry");
+			mOidEmployee = XmlValues.GetString(version, "Employee");
 			mOidPlant = XmlValues.GetString(version, "Plant");
 			mOidEmployeeCircle = XmlValues.GetString(version, "EmployeeCircle");
 			mOidEmployeeGroup = XmlValues.GetString(version, "EmployeeGroup");

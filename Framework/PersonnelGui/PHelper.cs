@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using BaseWrapper;
 using PersonnelBosEEWrapper;
 using VarCom10;
 
@@ -7,6 +8,12 @@ namespace PersonnelGui
 {
 	public static class PHelper
 	{
+		/// Das Datum aus einem Erstellungszeitpunkt "yyyy-MM-dd HH:mm:ss" (leer bei leerem Text).
+		public static VDate ConvertCreatedOnStringToVDate(string createdOn)
+		{
+			return VDate.Parse(createdOn == null || createdOn.Length < 10 ? "" : createdOn.Substring(0, 10));
+		}
+
 		/// Kennzeichnet die Zelle eines ausgetretenen Mitarbeiters (rot, mit dem Austrittsdatum als Hinweis).
 		public static void MarkWithDrawalEE(DataGridViewCellPaintingEventArgs e, EmployeeShort employee, VStateGrid grid)
 		{

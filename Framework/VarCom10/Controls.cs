@@ -298,4 +298,16 @@ namespace VarCom10
 			return mEdit.Text != mShownText;
 		}
 	}
+
+	/// Mehrzeiliges Textfeld.
+	public class TVMemo : TextBox
+	{
+		public TVMemo()
+		{
+			Multiline = true;
+		}
+
+		public int MaxLines { get; set; }
+		public bool UseMaxDBSize { get; set; }
+	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BaseWrapper;
@@ -17,6 +18,24 @@ namespace VarCom10
 		public static TTntAction FindActionByName(Form form, string name)
 		{
 			return FindActionByName((Control)form, name);
+		}
+
+		/// Gibt die Objekte der Liste frei und leert sie.
+		public static void delVec<T>(ref List<T> list)
+		{
+			if (list == null)
+			{
+				return;
+			}
+			foreach (T item in list)
+			{
+				IDisposable disposable = item as IDisposable;
+				if (disposable != null)
+				{
+					disposable.Dispose();
+				}
+			}
+			list = null;
 		}
 
 		private static TTntAction FindActionByName(Control parent, string name)
