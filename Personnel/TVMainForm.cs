@@ -5,6 +5,7 @@ using FrameworkWrapper;
 using Nomledger;
 using NomledgerWrapper;
 using VarCom10;
+using VEau;
 using VSelfservice;
 using VWithDrawal;
 using Burkovsky.Controls;
@@ -65,6 +66,7 @@ namespace Personnel
 			modules.DropDownItems.Add("Fibu - Bezeichnungen", null, PostDescriptionsMenuItem_Click);
 			modules.DropDownItems.Add("Self Service", null, delegate { OpenDocument(new TVSelfserviceForm()); });
 			modules.DropDownItems.Add("Austritt", null, delegate { OpenDocument(new TVWithDrawalForm()); });
+			modules.DropDownItems.Add("eAU", null, delegate { OpenDocument(new TVEauForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

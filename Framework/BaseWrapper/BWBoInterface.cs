@@ -7,6 +7,12 @@ namespace BaseWrapper
 	{
 	}
 
+	/// Ein Objekt mit seinem Schlüssel (z. B. die Firma eines Dokuments).
+	public class BWObjectStruct
+	{
+		public string ObjectID { get; protected set; }
+	}
+
 	/// Sortierung einer Abfrage; die Voreinstellung sortiert nach Personalnummer.
 	public class Sortierung : IDisposable
 	{

@@ -6,7 +6,7 @@ using BaseWrapper;
 namespace FrameworkWrapper
 {
 	/// Kurzform einer Firma: Schlüssel und Name, wie ihn die Firmenauswahl zeigt.
-	public class CompanyShort : IDisposable
+	public class CompanyShort : BWObjectStruct, IDisposable
 	{
 		public CompanyShort(string objectId, string name)
 		{
@@ -14,7 +14,6 @@ namespace FrameworkWrapper
 			Name = name;
 		}
 
-		public string ObjectID { get; private set; }
 		public string Name { get; private set; }
 
 		/// Die Firmen des Datenbestands in ihrer Reihenfolge.

@@ -55,11 +55,6 @@ namespace PersonnelGui
 		{
 		}
 
-		/// Schaltet die Aktionen des Rahmens.
-		public virtual void UpdateActions()
-		{
-		}
-
 		public virtual void Finished()
 		{
 			UpdateActions();

@@ -35,6 +35,12 @@ namespace VarCom10
 	{
 		public bool Required { get; set; }
 		public Color RequiredColor { get; set; }
+
+		/// Hat der Benutzer den Text geändert, seit das Programm ihn gesetzt hat?
+		public bool IsChanged()
+		{
+			return Modified;
+		}
 	}
 
 	/// Datumsfeld (Eingabe TT.MM.JJJJ); leer ist ein leeres Datum.
@@ -309,5 +315,7 @@ namespace VarCom10
 
 		public int MaxLines { get; set; }
 		public bool UseMaxDBSize { get; set; }
+		public bool Required { get; set; }
+		public Color RequiredColor { get; set; }
 	}
 }

@@ -287,6 +287,12 @@ namespace VarCom10
 		{
 		}
 
+		/// Schaltet die Aktionen nach einer Änderung der Liste.
+		public virtual void UpdateActions()
+		{
+			mDocumentController.UpdateActions();
+		}
+
 		/// Nach einer geänderten Zelle.
 		public virtual void GridDataChanged(int col, int row)
 		{

@@ -1,5 +1,4 @@
 using BaseWrapper;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 using PReportsWrapper;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -138,7 +137,7 @@ namespace VEau
 					}
 					else
 					{
-						this.mFrame.KennungDbkkVEdit.Text = "";
+						this.mFrame.KennungDxagDbapVEdit.Text = "";
 						this.mFrame.EauDxagDbapVPanel.Visible = false;
 						this.mFrame.GeschlechtDxagDbapVEdit.Text = "";
 						this.mFrame.FamiliennameDxagDbapVEdit.Text = "";

@@ -407,8 +407,8 @@ namespace VEau
             this.OidPlantVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
             this.OidPlantVEditPanel.Size = new System.Drawing.Size(84, 21);
             this.OidPlantVEditPanel.TabIndex = 2;
-            this.OidPlantVEditPanel.OnPanelExit += new PanelExitEventHandler(OidPlantVEditPanelPanelExit);
-            this.OidPlantVEditPanel.OnButtonClick += new ButtonClickEventHandler(OidPlantVEditPanelButtonClick);
+            this.OidPlantVEditPanel.OnPanelExit += new VarCom10.PanelExitEventHandler(OidPlantVEditPanelPanelExit);
+            this.OidPlantVEditPanel.OnButtonClick += new VarCom10.ButtonClickEventHandler(OidPlantVEditPanelButtonClick);
             // 
             // AdviceStateEauVLabel
             // 
@@ -473,7 +473,7 @@ namespace VEau
             this.PersNumberVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
             this.PersNumberVEditPanel.Size = new System.Drawing.Size(84, 21);
             this.PersNumberVEditPanel.TabIndex = 0;
-            this.PersNumberVEditPanel.OnButtonClick += new ButtonClickEventHandler(PersNumberVEditPanelButtonClick);
+            this.PersNumberVEditPanel.OnButtonClick += new VarCom10.ButtonClickEventHandler(PersNumberVEditPanelButtonClick);
             this.PersNumberVEditPanel.Leave += new System.EventHandler(PersNumberVEditPanelLeave);
             // 
             // SurnameVLabel

@@ -1,5 +1,4 @@
 using Burkovsky.Controls;
-using PersonnelStatusContext;
 using PersonnelWrapper;
 using VarCom10;
 

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using VarCom10;
-using VFrameworkStringLists;
 
 namespace VEau
 {
@@ -26,8 +25,6 @@ namespace VEau
 		private DataSource<EEEmployment, EmptyData> mDataSource;
 
 		private VException mException;
-
-		private PlantStringList mPlantStringList;
 
 		private DesignationStringList mEmployeeCircleStringList;
 
@@ -54,6 +51,17 @@ namespace VEau
 		private bool mResetSelect;
 
 		private delegate void FinishedDelegate();
+
+		public EauEmploymentCBListState(TVEauEmploymentCBListFrame frame, EauController controller, DataSource<EEEmployment, EmptyData> dataSource)
+			: base(controller, dataSource)
+		{
+			this.mFrame = frame;
+			this.mController = controller;
+			this.mDataSource = dataSource;
+			this.mGrid = frame.Grid;
+			this.mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+			this.mFrame.ListDisplayForFilterVComboBox.VItems = this.mListDisplayStringListForFilter;
+		}
 
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
@@ -82,10 +90,6 @@ namespace VEau
 			}
 			this.mFrame.SetState(null);
 			this.mGrid.SetState(null);
-			if (this.mPlantStringList != null)
-			{
-				this.mPlantStringList.Dispose();
-			}
 			if (this.mEmployeeCircleStringList != null)
 			{
 				this.mEmployeeCircleStringList.Dispose();
@@ -608,7 +612,7 @@ namespace VEau
 			this.mFrame.SurnameVEdit.Text = "";
 			this.mFrame.FixedDateOfWithDrawalVDateField.Text = "";
 			this.mFrame.EmployeeExtendedFilterPanel.ClearFilterFields();
-			this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.Active);
+			this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ActiveOnly);
 		}
 
 		public void ManageMoreFilterView()

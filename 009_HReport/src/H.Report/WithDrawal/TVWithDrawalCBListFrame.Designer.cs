@@ -9,7 +9,6 @@ namespace VWithDrawal
 	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 	using VarCom10;
-	using PersonnelGlobalWrapper;
 	using PersonnelGui;
 	using PersonnelWrapper;
 	using PersonnelBosEEWrapper;

@@ -6,7 +6,6 @@ using FrameworkWrapper;
 using PersonnelBosEEWrapper;
 using PersonnelStringLists;
 using PersonnelGui;
-using PersonnelGlobalWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelWrapper;
 

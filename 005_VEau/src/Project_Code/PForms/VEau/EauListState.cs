@@ -28,6 +28,39 @@ namespace VEau
         private EauAccount mEauAccount;
         private string mOidPlant;
 
+        public EauListState(TVEauListFrame frame, EauController controller, DataSource<EauInformation, EmptyData> dataSource)
+        {
+            mFrame = frame;
+            mController = controller;
+            mDocumentController = controller;
+            mDataSource = dataSource;
+            mGrid = frame.Grid;
+            mStringList = new TTntStringList("", "", "Bitte geben Sie das Datum von und bis an.");
+            mFrame.AdviceStateEauVComboBox.Items.Add("alle");
+            mFrame.AdviceStateEauVComboBox.Items.AddRange(controller.GetAdviceStateEauEnumStringList().Strings.ToArray());
+            mFrame.AdviceStateEauVComboBox.SelectedIndex = 0;
+        }
+
+        public void SearchPlantForFilter(bool mustShow)
+        {
+            using (TPPlantSearchForm vPlantForm = new TPPlantSearchForm())
+            {
+                if (vPlantForm.ShowPlants(mustShow, mController.GetCurrentCompany().ObjectID, mFrame.OidPlantVEditPanel.Text) == System.Windows.Forms.DialogResult.OK
+                    && vPlantForm.GetSelected() != null)
+                {
+                    mOidPlant = vPlantForm.GetSelected().GetObjectID();
+                    mFrame.OidPlantVEditPanel.Text = vPlantForm.GetSelected().GetPlant().GetPlantKey();
+                    mFrame.DescriptionVEdit.Text = vPlantForm.GetSelected().GetPlant().GetName();
+                }
+                else
+                {
+                    mOidPlant = null;
+                    mFrame.OidPlantVEditPanel.Text = "";
+                    mFrame.DescriptionVEdit.Text = "";
+                }
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

@@ -12,7 +12,6 @@ using PComponents;
 
 using PersonnelBosEEWrapper;
 
-using PersonnelGlobalWrapper;
 
 using FrameworkWrapper;
 

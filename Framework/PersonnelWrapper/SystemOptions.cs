@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Xml.Linq;
 using BaseWrapper;
 
-namespace PersonnelGlobalWrapper
+namespace PersonnelWrapper
 {
 	/// Die Systemeinstellungen (Tabelle "SystemOptions", ein Datensatz).
 	public class SystemOptions : IDisposable
@@ -21,7 +21,7 @@ namespace PersonnelGlobalWrapper
 			{
 				return new SystemOptions(record);
 			}
-			throw new VException("PersonnelGlobalWrapper", "Die Systemeinstellungen fehlen.", 0);
+			throw new VException("PersonnelWrapper", "Die Systemeinstellungen fehlen.", 0);
 		}
 
 		/// Die Anzahl der Treffer, die eine Abfrage auf einmal liefert.
@@ -31,7 +31,7 @@ namespace PersonnelGlobalWrapper
 			int maxHits;
 			if (string.IsNullOrEmpty(value) || !int.TryParse(value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out maxHits))
 			{
-				throw new VException("PersonnelGlobalWrapper", "Die Systemeinstellung MaxHitsForCallback fehlt oder ist keine Zahl.", 0);
+				throw new VException("PersonnelWrapper", "Die Systemeinstellung MaxHitsForCallback fehlt oder ist keine Zahl.", 0);
 			}
 			return maxHits;
 		}
