@@ -405,6 +405,16 @@ namespace VarCom10
 			return mBos == null ? 0 : mBos.Count;
 		}
 
+		public override bool IsReloadable()
+		{
+			return true;
+		}
+
+		public override bool IsStateEnabled(int direction)
+		{
+			return direction != StateNavigation.NEXT_STATE || IsValid();
+		}
+
 		/// Lädt die Liste (neu).
 		public void Load()
 		{

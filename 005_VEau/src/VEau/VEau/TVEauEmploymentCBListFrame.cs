@@ -29,7 +29,7 @@ namespace VEau
 		private VarCom10.VDataGridEditColumn Grid_column_1;
 		private VarCom10.VDataGridEditColumn Grid_column_2;
 		private VarCom10.VDataGridEditColumn Grid_column_3;
-		private VarCom10.VDataGridEditColumn Grid_column_4;
+		private System.Windows.Forms.DataGridViewComboBoxColumn Grid_column_4;
 		private VarCom10.VDataGridEditColumn Grid_column_5;
 		private VarCom10.VDataGridEditColumn Grid_column_6;
 		private VarCom10.VDataGridEditColumn Grid_column_7;
@@ -103,7 +103,7 @@ namespace VEau
 			this.Grid_column_1 = new VarCom10.VDataGridEditColumn();
 			this.Grid_column_2 = new VarCom10.VDataGridEditColumn();
 			this.Grid_column_3 = new VarCom10.VDataGridEditColumn();
-			this.Grid_column_4 = new VarCom10.VDataGridEditColumn();
+			this.Grid_column_4 = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.Grid_column_5 = new VarCom10.VDataGridEditColumn();
 			this.Grid_column_6 = new VarCom10.VDataGridEditColumn();
 			this.Grid_column_7 = new VarCom10.VDataGridEditColumn();
@@ -220,6 +220,9 @@ namespace VEau
 			// Grid_column_4
 			//
 			this.Grid_column_4.HeaderText = "AU-Grund";
+			this.Grid_column_4.Items.Add("");
+			this.Grid_column_4.Items.AddRange(new PersonnelReportsStringLists.ReasonOfInterruptEnumStringList().Strings.ToArray());
+			this.Grid_column_4.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
 			this.Grid_column_4.Name = "Grid_column_4";
 			this.Grid_column_4.Width = 120;
 			//
