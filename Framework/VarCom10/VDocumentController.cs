@@ -49,12 +49,7 @@ namespace VarCom10
 		/// Der Zustand neben dem aktuellen in der Richtung (StateNavigation), oder null.
 		public VState GetNeighbourState(int direction)
 		{
-			if (mState != null && mState.GetState(direction) != null)
-			{
-				return mState.GetState(direction);
-			}
-			int index = mStates.IndexOf(mState) + direction;
-			return index >= 0 && index < mStates.Count ? mStates[index] : null;
+			return mState != null ? mState.GetState(direction) : null;
 		}
 
 		/// Füllt die Firmenauswahl des Dokuments und wählt die Firma des Hauptfensters.
