@@ -13,6 +13,14 @@ namespace BaseWrapper
 		public string ObjectID { get; protected set; }
 	}
 
+	/// Ein Geschäftsobjekt, das sich speichert und löscht.
+	public interface BWPersistentBo : BWBoInterface
+	{
+		void Save();
+
+		void Delete();
+	}
+
 	/// Sortierung einer Abfrage; die Voreinstellung sortiert nach Personalnummer.
 	public class Sortierung : IDisposable
 	{

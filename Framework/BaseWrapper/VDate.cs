@@ -30,6 +30,12 @@ namespace BaseWrapper
 			return IsEmpty() ? new VDate() : new VDate(mDate.Value.AddDays(days));
 		}
 
+		/// Der erste Tag des Monats dieses Datums.
+		public VDate GetFirstDayOfMonth()
+		{
+			return IsEmpty() ? new VDate() : new VDate(new DateTime(mDate.Value.Year, mDate.Value.Month, 1));
+		}
+
 		/// Der letzte Tag des Monats dieses Datums.
 		public VDate GetLastDayOfMonth()
 		{

@@ -5,7 +5,9 @@ namespace PersonnelGui
 	/// Art einer Liste eines Zustands.
 	public enum StateType
 	{
-		LIST,
+		ACTUAL_LIST,
+		HISTORY_LIST,
+		EFFECTIVE_LIST,
 		ALL
 	}
 

@@ -6,17 +6,7 @@ namespace PersonnelGui
 	public abstract class VPWfDetailState<TBo, TData> : VDetailState<TBo, TData>
 		where TBo : class
 	{
-		protected bool mChanged;
-
 		protected VPWfDetailState(VDocumentController controller, DataSource<TBo, TData> navigator) : base(controller, navigator)
-		{
-		}
-
-		public virtual void CheckValues()
-		{
-		}
-
-		public virtual void SaveImpl()
 		{
 		}
 
@@ -37,23 +27,5 @@ namespace PersonnelGui
 			mDocumentController.UpdateActions();
 		}
 
-		public void EnableSave()
-		{
-			mChanged = true;
-			mDocumentController.UpdateActions();
-		}
-
-		public override bool IsSaveable()
-		{
-			return mChanged && mBo != null;
-		}
-
-		public override void Save()
-		{
-			RetrieveData();
-			CheckValues();
-			SaveImpl();
-			Initialize();
-		}
 	}
 }

@@ -11,6 +11,8 @@ namespace VarCom10
 	{
 		public const int PREVIOUS_STATE = -1;
 		public const int NEXT_STATE = 1;
+		public const int HISTORY_STATE = 2;
+		public const int EFFECTIVE_STATE = 3;
 	}
 
 	/// Steuert ein Dokument: hält seine Zustände und den aktuellen, die Firma, mit der sie arbeiten,
@@ -34,6 +36,11 @@ namespace VarCom10
 		}
 
 		public VState GetState()
+		{
+			return mState;
+		}
+
+		public VState GetCurrentState()
 		{
 			return mState;
 		}

@@ -174,6 +174,12 @@ namespace VarCom10
 			return true;
 		}
 
+		/// Eine Eingabe hat die Daten des Zustands geändert.
+		public virtual void EnableSave()
+		{
+			mDocumentController.UpdateActions();
+		}
+
 		/// Wechselt zum Nachbarzustand in der Richtung (StateNavigation).
 		public virtual void NextState(int direction)
 		{
@@ -415,10 +421,115 @@ namespace VarCom10
 			return direction != StateNavigation.NEXT_STATE || IsValid();
 		}
 
+		public bool IsValid(int row)
+		{
+			return mBos != null && row >= 0 && row < mBos.Count;
+		}
+
+		/// Die Objekte, die die Liste zeigt (aus ihrer Quelle).
+		public virtual List<T> GetBos()
+		{
+			return mBos;
+		}
+
 		/// Lädt die Liste (neu).
-		public void Load()
+		public virtual void Load()
 		{
 			Reload();
+		}
+
+		/// Holt die Objekte aus GetBos() und zeigt sie.
+		public override void Reload()
+		{
+			mBos = GetBos() ?? new List<T>();
+			ShowBos();
+		}
+
+		/// Zeigt alle Objekte im Grid und wählt die aktuelle Zeile.
+		protected void ShowBos()
+		{
+			int pos = mPos;
+			if (mGrid != null)
+			{
+				mGrid.RowsCount = mBos.Count;
+			}
+			for (mPos = 0; mPos < mBos.Count; mPos++)
+			{
+				FillData();
+			}
+			mPos = pos >= 0 && pos < mBos.Count ? pos : 0;
+			MoveTo(mPos);
+			mChanged = false;
+			UpdateActions();
+		}
+
+		/// Ein neues, leeres Objekt für Create().
+		protected virtual T CreateBo()
+		{
+			return (T)Activator.CreateInstance(typeof(T));
+		}
+
+		/// Soll die neue Zeile gleich gefüllt werden?
+		public virtual bool FillAfterCreate()
+		{
+			return true;
+		}
+
+		/// Nach dem Anlegen (z. B. zum Detail wechseln).
+		public virtual void DoCreate()
+		{
+		}
+
+		/// Hängt ein neues Objekt an die Liste an und wählt es.
+		public override void Create()
+		{
+			mBos.Add(CreateBo());
+			mPos = mBos.Count - 1;
+			if (mGrid != null)
+			{
+				mGrid.RowsCount = mBos.Count;
+			}
+			if (FillAfterCreate())
+			{
+				FillData();
+			}
+			MoveTo(mPos);
+			DoCreate();
+		}
+
+		public void CreateExceptionHandler(VException e)
+		{
+			mDocumentController.ShowException(e);
+		}
+
+		/// Entfernt das gewählte Objekt aus der Liste.
+		public override void Delete()
+		{
+			if (!IsValid())
+			{
+				return;
+			}
+			mBos.RemoveAt(mPos);
+			mPos = Math.Min(mPos, mBos.Count - 1);
+			ShowBos();
+		}
+
+		/// Das Grid wählt eine Zeile; false verhindert die Wahl.
+		public virtual bool GridSetSelected(int pos)
+		{
+			mPos = pos;
+			return true;
+		}
+
+		/// Prüft nach einer Änderung, in welchem Zustand das Dokument weiterarbeitet.
+		public virtual void CheckAndSetState()
+		{
+		}
+
+		public override void EnableSave()
+		{
+			mChanged = true;
+			base.EnableSave();
 		}
 
 		/// Soll Löschen vorher nachfragen?
@@ -440,6 +551,7 @@ namespace VarCom10
 	{
 		protected TBo mBo;
 		protected DataSource<TBo, TData> mDataSource;
+		protected bool mChanged;
 
 		protected VDetailState(VDocumentController controller, DataSource<TBo, TData> dataSource)
 		{
@@ -468,7 +580,61 @@ namespace VarCom10
 			{
 				FillData();
 			}
+			mChanged = false;
 			mDocumentController.UpdateActions();
+		}
+
+		public virtual void CheckValues()
+		{
+		}
+
+		public virtual void SaveImpl()
+		{
+		}
+
+		public override void EnableSave()
+		{
+			mChanged = true;
+			base.EnableSave();
+		}
+
+		public override bool IsSaveable()
+		{
+			return mChanged && mBo != null;
+		}
+
+		/// Übernimmt die Eingaben, prüft und speichert sie und zeigt das Objekt neu.
+		public override void Save()
+		{
+			RetrieveData();
+			CheckValues();
+			SaveImpl();
+			Initialize();
+		}
+
+		/// Gelöscht wird über den Navigator (die Liste); danach zeigt das Dokument die Liste.
+		public override bool IsDeleteable()
+		{
+			VState list = mDataSource as VState;
+			return list != null && list.IsDeleteable();
+		}
+
+		public override void Delete()
+		{
+			VState list = mDataSource as VState;
+			int count = mDataSource.GetCount();
+			list.Delete();
+			if (mDataSource.GetCount() < count)
+			{
+				mChanged = false;
+				mDocumentController.SetState(list);
+			}
+		}
+
+		/// Darf das Dokument geschlossen werden? Bei ungespeicherten Änderungen fragt es.
+		public override bool CanClose()
+		{
+			return !mChanged || TVMessageForm.ShowQuestion("Die Änderungen sind nicht gespeichert. Trotzdem schließen?") == DialogResult.Yes;
 		}
 
 		public override bool IsFirstItem()

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using BaseWrapper;
+
+namespace PersonnelWrapper
+{
+	/// Eine Wertart der Lohnabrechnung (Tabelle "ValueTypes": ObjectID, Key, LongDescription).
+	/// Mehrere Datensätze mit derselben ObjectID sind datierte Versionen (ValidFrom, ValidUntil).
+	public class ValueType : IDisposable
+	{
+		private const string TABLE = "ValueTypes";
+		private const string MODULE = "PersonnelWrapper";
+
+		private XElement mRecord;
+
+		private ValueType(XElement record)
+		{
+			mRecord = record;
+		}
+
+		public ValueType(ValueType other)
+		{
+			mRecord = other.mRecord;
+		}
+
+		public string GetObjectID()
+		{
+			return (string)mRecord.Attribute("ObjectID") ?? "";
+		}
+
+		public ValueTypeRoot GetRoot()
+		{
+			return new ValueTypeRoot((string)mRecord.Attribute("Key") ?? "");
+		}
+
+		public ValueTypeTP GetHistory()
+		{
+			return new ValueTypeTP((string)mRecord.Attribute("LongDescription") ?? "");
+		}
+
+		/// Die Wertart mit dieser ObjectID; bei datierten Versionen die am Datum val gültige (leer: heute).
+		public static ValueType GetObjectFromObjectId(string oid, VDate his, VDate val)
+		{
+			List<XElement> versions = new List<XElement>();
+			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
+			{
+				if ((string)record.Attribute("ObjectID") == oid)
+				{
+					versions.Add(record);
+				}
+			}
+			if (versions.Count == 1)
+			{
+				return new ValueType(versions[0]);
+			}
+			XElement valid = SelectVersion(versions, val == null || val.IsEmpty() ? new VDate(DateTime.Today) : val);
+			if (valid == null)
+			{
+				throw new VException(MODULE, "Die Wertart " + oid + " ist nicht vorhanden.", 0);
+			}
+			return new ValueType(valid);
+		}
+
+		/// Die heute gültigen Wertarten, deren Schlüssel mit keyPrefix beginnt, nach Schlüssel (Suchdialog).
+		public static List<ValueType> GetValueTypes(string keyPrefix)
+		{
+			string prefix = keyPrefix == null ? "" : keyPrefix.Trim();
+			VDate today = new VDate(DateTime.Today);
+			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
+			List<string> order = new List<string>();
+			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
+			{
+				string oid = (string)record.Attribute("ObjectID") ?? "";
+				if (!byOid.ContainsKey(oid))
+				{
+					byOid.Add(oid, new List<XElement>());
+					order.Add(oid);
+				}
+				byOid[oid].Add(record);
+			}
+			List<ValueType> result = new List<ValueType>();
+			foreach (string oid in order)
+			{
+				XElement version = SelectVersion(byOid[oid], today);
+				if (version != null)
+				{
+					ValueType valueType = new ValueType(version);
+					if (valueType.GetRoot().GetVTypeKey().StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+					{
+						result.Add(valueType);
+					}
+				}
+			}
+			result.Sort(delegate(ValueType a, ValueType b) { return string.Compare(a.GetRoot().GetVTypeKey(), b.GetRoot().GetVTypeKey(), StringComparison.OrdinalIgnoreCase); });
+			return result;
+		}
+
+		/// Die Version, die am Datum gültig ist (ValidFrom <= Datum <= ValidUntil), bei mehreren die jüngste.
+		private static XElement SelectVersion(List<XElement> versions, VDate date)
+		{
+			XElement result = null;
+			VDate resultFrom = null;
+			foreach (XElement version in versions)
+			{
+				VDate from = VDate.Parse((string)version.Attribute("ValidFrom"));
+				VDate until = VDate.Parse((string)version.Attribute("ValidUntil"));
+				if ((from.IsEmpty() || from.CompareTo(date) <= 0) && (until.IsEmpty() || until.CompareTo(date) >= 0))
+				{
+					if (result == null || resultFrom.CompareTo(from) < 0)
+					{
+						result = version;
+						resultFrom = from;
+					}
+				}
+			}
+			return result;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Der Kopf einer Wertart: ihr Schlüssel.
+	public class ValueTypeRoot : IDisposable
+	{
+		private string mVTypeKey;
+
+		public ValueTypeRoot(string vTypeKey)
+		{
+			mVTypeKey = vTypeKey ?? "";
+		}
+
+		public string GetVTypeKey()
+		{
+			return mVTypeKey;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Die datierten Werte einer Wertart.
+	public class ValueTypeTP : IDisposable
+	{
+		private ValueTypeFoundationGeneral mFoundationGeneral;
+
+		public ValueTypeTP(string longDescription)
+		{
+			mFoundationGeneral = new ValueTypeFoundationGeneral(longDescription);
+		}
+
+		public ValueTypeFoundationGeneral GetFoundationGeneral()
+		{
+			return mFoundationGeneral;
+		}
+
+		public string GetLongDescription()
+		{
+			return mFoundationGeneral.GetLongDescription();
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Die allgemeinen Angaben einer Wertart: ihre Bezeichnung.
+	public class ValueTypeFoundationGeneral : IDisposable
+	{
+		private string mLongDescription;
+
+		public ValueTypeFoundationGeneral(string longDescription)
+		{
+			mLongDescription = longDescription ?? "";
+		}
+
+		public string GetLongDescription()
+		{
+			return mLongDescription;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Die Kurzform einer Wertart (Schlüssel und Bezeichnung), wie Listen sie zeigen.
+	public class ValueTypeShort : IDisposable
+	{
+		private string mObjectID;
+		private ValueTypeRoot mRoot;
+		private ValueTypeTP mHistory;
+
+		public ValueTypeShort(ValueType valueType)
+		{
+			mObjectID = valueType.GetObjectID();
+			mRoot = valueType.GetRoot();
+			mHistory = valueType.GetHistory();
+		}
+
+		public string GetObjectID()
+		{
+			return mObjectID;
+		}
+
+		public ValueTypeRoot GetRoot()
+		{
+			return mRoot;
+		}
+
+		public ValueTypeTP GetHistory()
+		{
+			return mHistory;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+}
