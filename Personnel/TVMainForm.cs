@@ -5,6 +5,7 @@ using FrameworkWrapper;
 using Nomledger;
 using NomledgerWrapper;
 using VarCom10;
+using VAssignmentPCompanyAccidentInsuranceFund;
 using VEau;
 using VSelfservice;
 using VWithDrawal;
@@ -67,6 +68,7 @@ namespace Personnel
 			modules.DropDownItems.Add("Self Service", null, delegate { OpenDocument(new TVSelfserviceForm()); });
 			modules.DropDownItems.Add("Austritt", null, delegate { OpenDocument(new TVWithDrawalForm()); });
 			modules.DropDownItems.Add("eAU", null, delegate { OpenDocument(new TVEauForm()); });
+			modules.DropDownItems.Add("Berufsgenossenschaften", null, delegate { OpenDocument(new TVAssignmentPCompanyAccidentInsuranceFundForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

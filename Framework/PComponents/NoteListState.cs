@@ -8,7 +8,7 @@ namespace PComponents
 {
 	/// Der Zustand hinter dem TPNotePanel: hält die Notizen (mBos), zeigt sie zeilenweise im Grid
 	/// und liest Eingaben zurück. Jede Änderung meldet er über das Ereignis Changed (der Detailzustand,
-	/// dem die Notizen gehören, schaltet darauf Speichern ein) und über UpdateActions des Controllers.
+	/// dem die Notizen gehören, kann darauf hören) und über EnableSave() des aktuellen Zustands.
 	public class NoteListState : VListState<Note, EmptyData>
 	{
 		public static string STATE_ID = "NoteListState";
@@ -50,7 +50,7 @@ namespace PComponents
 		public override void Initialize()
 		{
 			Link();
-			ShowBos();
+			ShowNotes();
 		}
 
 		/// Übernimmt (als Kopien) die Notizen des gezeigten Objekts und zeigt sie.
@@ -67,7 +67,7 @@ namespace PComponents
 			mPos = 0;
 			mChanged = false;
 			Link();
-			ShowBos();
+			ShowNotes();
 		}
 
 		/// Die Notizen mit den Eingaben des Grids, als Kopien.
@@ -123,7 +123,7 @@ namespace PComponents
 		}
 
 		/// Zeigt alle Notizen im Grid und wählt die Zeile mPos.
-		private void ShowBos()
+		private void ShowNotes()
 		{
 			if (!IsLinked())
 			{
@@ -159,7 +159,7 @@ namespace PComponents
 
 		public override bool GridIsCellEditable(int col, int row)
 		{
-			return IsLinked() && mPanel.IsGridEditable() && row >= 0 && row < mBos.Count;
+			return IsLinked() && mPanel.IsGridEditable() && IsValid(row);
 		}
 
 		public override VCellFormatter GridGetCellFormatter(int col, int row)
@@ -227,7 +227,7 @@ namespace PComponents
 			note.SetNoteDate(new VDate(DateTime.Today));
 			mBos.Add(note);
 			mPos = mBos.Count - 1;
-			ShowBos();
+			ShowNotes();
 			mGrid.SelectCellAt(TPNotePanel.TEXT_COLUMN, mPos);
 			mGrid.Focus();
 			OnChanged();
@@ -248,23 +248,41 @@ namespace PComponents
 			RetrieveAll();
 			mBos[mPos].Dispose();
 			mBos.RemoveAt(mPos);
-			ShowBos();
+			ShowNotes();
 			OnChanged();
 		}
 
-		/// Meldet eine Änderung: Ereignis Changed, dann UpdateActions des Controllers.
+		/// Meldet eine Änderung: Ereignis Changed, dann EnableSave (des aktuellen Zustands und eigenes).
 		protected virtual void OnChanged()
 		{
-			mChanged = true;
 			EventHandler handler = Changed;
 			if (handler != null)
 			{
 				handler(this, EventArgs.Empty);
 			}
-			if (mDocumentController != null)
+			EnableSave();
+		}
+
+		/// Die Daten gehören dem aktuellen (Detail-)Zustand: auch er muss speichern können.
+		public override void EnableSave()
+		{
+			mChanged = true;
+			if (mDocumentController == null)
 			{
-				mDocumentController.UpdateActions();
+				return;
 			}
+			VState current = mDocumentController.GetCurrentState();
+			if (current != null && current != this)
+			{
+				current.EnableSave();
+			}
+			mDocumentController.UpdateActions();
+		}
+
+		/// Die Objekte kommen vom Detailzustand (SetNotes); neu laden heißt neu zeigen.
+		public override void Reload()
+		{
+			ShowNotes();
 		}
 
 		public override bool IsReloadable()

@@ -10,7 +10,8 @@ namespace PComponents
 	public enum TopPanelValues
 	{
 		PROCESSING,
-		DATA_CHANGE
+		DATA_CHANGE,
+		Master
 	}
 
 	/// Kopf eines Detailrahmens: der Mitarbeiter und das Datum, ab dem die Änderung gilt.
@@ -57,13 +58,39 @@ namespace PComponents
 			set
 			{
 				mType = value;
-				TypeLabel.Text = value == TopPanelValues.DATA_CHANGE ? "Datenänderung gültig ab" : "Bearbeitung gültig ab";
+				TypeLabel.Text = value == TopPanelValues.DATA_CHANGE ? "Datenänderung gültig ab" : value == TopPanelValues.Master ? "Stichtag" : "Bearbeitung gültig ab";
 			}
 		}
 
 		public void SetEmployeeDetails(EmployeeShort employee)
 		{
 			EmployeeLabel.Text = "Pers.-Nr. " + employee.GetPersonnelNumber() + "   " + employee.GetSurname() + ", " + employee.GetFirstname();
+		}
+
+		private string mKey = "";
+
+		/// Schlüssel und Bezeichnung des Stammsatzes, den der Kopf zeigt.
+		public void SetKey(string key)
+		{
+			mKey = key;
+			EmployeeLabel.Text = key;
+		}
+
+		public void SetDescription(string description)
+		{
+			EmployeeLabel.Text = mKey + "   " + description;
+		}
+
+		public bool KeyVisible
+		{
+			get
+			{
+				return EmployeeLabel.Visible;
+			}
+			set
+			{
+				EmployeeLabel.Visible = value;
+			}
 		}
 
 		public void SetVDate(VDate date)

@@ -15,6 +15,11 @@ namespace PersonnelCompassignmentWrapper
 			mRecord = record;
 		}
 
+		public PPlantFoundation(PPlantFoundation other)
+		{
+			mRecord = other.mRecord;
+		}
+
 		public string GetObjectID()
 		{
 			return (string)mRecord.Attribute("ObjectID") ?? "";
@@ -22,7 +27,8 @@ namespace PersonnelCompassignmentWrapper
 
 		public PPlant GetPlant()
 		{
-			return new PPlant((string)mRecord.Attribute("PlantKey") ?? "", (string)mRecord.Attribute("Name") ?? "");
+			return new PPlant((string)mRecord.Attribute("PlantKey") ?? "", (string)mRecord.Attribute("Name") ?? "",
+				(string)mRecord.Attribute("LongDescription") ?? "");
 		}
 
 		public static PPlantFoundation GetObjectFromObjectId(string oid, VDate effectiveFrom, VDate validFrom)
@@ -62,11 +68,19 @@ namespace PersonnelCompassignmentWrapper
 	{
 		private string mPlantKey;
 		private string mName;
+		private string mLongDescription;
 
 		public PPlant(string plantKey, string name)
+			: this(plantKey, name, "")
+		{
+		}
+
+		/// longDescription leer: die Langbezeichnung ist der Name.
+		public PPlant(string plantKey, string name, string longDescription)
 		{
 			mPlantKey = plantKey;
 			mName = name;
+			mLongDescription = string.IsNullOrEmpty(longDescription) ? name : longDescription;
 		}
 
 		public string GetPlantKey()
@@ -77,6 +91,11 @@ namespace PersonnelCompassignmentWrapper
 		public string GetName()
 		{
 			return mName;
+		}
+
+		public string GetLongDescription()
+		{
+			return mLongDescription;
 		}
 
 		public void Dispose()

@@ -18,6 +18,15 @@ public class AccidentInsuranceFundValuetypeListState : VListState<AccidentInsura
   private AssignmentPCompanyAccidentInsuranceFund mAssignmentPCompanyAccidentInsuranceFund;
   private DataSource<AccidentInsuranceFundValuetype,EmptyData> mDataSource;
   private bool mGridEditable;
+  public AccidentInsuranceFundValuetypeListState(TVAccidentInsuranceFundValuetypeListFrame frame, AssignmentPCompanyAccidentInsuranceFundController controller, DataSource<AccidentInsuranceFundValuetype,EmptyData> dataSource)
+  {
+    mFrame = frame;
+    mController = controller;
+    mDocumentController = controller;
+    mDataSource = dataSource;
+    mGrid = frame.Grid;
+  }
+
   private void Dispose(){
     mFrame.SetState(null);
     mGrid.SetState( null);
@@ -103,6 +112,15 @@ public class AccidentInsuranceFundValuetypeListState : VListState<AccidentInsura
     try
     {
     accidentInsuranceFundValuetype = GetSelected();
+
+    foreach (PersonnelWrapper.ValueType valueType in PersonnelWrapper.ValueType.GetValueTypes(mGrid.GetCellValueAsString(0, mPos)))
+    {
+      using (PersonnelWrapper.ValueTypeShort valueTypeShort = new PersonnelWrapper.ValueTypeShort(valueType))
+      {
+        if (valueTypeShort.GetRoot().GetVTypeKey() == mGrid.GetCellValueAsString(0, mPos))
+          accidentInsuranceFundValuetype.SetOidValueType(valueType.GetObjectID());
+      }
+    }
 
     accidentInsuranceFundValuetype.SetInclusionWorkingHour(mController.GetInclusionEnumStringList().GetEnum(mGrid.GetCellValueAsString(2, mPos)));
 

@@ -4,7 +4,6 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BaseWrapper;
-using FrameworkStringLists;
 using PComponents;
 using PersonnelCompassignmentWrapper;
 using PersonnelGlobalWrapper;
@@ -22,7 +21,6 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 
 		private TVAssignmentPCompanyAccidentInsuranceFundDetailFrame mFrame;
 
-		private CurrencyStringList mCurrencyStringList;
 
 		private StateType mListType;
 
@@ -55,6 +53,135 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 		private NoteListState mNoteListState;
 		private ContactListState mContactListState;
 		private AccidentInsuranceFundValuetypeListState mAccidentInsuranceFundValuetypeListState;
+
+		public AssignmentPCompanyAccidentInsuranceFundDetailState(TVAssignmentPCompanyAccidentInsuranceFundDetailFrame frame, AssignmentPCompanyAccidentInsuranceFundController controller, DataSource<AssignmentPCompanyAccidentInsuranceFund, EmptyData> dataSource)
+			: base(controller, dataSource) {
+			mFrame = frame;
+			mController = controller;
+			mNote = new Note();
+			mStringList = new TTntStringList("", "", "", "",
+				"Soll die geänderte PIN übernommen werden?",
+				"Soll die geänderte",
+				"Mitgliedsnummer übernommen werden?",
+				"BBNR der Abrechnungsstelle übernommen werden?",
+				"BBNR des lohnverantwortlichen Beschäftigungsbetriebs übernommen werden?",
+				"Soll die Mitgliedschaft zum Vortag des gültig-ab-Datums beendet bzw. gewechselt werden?",
+				"Unternehmensnummer übernommen werden?");
+		}
+
+		public override void Initialize() {
+			mFrame.SetState(this);
+			mNoteListState.Changed -= ListChanged;
+			mNoteListState.Changed += ListChanged;
+			mContactListState.Changed -= ListChanged;
+			mContactListState.Changed += ListChanged;
+			base.Initialize();
+		}
+
+		private void ListChanged(object sender, EventArgs e) {
+			EnableSave();
+		}
+
+		public override void FillData() {
+			mRoot = new AssignmentPCompanyAccidentInsuranceFundRoot(mBo.GetRoot());
+			mHistory = new AssignmentPCompanyAccidentInsuranceFundTP(mBo.GetHistory());
+			mCommunication = new Communication(mHistory.GetCommunication());
+			mFrame.KeyVEditPanel.Text = "";
+			mFrame.DescriptionVEdit.Text = "";
+			if (mRoot.GetOidPlant().Length > 0) {
+				try {
+					mPPlant = new PPlantFoundation(PPlantFoundation.GetObjectFromObjectId(mRoot.GetOidPlant(), mBo.GetEffectiveFrom(), mBo.GetValidFrom()));
+					mFrame.KeyVEditPanel.Text = mPPlant.GetPlant().GetPlantKey();
+					mFrame.DescriptionVEdit.Text = mPPlant.GetPlant().GetLongDescription();
+				}
+				catch (VException e) {
+					mDocumentController.ShowException(e);
+				}
+			}
+			ShowAccidentInsuranceFund(mRoot.GetOidAccidentInsuranceFund());
+			mFrame.ValidFromVDateField.SetDate(mBo.GetValidFrom());
+			mFrame.MembershipSwitchVComboBox.SelectedIndex = mHistory.GetMembershipSwitch();
+			mFrame.MembershipNumberVEdit.Text = mHistory.GetMembershipNumber();
+			mFrame.UnrsVEdit.Text = mHistory.GetUnrs();
+			mFrame.PinVEdit.Text = mHistory.GetPin();
+			mFrame.GenerallyResponsibleVCheckBox.Checked = mHistory.GetGenerallyResponsible();
+			mFrame.ParticipationOnUVVCheckBox.Checked = mHistory.GetParticipationOnUV();
+			mFrame.SerialNumberVNumberField.SetInt(mHistory.GetSerialNumber());
+			mFrame.BbnrLBVEdit.Text = mHistory.GetBbnrLB();
+			mFrame.BbnrASVEdit.Text = mHistory.GetBbnrAS();
+			mFrame.TelephoneNumberVEdit.Text = mCommunication.GetTelephoneNumber();
+			mFrame.FaxNumberVEdit.Text = mCommunication.GetFaxNumber();
+			mFrame.EMailAddressVEditPanel.Text = mCommunication.GetEmailAddress();
+			mFrame.InternetAddressVEditPanel.Text = mCommunication.GetInternetAddress();
+			mAccidentInsuranceFundValuetypeListState.SetBo(mBo);
+			mAccidentInsuranceFundValuetypeListState.Initialize();
+			mNoteListState.SetNotes(mBo.GetNotes());
+			mContactListState.SetContacts(mBo.GetContacts());
+			FieldsEnabled(mListType == StateType.ACTUAL_LIST);
+		}
+
+		private void ShowAccidentInsuranceFund(string oid) {
+			mFrame.AccidentInsuranceFundVEditPanel.Text = "";
+			mFrame.AccidentInsuranceFundVEdit1.Text = "";
+			mFrame.AccidentInsuranceFundVEdit2.Text = "";
+			mFrame.StdCompanyNoOfAccInsVEdit.Text = "";
+			if (oid.Length == 0) {
+				return;
+			}
+			try {
+				mAccidentInsuranceFund = new AccidentInsuranceFund(AccidentInsuranceFund.GetObjectFromObjectId(oid, mBo.GetEffectiveFrom(), mBo.GetValidFrom()));
+				mFrame.AccidentInsuranceFundVEditPanel.Text = mAccidentInsuranceFund.GetRoot().GetAccidentInsuranceFundKey();
+				mFrame.AccidentInsuranceFundVEdit1.Text = mAccidentInsuranceFund.GetHistory().GetLongDescription();
+				mFrame.AccidentInsuranceFundVEdit2.Text = mAccidentInsuranceFund.GetHistory().GetLongDescription();
+				mFrame.StdCompanyNoOfAccInsVEdit.Text = mAccidentInsuranceFund.GetHistory().GetStdCompanyNoOfAccIns();
+			}
+			catch (VException e) {
+				mDocumentController.ShowException(e);
+			}
+		}
+
+		public override TVTranslator GetTranslator() {
+			return mFrame.VTranslator1_1;
+		}
+
+		public void SearchPlant(bool mustShow) {
+			using (PForms.TPPlantSearchForm dlg = new PForms.TPPlantSearchForm()) {
+				if (dlg.ShowPlants(mustShow, mController.GetCurrentCompany().ObjectID, mFrame.KeyVEditPanel.Text) == DialogResult.OK && dlg.GetSelected() != null) {
+					mRoot.SetOidPlant(dlg.GetSelected().GetObjectID());
+					mFrame.KeyVEditPanel.Text = dlg.GetSelected().GetPlant().GetPlantKey();
+					mFrame.DescriptionVEdit.Text = dlg.GetSelected().GetPlant().GetLongDescription();
+				}
+				else {
+					mRoot.SetOidPlant("");
+					mFrame.KeyVEditPanel.Text = "";
+					mFrame.DescriptionVEdit.Text = "";
+				}
+			}
+			EnableSave();
+		}
+
+		public void SearchAccidentInsuranceFund(bool mustShow) {
+			using (PForms.TPAccidentInsuranceFundSearchForm dlg = new PForms.TPAccidentInsuranceFundSearchForm()) {
+				if (dlg.ShowAccidentInsuranceFunds(mustShow, mFrame.AccidentInsuranceFundVEditPanel.Text) == DialogResult.OK && dlg.GetSelected() != null) {
+					mRoot.SetOidAccidentInsuranceFund(dlg.GetSelected().GetObjectID());
+				}
+				else {
+					mRoot.SetOidAccidentInsuranceFund("");
+				}
+			}
+			ShowAccidentInsuranceFund(mRoot.GetOidAccidentInsuranceFund());
+			EnableSave();
+		}
+
+		public void DisplayUrlInBrowser(string url) {
+			if (url.Trim().Length > 0) {
+				System.Diagnostics.Process.Start(url.Trim());
+			}
+		}
+
+		public override void SaveImpl() {
+			mBo.Save();
+		}
 
 		void eb() {
 			IDisposable e = mStringList as IDisposable;

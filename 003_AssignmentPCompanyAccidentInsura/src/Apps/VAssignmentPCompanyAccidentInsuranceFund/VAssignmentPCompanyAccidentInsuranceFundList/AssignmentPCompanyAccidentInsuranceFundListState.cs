@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using SelreRen.Windows.Forms;
 using PersonnelGui;
 using BaseWrapper;
 using VarCom10;
@@ -38,6 +37,63 @@ namespace VAssignmentPCompanyAccidentInsuranceFund
 
 
         #region methods
+
+        public AssignmentPCompanyAccidentInsuranceFundListState(TVAssignmentPCompanyAccidentInsuranceFundListFrame frame, AssignmentPCompanyAccidentInsuranceFundController controller, DataSource<AssignmentPCompanyAccidentInsuranceFund, EmptyData> dataSource)
+        {
+            mFrame = frame;
+            mController = controller;
+            mDocumentController = controller;
+            mDataSource = dataSource;
+            mGrid = frame.Grid;
+            mVDate = new VDate();
+            mStringList = new TTntStringList();
+        }
+
+        /// -------------------------------------------------------
+        /// <summary>
+        /// a new assignment of the current company, valid from the first day of the month
+        /// </summary>
+        /// -------------------------------------------------------
+        protected override AssignmentPCompanyAccidentInsuranceFund CreateBo()
+        {
+            return AssignmentPCompanyAccidentInsuranceFund.CreateNew(mController.GetCurrentCompany().ObjectID, new VDate(System.DateTime.Today).GetFirstDayOfMonth());
+        }
+
+        public void SearchPlantForFilter(bool mustShow)
+        {
+            using (PForms.TPPlantSearchForm dlg = new PForms.TPPlantSearchForm())
+            {
+                if (dlg.ShowPlants(mustShow, mController.GetCurrentCompany().ObjectID, mFrame.OidPlantVEditPanel.Text) == DialogResult.OK && dlg.GetSelected() != null)
+                {
+                    mOidPlant = dlg.GetSelected().GetObjectID();
+                    mFrame.OidPlantVEditPanel.Text = dlg.GetSelected().GetPlant().GetPlantKey();
+                    mFrame.DescriptionVEdit.Text = dlg.GetSelected().GetPlant().GetLongDescription();
+                }
+                else
+                {
+                    mOidPlant = "";
+                    mFrame.OidPlantVEditPanel.Text = "";
+                    mFrame.DescriptionVEdit.Text = "";
+                }
+            }
+        }
+
+        public void SearchAccidentInsuranceFundForFilter(bool mustShow, string key)
+        {
+            using (PForms.TPAccidentInsuranceFundSearchForm dlg = new PForms.TPAccidentInsuranceFundSearchForm())
+            {
+                if (dlg.ShowAccidentInsuranceFunds(mustShow, key) == DialogResult.OK && dlg.GetSelected() != null)
+                {
+                    mOidAccidentInsuranceFund = dlg.GetSelected().GetObjectID();
+                    mFrame.OidAccidentInsuranceFundVEditPanel.Text = dlg.GetSelected().GetRoot().GetAccidentInsuranceFundKey();
+                }
+                else
+                {
+                    mOidAccidentInsuranceFund = "";
+                    mFrame.OidAccidentInsuranceFundVEditPanel.Text = "";
+                }
+            }
+        }
 
         private void ReleaseStates()
         {
@@ -242,7 +298,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund
 
         public override bool IsCompanySelectable()
         {
-            return this.mListType == StateType.STATE_TYPE_LIST;
+            return this.mListType == StateType.ACTUAL_LIST;
         }
 
         public override TVTranslator GetTranslator()

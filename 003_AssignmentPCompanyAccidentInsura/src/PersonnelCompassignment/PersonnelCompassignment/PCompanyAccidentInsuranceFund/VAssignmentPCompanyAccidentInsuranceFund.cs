@@ -383,7 +383,7 @@ public class TVAssignmentPCompanyAccidentInsuranceFundForm : VarCom10.TVDocument
 
 
         this.components = new System.ComponentModel.Container();
-        System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(TVAssignmentPCompanyAccidentInsuranceFundForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVAssignmentPCompanyAccidentInsuranceFundForm));
         this.ClientToolBar = new VarCom10.TVToolBar();
         this.BackToolButton = new System.Windows.Forms.ToolStripButton();
         this.DetailToolButton = new System.Windows.Forms.ToolStripButton();

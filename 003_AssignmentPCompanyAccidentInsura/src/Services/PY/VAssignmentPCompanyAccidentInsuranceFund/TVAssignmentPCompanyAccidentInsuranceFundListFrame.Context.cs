@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using Forms  = System.Windows.Forms;
 using VCL    = VarCom10;
-using STR    = VFrameworkStringLists;
 using GUI    = PersonnelGui;
-using WRAP   = Wrapper;
-using WO     = Wrapper.ObjectWrapper;
-using Stream = VarCom10.Stream;
 
 namespace VAssignmentPCompanyAccidentInsuranceFund
 {

@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using Forms      = System.Windows.Forms;
 using System.Drawing;
 using VCL        = VarCom10;
-using STR        = VFrameworkStringLists;
 using GUI        = PersonnelGui;
-using WRAP       = Wrapper;
-using WO         = Wrapper.ObjectWrapper;
 using Burkovsky.Controls;
-using Stream = VarCom10.Stream;
 
 namespace VAssignmentPCompanyAccidentInsuranceFund
 {
@@ -350,8 +346,8 @@ namespace VAssignmentPCompanyAccidentInsuranceFund
             this.OidPlantVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
             this.OidPlantVEditPanel.Size = new System.Drawing.Size(83, 21);
             this.OidPlantVEditPanel.TabIndex = 1;
-            this.OidPlantVEditPanel.OnPanelExit += new Stream.PanelExitEventHandler(this.OidPlantVEditPanelPanelExit);
-            this.OidPlantVEditPanel.OnButtonClick += new Stream.ButtonClickEventHandler(this.OidPlantVEditPanelButtonClick);
+            this.OidPlantVEditPanel.OnPanelExit += new VCL.PanelExitEventHandler(this.OidPlantVEditPanelPanelExit);
+            this.OidPlantVEditPanel.OnButtonClick += new VCL.ButtonClickEventHandler(this.OidPlantVEditPanelButtonClick);
             // 
             // OidAccidentInsuranceFundVEditPanel
             // 
@@ -364,8 +360,8 @@ namespace VAssignmentPCompanyAccidentInsuranceFund
             this.OidAccidentInsuranceFundVEditPanel.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
             this.OidAccidentInsuranceFundVEditPanel.Size = new System.Drawing.Size(200, 21);
             this.OidAccidentInsuranceFundVEditPanel.TabIndex = 4;
-            this.OidAccidentInsuranceFundVEditPanel.OnPanelExit += new Stream.PanelExitEventHandler(this.OidAccidentInsuranceFundVEditPanelPanelExit);
-            this.OidAccidentInsuranceFundVEditPanel.OnButtonClick += new Stream.ButtonClickEventHandler(this.OidAccidentInsuranceFundVEditPanelButtonClick);
+            this.OidAccidentInsuranceFundVEditPanel.OnPanelExit += new VCL.PanelExitEventHandler(this.OidAccidentInsuranceFundVEditPanelPanelExit);
+            this.OidAccidentInsuranceFundVEditPanel.OnButtonClick += new VCL.ButtonClickEventHandler(this.OidAccidentInsuranceFundVEditPanelButtonClick);
             // 
             // PTopPanel1
             // 

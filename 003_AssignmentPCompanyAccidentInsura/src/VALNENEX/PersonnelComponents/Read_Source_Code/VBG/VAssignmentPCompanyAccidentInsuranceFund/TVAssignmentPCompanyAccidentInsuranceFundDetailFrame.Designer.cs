@@ -10,7 +10,6 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
     
     using PersonnelGui;
     
-    using VFrameworkStringLists;
     
     using System.Collections.Generic;
     
@@ -1198,7 +1197,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
         
         private void ValidFromVDateFieldVOnExit(object sender, System.EventArgs e) {
             if ((this.mState != null)) {
-                this.mState.mController.SetVDate(this.ValidFromVDateField.GetVDate());
+                this.mState.mController.SetmVDate(this.ValidFromVDateField.GetVDate());
             }
         }
         
@@ -1208,7 +1207,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
                         && this.KeyVEditPanel.IsChanged()))) {
                 this.mState.SearchPlant(false);
             }
-            else {
+            else if (this.KeyVEditPanel.Text.Length == 0) {
                 this.DescriptionVEdit.Text = "";
             }
         }

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using BaseWrapper;
+
+namespace PersonnelGlobalWrapper
+{
+	/// Ein Unfallversicherungsträger / eine Berufsgenossenschaft (Tabelle "AccidentInsuranceFunds": ObjectID, Key,
+	/// LongDescription, StdCompanyNoOfAccIns = Betriebsnummer der UV). Mehrere Datensätze mit derselben ObjectID
+	/// sind datierte Versionen (ValidFrom, ValidUntil); ohne ValidFrom gilt ein Datensatz immer.
+	public class AccidentInsuranceFund : IDisposable
+	{
+		private const string TABLE = "AccidentInsuranceFunds";
+		private const string MODULE = "PersonnelGlobalWrapper";
+
+		private XElement mRecord;
+
+		private AccidentInsuranceFund(XElement record)
+		{
+			mRecord = record;
+		}
+
+		public AccidentInsuranceFund(AccidentInsuranceFund other)
+		{
+			mRecord = other.mRecord;
+		}
+
+		public string GetObjectID()
+		{
+			return (string)mRecord.Attribute("ObjectID") ?? "";
+		}
+
+		public AccidentInsuranceFundRoot GetRoot()
+		{
+			return new AccidentInsuranceFundRoot((string)mRecord.Attribute("Key") ?? "");
+		}
+
+		public AccidentInsuranceFundTP GetHistory()
+		{
+			return new AccidentInsuranceFundTP((string)mRecord.Attribute("LongDescription") ?? "",
+				(string)mRecord.Attribute("StdCompanyNoOfAccIns") ?? "");
+		}
+
+		/// Die Berufsgenossenschaft mit dieser ObjectID; bei datierten Versionen die am Datum validFrom
+		/// gültige (leer: heute).
+		public static AccidentInsuranceFund GetObjectFromObjectId(string oid, VDate effFrom, VDate validFrom)
+		{
+			List<XElement> versions = new List<XElement>();
+			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
+			{
+				if ((string)record.Attribute("ObjectID") == oid)
+				{
+					versions.Add(record);
+				}
+			}
+			if (versions.Count == 1)
+			{
+				return new AccidentInsuranceFund(versions[0]);
+			}
+			XElement valid = SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
+			if (valid == null)
+			{
+				throw new VException(MODULE, "Die Berufsgenossenschaft " + oid + " ist nicht vorhanden.", 0);
+			}
+			return new AccidentInsuranceFund(valid);
+		}
+
+		/// Die heute gültigen Berufsgenossenschaften, deren Schlüssel mit keyPrefix beginnt, nach Schlüssel (Suchdialog).
+		public static List<AccidentInsuranceFund> GetAccidentInsuranceFunds(string keyPrefix)
+		{
+			string prefix = keyPrefix == null ? "" : keyPrefix.Trim();
+			VDate today = new VDate(DateTime.Today);
+			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
+			List<string> order = new List<string>();
+			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
+			{
+				string oid = (string)record.Attribute("ObjectID") ?? "";
+				if (!byOid.ContainsKey(oid))
+				{
+					byOid.Add(oid, new List<XElement>());
+					order.Add(oid);
+				}
+				byOid[oid].Add(record);
+			}
+			List<AccidentInsuranceFund> result = new List<AccidentInsuranceFund>();
+			foreach (string oid in order)
+			{
+				XElement version = SelectVersion(byOid[oid], today);
+				if (version != null)
+				{
+					AccidentInsuranceFund fund = new AccidentInsuranceFund(version);
+					if (fund.GetRoot().GetAccidentInsuranceFundKey().StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+					{
+						result.Add(fund);
+					}
+				}
+			}
+			result.Sort(delegate(AccidentInsuranceFund a, AccidentInsuranceFund b)
+			{
+				return string.Compare(a.GetRoot().GetAccidentInsuranceFundKey(), b.GetRoot().GetAccidentInsuranceFundKey(), StringComparison.OrdinalIgnoreCase);
+			});
+			return result;
+		}
+
+		/// Die Version, die am Datum gültig ist (ValidFrom <= Datum <= ValidUntil), bei mehreren die jüngste.
+		private static XElement SelectVersion(List<XElement> versions, VDate date)
+		{
+			XElement result = null;
+			VDate resultFrom = null;
+			foreach (XElement version in versions)
+			{
+				VDate from = VDate.Parse((string)version.Attribute("ValidFrom"));
+				VDate until = VDate.Parse((string)version.Attribute("ValidUntil"));
+				if ((from.IsEmpty() || from.CompareTo(date) <= 0) && (until.IsEmpty() || until.CompareTo(date) >= 0))
+				{
+					if (result == null || resultFrom.CompareTo(from) < 0)
+					{
+						result = version;
+						resultFrom = from;
+					}
+				}
+			}
+			return result;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Der Kopf einer Berufsgenossenschaft: ihr interner Schlüssel.
+	public class AccidentInsuranceFundRoot : IDisposable
+	{
+		private string mAccidentInsuranceFundKey;
+
+		public AccidentInsuranceFundRoot(string accidentInsuranceFundKey)
+		{
+			mAccidentInsuranceFundKey = accidentInsuranceFundKey ?? "";
+		}
+
+		public string GetAccidentInsuranceFundKey()
+		{
+			return mAccidentInsuranceFundKey;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// Die datierten Werte einer Berufsgenossenschaft: Name und Betriebsnummer der UV (BBNR-UV).
+	public class AccidentInsuranceFundTP : IDisposable
+	{
+		private string mLongDescription;
+		private string mStdCompanyNoOfAccIns;
+
+		public AccidentInsuranceFundTP(string longDescription, string stdCompanyNoOfAccIns)
+		{
+			mLongDescription = longDescription ?? "";
+			mStdCompanyNoOfAccIns = stdCompanyNoOfAccIns ?? "";
+		}
+
+		public string GetLongDescription()
+		{
+			return mLongDescription;
+		}
+
+		public string GetStdCompanyNoOfAccIns()
+		{
+			return mStdCompanyNoOfAccIns;
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+}
