@@ -603,11 +603,11 @@ namespace VarCom10
 			return mChanged && mBo != null;
 		}
 
-		/// Übernimmt die Eingaben, prüft und speichert sie und zeigt das Objekt neu.
+		/// Prüft die Eingaben (Rückfragen können sie zurücksetzen), übernimmt und speichert sie und zeigt das Objekt neu.
 		public override void Save()
 		{
-			RetrieveData();
 			CheckValues();
+			RetrieveData();
 			SaveImpl();
 			Initialize();
 		}

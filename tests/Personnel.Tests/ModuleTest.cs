@@ -39,10 +39,12 @@ namespace Personnel.Tests
 			mDialogCloser.Start();
 		}
 
+		/// Schließt das Hauptfenster; Rückfragen beim Schließen werden mit Ja beantwortet.
 		public virtual void Dispose()
 		{
-			mDialogCloser.Dispose();
+			mAnswer = DialogResult.Yes;
 			mMain.Close();
+			mDialogCloser.Dispose();
 			mMain.Dispose();
 		}
 
