@@ -64,6 +64,15 @@ namespace PersonnelGui
 			}
 		}
 
+		/// Nach dem Wechsel der Firma lädt die aktuelle Liste für die neue Firma, sobald der Wechsel verarbeitet ist.
+		public override void CompanySelectionChanged(int index)
+		{
+			if (mListType == StateType.ACTUAL_LIST && mGrid != null && mGrid.IsHandleCreated)
+			{
+				mGrid.BeginInvoke(new System.Windows.Forms.MethodInvoker(Load));
+			}
+		}
+
 		public override bool IsCreateable()
 		{
 			return mListType == StateType.ACTUAL_LIST;

@@ -46,7 +46,7 @@ namespace Personnel.Tests
 			Assert.Equal(new[] { "BGHM", "BG Verkehr" }, Column(mList.Grid, 2));
 			mDoc.FirmaComboBox.SelectedIndex = 1;
 			Assert.Equal(0, mList.Grid.RowCount);
-			Click(mDoc.ReloadToolButton);
+			Application.DoEvents();
 			Assert.Equal(new[] { "BGHW" }, Column(mList.Grid, 2));
 		}
 
