@@ -71,15 +71,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 
 		public override void Initialize() {
 			mFrame.SetState(this);
-			mNoteListState.Changed -= ListChanged;
-			mNoteListState.Changed += ListChanged;
-			mContactListState.Changed -= ListChanged;
-			mContactListState.Changed += ListChanged;
 			base.Initialize();
-		}
-
-		private void ListChanged(object sender, EventArgs e) {
-			EnableSave();
 		}
 
 		public override void FillData() {
