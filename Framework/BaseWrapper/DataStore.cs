@@ -67,6 +67,25 @@ namespace BaseWrapper
 			return GetTable(table).Elements();
 		}
 
+		/// Die Version, die am Datum gültig ist (ValidFrom <= Datum <= ValidUntil), bei mehreren die jüngste; sonst null.
+		public static XElement SelectVersion(IEnumerable<XElement> versions, VDate date)
+		{
+			XElement result = null;
+			VDate resultFrom = null;
+			foreach (XElement version in versions)
+			{
+				VDate from = VDate.Parse((string)version.Attribute("ValidFrom"));
+				VDate until = VDate.Parse((string)version.Attribute("ValidUntil"));
+				if ((from.IsEmpty() || from.CompareTo(date) <= 0) && (until.IsEmpty() || until.CompareTo(date) >= 0)
+					&& (result == null || resultFrom.CompareTo(from) < 0))
+				{
+					result = version;
+					resultFrom = from;
+				}
+			}
+			return result;
+		}
+
 		public void Save()
 		{
 			mDocument.Save(mPath);

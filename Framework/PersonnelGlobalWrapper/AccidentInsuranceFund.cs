@@ -57,7 +57,7 @@ namespace PersonnelGlobalWrapper
 			{
 				return new AccidentInsuranceFund(versions[0]);
 			}
-			XElement valid = SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
+			XElement valid = DataStore.SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
 			if (valid == null)
 			{
 				throw new VException(MODULE, "Die Berufsgenossenschaft " + oid + " ist nicht vorhanden.", 0);
@@ -85,7 +85,7 @@ namespace PersonnelGlobalWrapper
 			List<AccidentInsuranceFund> result = new List<AccidentInsuranceFund>();
 			foreach (string oid in order)
 			{
-				XElement version = SelectVersion(byOid[oid], today);
+				XElement version = DataStore.SelectVersion(byOid[oid], today);
 				if (version != null)
 				{
 					AccidentInsuranceFund fund = new AccidentInsuranceFund(version);
@@ -99,27 +99,6 @@ namespace PersonnelGlobalWrapper
 			{
 				return string.Compare(a.GetRoot().GetAccidentInsuranceFundKey(), b.GetRoot().GetAccidentInsuranceFundKey(), StringComparison.OrdinalIgnoreCase);
 			});
-			return result;
-		}
-
-		/// Die Version, die am Datum gültig ist (ValidFrom <= Datum <= ValidUntil), bei mehreren die jüngste.
-		private static XElement SelectVersion(List<XElement> versions, VDate date)
-		{
-			XElement result = null;
-			VDate resultFrom = null;
-			foreach (XElement version in versions)
-			{
-				VDate from = VDate.Parse((string)version.Attribute("ValidFrom"));
-				VDate until = VDate.Parse((string)version.Attribute("ValidUntil"));
-				if ((from.IsEmpty() || from.CompareTo(date) <= 0) && (until.IsEmpty() || until.CompareTo(date) >= 0))
-				{
-					if (result == null || resultFrom.CompareTo(from) < 0)
-					{
-						result = version;
-						resultFrom = from;
-					}
-				}
-			}
 			return result;
 		}
 

@@ -53,7 +53,7 @@ namespace PersonnelWrapper
 			{
 				return new Designation(versions[0]);
 			}
-			XElement valid = SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
+			XElement valid = DataStore.SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
 			if (valid == null)
 			{
 				throw new VException("PersonnelWrapper", "Die Bezeichnung " + oid + " (" + type + ") ist nicht vorhanden.", 0);
@@ -100,7 +100,7 @@ namespace PersonnelWrapper
 			List<Designation> result = new List<Designation>();
 			foreach (string oid in order)
 			{
-				XElement version = SelectVersion(byOid[oid], valid);
+				XElement version = DataStore.SelectVersion(byOid[oid], valid);
 				if (version != null)
 				{
 					result.Add(new Designation(version));
@@ -113,27 +113,6 @@ namespace PersonnelWrapper
 		private static bool IsOfType(XElement record, TypeOfDesignationEnum type)
 		{
 			return string.Equals((string)record.Attribute("Type"), type.ToString(), StringComparison.OrdinalIgnoreCase);
-		}
-
-		/// Die Version, die am Datum gültig ist (ValidFrom <= Datum <= ValidUntil), bei mehreren die jüngste.
-		private static XElement SelectVersion(List<XElement> versions, VDate date)
-		{
-			XElement result = null;
-			VDate resultFrom = null;
-			foreach (XElement version in versions)
-			{
-				VDate from = VDate.Parse((string)version.Attribute("ValidFrom"));
-				VDate until = VDate.Parse((string)version.Attribute("ValidUntil"));
-				if ((from.IsEmpty() || from.CompareTo(date) <= 0) && (until.IsEmpty() || until.CompareTo(date) >= 0))
-				{
-					if (result == null || resultFrom.CompareTo(from) < 0)
-					{
-						result = version;
-						resultFrom = from;
-					}
-				}
-			}
-			return result;
 		}
 
 		public void Dispose()

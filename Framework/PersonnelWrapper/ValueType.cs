@@ -54,7 +54,7 @@ namespace PersonnelWrapper
 			{
 				return new ValueType(versions[0]);
 			}
-			XElement valid = SelectVersion(versions, val == null || val.IsEmpty() ? new VDate(DateTime.Today) : val);
+			XElement valid = DataStore.SelectVersion(versions, val == null || val.IsEmpty() ? new VDate(DateTime.Today) : val);
 			if (valid == null)
 			{
 				throw new VException(MODULE, "Die Wertart " + oid + " ist nicht vorhanden.", 0);
@@ -82,7 +82,7 @@ namespace PersonnelWrapper
 			List<ValueType> result = new List<ValueType>();
 			foreach (string oid in order)
 			{
-				XElement version = SelectVersion(byOid[oid], today);
+				XElement version = DataStore.SelectVersion(byOid[oid], today);
 				if (version != null)
 				{
 					ValueType valueType = new ValueType(version);
@@ -93,27 +93,6 @@ namespace PersonnelWrapper
 				}
 			}
 			result.Sort(delegate(ValueType a, ValueType b) { return string.Compare(a.GetRoot().GetVTypeKey(), b.GetRoot().GetVTypeKey(), StringComparison.OrdinalIgnoreCase); });
-			return result;
-		}
-
-		/// Die Version, die am Datum gültig ist (ValidFrom <= Datum <= ValidUntil), bei mehreren die jüngste.
-		private static XElement SelectVersion(List<XElement> versions, VDate date)
-		{
-			XElement result = null;
-			VDate resultFrom = null;
-			foreach (XElement version in versions)
-			{
-				VDate from = VDate.Parse((string)version.Attribute("ValidFrom"));
-				VDate until = VDate.Parse((string)version.Attribute("ValidUntil"));
-				if ((from.IsEmpty() || from.CompareTo(date) <= 0) && (until.IsEmpty() || until.CompareTo(date) >= 0))
-				{
-					if (result == null || resultFrom.CompareTo(from) < 0)
-					{
-						result = version;
-						resultFrom = from;
-					}
-				}
-			}
 			return result;
 		}
 
