@@ -15,6 +15,39 @@ namespace BaseWrapper
 			Code = code;
 		}
 
+		/// Ein Fehler eines Datensatzes: Nummer, was, warum und in welchem Bereich.
+		public VException(int errorNumber, string what, string reason, string domain) : base(what + ": " + reason)
+		{
+			Code = errorNumber;
+			mWhat = what;
+			mReason = reason;
+			mDomain = domain;
+		}
+
+		private string mWhat = "";
+		private string mReason = "";
+		private string mDomain = "";
+
+		public int ErrorNumber()
+		{
+			return Code;
+		}
+
+		public string What()
+		{
+			return mWhat;
+		}
+
+		public string Reason()
+		{
+			return mReason;
+		}
+
+		public string Domain()
+		{
+			return mDomain;
+		}
+
 		public string Module { get; private set; }
 		public int Code { get; private set; }
 	}

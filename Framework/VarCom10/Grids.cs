@@ -65,6 +65,25 @@ namespace VarCom10
 			return GetCellValueAsString(col, row).Length > 0;
 		}
 
+		public VString GetCellValueAsVString(int col, int row)
+		{
+			return new VString(GetCellValueAsString(col, row));
+		}
+
+		public int GetCellValueAsInt(int col, int row)
+		{
+			int value;
+			return int.TryParse(GetCellValueAsString(col, row).Replace(".", ""), out value) ? value : 0;
+		}
+
+		/// Eine Zahl mit Nachkommastellen (deutsch geschrieben, z. B. 1.234,50).
+		public decimal GetCellValueAsFixed(int col, int row)
+		{
+			decimal value;
+			return decimal.TryParse(GetCellValueAsString(col, row), System.Globalization.NumberStyles.Number,
+				System.Globalization.CultureInfo.GetCultureInfo("de-DE"), out value) ? value : 0m;
+		}
+
 		/// Leert das Grid bis auf eine Zeile; AppendRow hängt eine an.
 		public void Empty()
 		{
@@ -279,6 +298,18 @@ namespace VarCom10
 
 	public class VIntCellFormatter : VCellFormatter
 	{
+		private bool mShowZero = true;
+
+		public void SetShowZero(bool showZero)
+		{
+			mShowZero = showZero;
+		}
+
+		public override string Format(object value)
+		{
+			return value is int && (int)value == 0 && !mShowZero ? "" : base.Format(value);
+		}
+
 		public override bool IsValid(string text)
 		{
 			int value;
@@ -299,6 +330,50 @@ namespace VarCom10
 			{
 				return false;
 			}
+		}
+	}
+
+	/// Eine Zahl mit festen Nachkommastellen, deutsch geschrieben.
+	public class VFixedCellFormatter : VCellFormatter
+	{
+		private int mDecimalPlaces = 2;
+		private bool mShowZero = true;
+		private bool mShowThousandSeparator;
+
+		public void SetDecimalPlaces(int decimalPlaces)
+		{
+			mDecimalPlaces = decimalPlaces;
+		}
+
+		public void SetShowZero(bool showZero)
+		{
+			mShowZero = showZero;
+		}
+
+		public void SetShowThousandSeparator(bool showThousandSeparator)
+		{
+			mShowThousandSeparator = showThousandSeparator;
+		}
+
+		public override string Format(object value)
+		{
+			if (!(value is decimal))
+			{
+				return base.Format(value);
+			}
+			decimal number = (decimal)value;
+			if (number == 0m && !mShowZero)
+			{
+				return "";
+			}
+			return number.ToString((mShowThousandSeparator ? "N" : "F") + mDecimalPlaces, System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
+		}
+
+		public override bool IsValid(string text)
+		{
+			decimal number;
+			return !IsMissing(text) && (text.Trim().Length == 0 || decimal.TryParse(text, System.Globalization.NumberStyles.Number,
+				System.Globalization.CultureInfo.GetCultureInfo("de-DE"), out number));
 		}
 	}
 

@@ -13,6 +13,9 @@ namespace VarCom10
 		public const int NEXT_STATE = 1;
 		public const int HISTORY_STATE = 2;
 		public const int EFFECTIVE_STATE = 3;
+		public const int ABSENTTIMETRANSFER_STATE = 4;
+		public const int PIECEWORKTRANSFER_STATE = 5;
+		public const int ABSENTTIMEDIRECTTRANSFER_STATE = 6;
 	}
 
 	/// Steuert ein Dokument: hält seine Zustände und den aktuellen, die Firma, mit der sie arbeiten,

@@ -1,0 +1,290 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BaseWrapper;
+
+namespace VarCom10
+{
+	/// Eine Liste, deren Objekte aus einer Abfrage in Portionen eintreffen (GetCallback, PopFront).
+	/// Zwischen den Portionen bleibt die Oberfläche bedienbar; StopCallback beendet das Laden,
+	/// Finished() folgt, wenn alles da ist oder angehalten wurde.
+	public abstract class CallbackListState<TBo, TCallback, TData> : VBaseListState, DataSource<TBo, TData>
+		where TBo : class
+		where TCallback : BWCallback<TBo>
+	{
+		protected List<TBo> mBos = new List<TBo>();
+		private TCallback mCallback;
+		private bool mLoading;
+		private Timer mTimer = new Timer();
+		private bool mLoaded;
+
+		protected CallbackListState()
+		{
+			mTimer.Interval = 1;
+			mTimer.Tick += LoadNextPortion;
+		}
+
+		/// Ist die Liste geladen? Initialize lädt eine nicht geladene Liste.
+		public void SetLoaded(bool loaded)
+		{
+			mLoaded = loaded;
+		}
+
+		/// Nach einer Änderung der Einstellungen der Oberfläche.
+		public virtual void EndLocaleUpdate()
+		{
+		}
+
+		public abstract TCallback GetCallback();
+
+		public virtual TBo PopFront(TCallback callback)
+		{
+			return callback.PopFront();
+		}
+
+		public virtual void SetGridFormat()
+		{
+		}
+
+		/// Wählt nach dem Laden die Zeile, auf der die Arbeit weitergeht.
+		public virtual void SetmPos()
+		{
+		}
+
+		public virtual void CheckValues()
+		{
+		}
+
+		public virtual void SaveImpl()
+		{
+		}
+
+		public virtual void Finished()
+		{
+			UpdateActions();
+			mDocumentController.UpdateActions();
+		}
+
+		public bool IsValid()
+		{
+			return IsValid(mPos);
+		}
+
+		public bool IsValid(int pos)
+		{
+			return pos >= 0 && pos < mBos.Count;
+		}
+
+		public TBo GetSelected()
+		{
+			return IsValid() ? mBos[mPos] : null;
+		}
+
+		public TBo GetPos(int pos)
+		{
+			return mBos[pos];
+		}
+
+		public int GetPosition()
+		{
+			return mPos;
+		}
+
+		public void SetPosition(int pos)
+		{
+			MoveTo(pos);
+		}
+
+		public int GetCount()
+		{
+			return mBos.Count;
+		}
+
+		protected override int GetBoCount()
+		{
+			return mBos.Count;
+		}
+
+		public void ClearBos()
+		{
+			StopLoading();
+			mBos.Clear();
+			mPos = 0;
+			mChanged = false;
+			if (mGrid != null)
+			{
+				mGrid.RowsCount = 0;
+			}
+		}
+
+		public bool IsStopActionEnabled()
+		{
+			return mLoading;
+		}
+
+		public void StopCallback()
+		{
+			if (mLoading)
+			{
+				StopLoading();
+				Complete();
+			}
+		}
+
+		private void StopLoading()
+		{
+			mLoading = false;
+			mTimer.Stop();
+		}
+
+		/// Zeigt die geladenen Objekte (wieder) im Grid.
+		public override void Initialize()
+		{
+			if (!mLoaded && LoadsOnInitialize())
+			{
+				mLoaded = true;
+				Reload();
+				return;
+			}
+			int pos = mPos;
+			if (mGrid != null)
+			{
+				mGrid.RowsCount = mBos.Count;
+			}
+			for (mPos = 0; mPos < mBos.Count; mPos++)
+			{
+				FillData();
+			}
+			mPos = pos;
+			SetGridFormat();
+			MoveTo(mPos);
+			UpdateActions();
+		}
+
+		/// Startet die Abfrage; die Objekte kommen portionsweise (LoadNextPortion).
+		public override void Reload()
+		{
+			ClearBos();
+			mCallback = GetCallback();
+			mLoading = true;
+			mDocumentController.UpdateActions();
+			mTimer.Start();
+		}
+
+		private void LoadNextPortion(object sender, EventArgs e)
+		{
+			mTimer.Stop();
+			int portion = Math.Max(mCallback.GetMaxHits(), 1);
+			try
+			{
+				for (int i = 0; i < portion && mLoading; i++)
+				{
+					TBo bo = PopFront(mCallback);
+					if (bo == null)
+					{
+						StopLoading();
+						break;
+					}
+					mBos.Add(bo);
+					mGrid.RowsCount = mBos.Count;
+					mPos = mBos.Count - 1;
+					FillData();
+				}
+			}
+			catch (InternalException)
+			{
+				StopLoading();
+			}
+			if (mLoading)
+			{
+				mTimer.Start();
+			}
+			else
+			{
+				Complete();
+			}
+		}
+
+		/// Das Laden ist zu Ende: die Zeile wählen und Finished() melden, über das Ende-Ereignis
+		/// der Abfrage, wenn der Zustand darauf hört, sonst direkt.
+		private void Complete()
+		{
+			mPos = 0;
+			SetmPos();
+			SetGridFormat();
+			MoveTo(mPos);
+			VCallbackBase callback = mCallback as VCallbackBase;
+			if (callback != null && callback.HasFinishListeners())
+			{
+				callback.Finish(mBos.Count);
+			}
+			else
+			{
+				Finished();
+			}
+		}
+
+		/// Lädt die Liste, wenn sie nicht geladen gezeigt wird?
+		protected virtual bool LoadsOnInitialize()
+		{
+			return true;
+		}
+
+		/// Speichert das gewählte Objekt (mit den Eingaben seiner Zeile) und zeigt die Zeile neu.
+		public void DoSave()
+		{
+			RetrieveData();
+			CheckValues();
+			BWPersistentBo bo = GetSelected() as BWPersistentBo;
+			if (bo != null)
+			{
+				bo.Save();
+			}
+			mChanged = false;
+			FillData();
+			UpdateActions();
+		}
+
+		public bool ShouldDelete()
+		{
+			return TVMessageForm.ShowQuestion("Soll der Datensatz gelöscht werden?") == DialogResult.Yes;
+		}
+
+		/// Übernimmt die Eingaben der gewählten Zeile, prüft und speichert sie, und lädt die Liste neu.
+		public override void Save()
+		{
+			RetrieveData();
+			CheckValues();
+			SaveImpl();
+			mChanged = false;
+			Reload();
+		}
+
+		public override bool IsSaveable()
+		{
+			return mChanged && !mLoading;
+		}
+
+		public override bool IsReloadable()
+		{
+			return !mLoading;
+		}
+
+		public override bool IsStateEnabled(int direction)
+		{
+			return !mLoading && (direction != StateNavigation.NEXT_STATE || IsValid());
+		}
+
+		public override void GridRowSelected(int row)
+		{
+			base.GridRowSelected(row);
+			UpdateActions();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			StopLoading();
+			mTimer.Dispose();
+		}
+	}
+}
