@@ -8,6 +8,7 @@ using VarCom10;
 using VAssignmentPCompanyAccidentInsuranceFund;
 using VEau;
 using VSelfservice;
+using VTransferVarPaymentAudit;
 using VWithDrawal;
 using Burkovsky.Controls;
 
@@ -69,6 +70,7 @@ namespace Personnel
 			modules.DropDownItems.Add("Austritt", null, delegate { OpenDocument(new TVWithDrawalForm()); });
 			modules.DropDownItems.Add("eAU", null, delegate { OpenDocument(new TVEauForm()); });
 			modules.DropDownItems.Add("Berufsgenossenschaften", null, delegate { OpenDocument(new TVAssignmentPCompanyAccidentInsuranceFundForm()); });
+			modules.DropDownItems.Add("Übernahme", null, delegate { OpenDocument(new TVTransferVarPaymentAuditForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

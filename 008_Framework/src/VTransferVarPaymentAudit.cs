@@ -1,8 +1,6 @@
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using ActionListProvider;
 using BaseWrapper;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 using PersonnelCompassignmentWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelGui;
@@ -126,6 +124,14 @@ namespace VTransferVarPaymentAudit
             mBo.SetPieceWorkData(mTransferPieceWork);
         }
 
+        public TransferPieceWorkAuditDetailState(TVTransferPieceWorkAuditDetailFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferPieceWorkAudit, EmptyData> dataSource)
+            : base(controller, dataSource)
+        {
+            mFrame = frame;
+            mController = controller;
+            mTransferPieceWork = new TransferPieceWork();
+        }
+
         public override void Initialize()
         {
             mFrame.SetState(this);
@@ -134,6 +140,7 @@ namespace VTransferVarPaymentAudit
             UpdateActions();
             mDocumentController.SetBoInterface(mBo);
             FillData();
+            mChanged = false;
             mDocumentController.UpdateActions();			
         }
 

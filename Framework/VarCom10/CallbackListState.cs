@@ -30,6 +30,72 @@ namespace VarCom10
 			mLoaded = loaded;
 		}
 
+		private DataSourceNavigator mNavigator;
+
+		/// Die Liste, zu deren gewähltem Objekt diese Liste gehört (z. B. die Sitzungen): Erster/Vorheriger/
+		/// Nächster/Letzter blättern dann dort und laden diese Liste neu.
+		public void SetNavigator(DataSourceNavigator navigator)
+		{
+			mNavigator = navigator;
+		}
+
+		public override bool IsFirstItem()
+		{
+			return mNavigator != null ? mNavigator.GetPosition() <= 0 : base.IsFirstItem();
+		}
+
+		public override bool IsLastItem()
+		{
+			return mNavigator != null ? mNavigator.GetPosition() >= mNavigator.GetCount() - 1 : base.IsLastItem();
+		}
+
+		private void MoveNavigator(int pos)
+		{
+			mNavigator.SetPosition(pos);
+			mLoaded = false;
+			Initialize();
+		}
+
+		public override void First()
+		{
+			if (mNavigator == null)
+			{
+				base.First();
+				return;
+			}
+			MoveNavigator(0);
+		}
+
+		public override void Previous()
+		{
+			if (mNavigator == null)
+			{
+				base.Previous();
+				return;
+			}
+			MoveNavigator(Math.Max(mNavigator.GetPosition() - 1, 0));
+		}
+
+		public override void Next()
+		{
+			if (mNavigator == null)
+			{
+				base.Next();
+				return;
+			}
+			MoveNavigator(Math.Min(mNavigator.GetPosition() + 1, mNavigator.GetCount() - 1));
+		}
+
+		public override void Last()
+		{
+			if (mNavigator == null)
+			{
+				base.Last();
+				return;
+			}
+			MoveNavigator(mNavigator.GetCount() - 1);
+		}
+
 		/// Nach einer Änderung der Einstellungen der Oberfläche.
 		public virtual void EndLocaleUpdate()
 		{

@@ -10,13 +10,18 @@ namespace VarCom10
 	{
 	}
 
-	/// Was ein Listenzustand seinen Nachbarn bietet: das gewählte Objekt und die Position (Liste -> Detail).
-	public interface DataSource<T, TData>
+	/// Die Position in einer Liste, durch die ein anderer Zustand blättert.
+	public interface DataSourceNavigator
 	{
-		T GetSelected();
 		int GetPosition();
 		void SetPosition(int pos);
 		int GetCount();
+	}
+
+	/// Was ein Listenzustand seinen Nachbarn bietet: das gewählte Objekt und die Position (Liste -> Detail).
+	public interface DataSource<T, TData> : DataSourceNavigator
+	{
+		T GetSelected();
 	}
 
 	/// Führt die Druckaufträge eines Zustands aus und meldet ihr Ergebnis.
@@ -174,6 +179,12 @@ namespace VarCom10
 			return true;
 		}
 
+		/// Schaltet die Aktionen des Zustands und seines Rahmens.
+		public virtual void UpdateActions()
+		{
+			mDocumentController.UpdateActions();
+		}
+
 		/// Eine Eingabe hat die Daten des Zustands geändert.
 		public virtual void EnableSave()
 		{
@@ -293,10 +304,9 @@ namespace VarCom10
 		{
 		}
 
-		/// Schaltet die Aktionen nach einer Änderung der Liste.
-		public virtual void UpdateActions()
+		/// Prüft nach einer Änderung, in welchem Zustand das Dokument weiterarbeitet.
+		public virtual void CheckAndSetState()
 		{
-			mDocumentController.UpdateActions();
 		}
 
 		/// Nach einer geänderten Zelle.
@@ -519,11 +529,6 @@ namespace VarCom10
 		{
 			mPos = pos;
 			return true;
-		}
-
-		/// Prüft nach einer Änderung, in welchem Zustand das Dokument weiterarbeitet.
-		public virtual void CheckAndSetState()
-		{
 		}
 
 		public override void EnableSave()

@@ -5,10 +5,19 @@ using FrameworkWrapper;
 using PersonnelWrapper;
 namespace VTransferVarPaymentAudit {
 	public class TransferAbsentTimeDirectAuditListState : CallbackListState<TransferAbsentTimeDirectAudit,TransferAbsentTimeDirectAuditCallback,EmptyData> {
+		public static string STATE_ID = "TransferAbsentTimeDirectAuditListState";
 		TVTransferAbsentTimeDirectAuditListFrame mFrame;
 		TransferVarPaymentAuditController mController;
 		DataSource<TransferSession,EmptyData> mDataSource;
 		readonly TransferAbsentTimeDirect mTransferAbsentTimeDirect;
+		public TransferAbsentTimeDirectAuditListState(TVTransferAbsentTimeDirectAuditListFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferSession, EmptyData> dataSource) {
+			mFrame = frame;
+			mController = controller;
+			mDocumentController = controller;
+			mDataSource = dataSource;
+			mGrid = frame.Grid;
+			mTransferAbsentTimeDirect = new TransferAbsentTimeDirect();
+		}
 		void ReleaseFrame() {
 			mFrame.SetState(null);
 		}

@@ -5,22 +5,12 @@ using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelGui;
-using ActionListProvider;
 using BaseWrapper;
-using Framework;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 using PersonnelStringLists;
 using PComponents;
 using VarCom10;
 using VWE.Framework.Base.Data;
-using VWE.Framework.Forms.Controller;
-using VWE.Framework.Forms.Frame;
-using VWE.Framework.Query;
-using VWE.Framework.Persistency.DAL;
-using VWE.Framework.Exception;
 using FrameworkWrapper;
-using VWE.Framework.Forms.Utils;
-using VWE.Framework.Logging;
 
 namespace VTransferVarPaymentAudit
 {
@@ -143,6 +133,13 @@ namespace VTransferVarPaymentAudit
     }
 
 
+    public TransferVarPaymentAuditDetailState(TVTransferVarPaymentAuditDetailFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferVarPaymentAudit, EmptyData> dataSource)
+      : base(controller, dataSource)
+    {
+      mFrame = frame;
+      mController = controller;
+    }
+
     public override void Initialize()
     {
       mFrame.SetState(this);
@@ -153,6 +150,7 @@ namespace VTransferVarPaymentAudit
       mDocumentController.SetBoInterface(mBo);
       // fill the frame elements with the BO values
       FillData();
+      mChanged = false;
       // update actions for all currently assigned DCs
       mDocumentController.UpdateActions();
     }

@@ -89,6 +89,14 @@ namespace VTransferVarPaymentAudit
             mBo.SetAbsentTimeDirectData(mTransferAbsentTimeDirect);
         }
 
+        public TransferAbsentTimeDirectAuditDetailState(TVTransferAbsentTimeDirectAuditDetailFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferAbsentTimeDirectAudit, EmptyData> dataSource)
+            : base(controller, dataSource)
+        {
+            mFrame = frame;
+            mController = controller;
+            mTransferAbsentTimeDirect = new TransferAbsentTimeDirect();
+        }
+
         public override void Initialize()
         {
             mFrame.SetState(this);
@@ -97,6 +105,7 @@ namespace VTransferVarPaymentAudit
             UpdateActions();
             mDocumentController.SetBoInterface(mBo);
             FillData();
+            mChanged = false;
             mDocumentController.UpdateActions();
         }
 

@@ -78,7 +78,7 @@ namespace VTransferVarPaymentAudit
                 components = new System.ComponentModel.Container();
                 System.Windows.Forms.DataGridViewCellStyle _Grid_DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
                 System.Windows.Forms.DataGridViewCellStyle _Grid_ColumnHeadersDefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
-                System.Windows.Forms.ComponentResourceManager resources = new System.Windows.Forms.ComponentResourceManager(typeof(TVTransferAbsentTimeDirectAuditListFrame));
+                System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVTransferAbsentTimeDirectAuditListFrame));
                 Panel_Aligner = new TVPanel();
                 Grid = new VStateGrid();
                 TablePopupMenu = new System.Windows.Forms.ContextMenuStrip(components);

@@ -20,6 +20,16 @@ namespace VTransferVarPaymentAudit
 		private DataSource<FrameworkWrapper.TransferSession, EmptyData> mDataSource;
 		private readonly TransferVarPayment mTransferVarPayment;
 
+		public TransferVarPaymentAuditListState(TVTransferVarPaymentAuditListFrame frame, TransferVarPaymentAuditController controller, DataSource<FrameworkWrapper.TransferSession, EmptyData> dataSource)
+		{
+			mFrame = frame;
+			mController = controller;
+			mDocumentController = controller;
+			mDataSource = dataSource;
+			mGrid = frame.Grid;
+			mTransferVarPayment = new TransferVarPayment();
+		}
+
 		private void ReleaseFrame()
 		{
 			mFrame.SetState(null);

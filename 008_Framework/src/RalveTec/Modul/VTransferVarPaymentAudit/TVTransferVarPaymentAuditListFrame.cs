@@ -110,7 +110,7 @@ namespace VTransferVarPaymentAudit
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = null;
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = null;
-            System.Windows.Forms.ComponentResourceManager resources = null;
+            System.ComponentModel.ComponentResourceManager resources = null;
             System.Windows.Forms.DataGridViewColumn[] Grid_Columns_Array = null;
             System.Windows.Forms.ToolStripItem[] TablePopupMenu_Item_Array = null;
             this.components = new System.ComponentModel.Container();

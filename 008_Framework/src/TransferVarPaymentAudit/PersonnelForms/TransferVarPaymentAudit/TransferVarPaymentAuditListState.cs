@@ -9,12 +9,22 @@ namespace VTransferVarPaymentAudit
 	public class TransferPieceWorkAuditListState:CallbackListState<TransferPieceWorkAudit, TransferPieceWorkAuditCallback, EmptyData>
 	{
 		
+		public static string STATE_ID = "TransferPieceWorkAuditListState";
 		private TVTransferPieceWorkAuditListFrame mFrame;
 		private TransferVarPaymentAuditController mController;
 		private DataSource<TransferSession, EmptyData> mDataSource;
 		
 		private readonly TransferPieceWork mTransferPieceWork = new TransferPieceWork();
 		
+		public TransferPieceWorkAuditListState(TVTransferPieceWorkAuditListFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferSession, EmptyData> dataSource)
+		{
+			mFrame = frame;
+			mController = controller;
+			mDocumentController = controller;
+			mDataSource = dataSource;
+			mGrid = frame.Grid;
+		}
+
 		private void DetachFrame()
 		{
 			mFrame.SetState(null);
@@ -67,7 +77,7 @@ namespace VTransferVarPaymentAudit
 			mGrid.Focus();
 			
 			mController.SetImportActionEnabled(true);
-			mController.SetInfoSessionCompleted(mDataSource.GetSelected().SessionState == SessionStateEnum.Completed);
+			mController.SetInfoSessionCompleted(mDataSource.GetSelected().SessionState == SessionStateEnum.COMPLETED);
 			//## end TransferPieceWorkAuditListState.Initialize%3B225EA80240.body
 		}
 		

@@ -102,6 +102,14 @@ namespace VTransferVarPaymentAudit
       mBo.SetVarPaymentData(mTransferVarPayment);      
     }
 
+    public TransferAbsentTimeAuditDetailState(TVTransferAbsentTimeAuditDetailFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferVarPaymentAudit, EmptyData> dataSource)
+      : base(controller, dataSource)
+    {
+      mFrame = frame;
+      mController = controller;
+      mTransferVarPayment = new TransferVarPayment();
+    }
+
     public override void Initialize()
     {
       mFrame.SetState(this);
@@ -113,6 +121,7 @@ namespace VTransferVarPaymentAudit
       UpdateActions();
       mDocumentController.SetBoInterface(mBo);
       FillData();
+      mChanged = false;
       mDocumentController.UpdateActions();
     }
 

@@ -9,6 +9,7 @@ namespace VTransferVarPaymentAudit
 {
     public class TransferAbsentTimeAuditListState : CallbackListState<TransferVarPaymentAudit, TransferVarPaymentAuditCallback, EmptyData>
     {
+        public static string STATE_ID = "TransferAbsentTimeAuditListState";
         private TVTransferAbsentTimeAuditListFrame mFrame;
         private TransferVarPaymentAuditController mController;
         private DataSource<TransferSession, EmptyData> mDataSource;
@@ -18,6 +19,16 @@ namespace VTransferVarPaymentAudit
         public TransferAbsentTimeAuditListState()
         {
 
+        }
+
+        public TransferAbsentTimeAuditListState(TVTransferAbsentTimeAuditListFrame frame, TransferVarPaymentAuditController controller, DataSource<TransferSession, EmptyData> dataSource)
+        {
+            mFrame = frame;
+            mController = controller;
+            mDocumentController = controller;
+            mDataSource = dataSource;
+            mGrid = frame.Grid;
+            mTransferVarPayment = new TransferVarPayment();
         }
 
         private void _EmptyFinalizeLock()
@@ -40,7 +51,7 @@ namespace VTransferVarPaymentAudit
 
             mController.SetImportActionEnabled(true);
             mController.SetInfoSessionCompleted(mDataSource.GetSelected().SessionState ==
-                                                SessionStateEnum.SESSION_COMPLETED);
+                                                SessionStateEnum.COMPLETED);
         }
 
         public override void FillData()

@@ -1,0 +1,185 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BaseWrapper;
+using FrameworkWrapper;
+using VarCom10;
+using VWE.Framework.Base.Data;
+
+namespace VFrameworkComponents
+{
+	/// Die Liste der Übernahme-Sitzungen einer Anwendung. Detail öffnet die Seite, die zur Art der gewählten
+	/// Sitzung gehört (Lohnerfassung, Fehlzeiten, Akkordlohn, Fehlzeiten direkt).
+	public abstract class TransferSessionListState : VBaseListState, DataSource<TransferSession, EmptyData>
+	{
+		private TTransferSessionListPanel mPanel;
+		private SortableBindingList<TransferSession> mBos = new SortableBindingList<TransferSession>();
+		private ApplicationEnum mApplication;
+		private bool mLoaded;
+
+		protected TransferSessionListState(TTransferSessionListPanel panel, VDocumentController controller)
+		{
+			mPanel = panel;
+			mDocumentController = controller;
+			mGrid = panel.Grid;
+		}
+
+		public void SetApplication(ApplicationEnum application)
+		{
+			mApplication = application;
+		}
+
+		/// Die Sitzungen der Art im Zeitraum (nur die mit fehlerhaften Datensätzen, wenn withError).
+		public abstract SortableBindingList<TransferSession> GetTransferSessions(ref SessionTypeEnum sessionType, VDate from, VDate until,
+			bool withError, string referenceNumber, string sequenceNumber);
+
+		/// Importiert die gewählte Sitzung.
+		public abstract void ImportSession();
+
+		public override void Initialize()
+		{
+			mPanel.SetState(this);
+			mGrid.SetState(this);
+			if (!mLoaded)
+			{
+				Reload();
+			}
+			else
+			{
+				ShowSessions();
+			}
+		}
+
+		/// Lädt die Sitzungen mit den Filtern des Panels.
+		public override void Reload()
+		{
+			SessionTypeEnum sessionType = (SessionTypeEnum)mPanel.SessionTypeVComboBox.SelectedIndex;
+			try
+			{
+				mBos = GetTransferSessions(ref sessionType, mPanel.FromVDateField.GetVDate(), mPanel.UntilVDateField.GetVDate(),
+					mPanel.WithErrorVCheckBox.Checked, mPanel.ReferenceNumberVEdit.Text, mPanel.SequenceNumberVEdit.Text);
+			}
+			catch (VException e)
+			{
+				GeneralExceptionHandler(e);
+				mBos = new SortableBindingList<TransferSession>();
+			}
+			mLoaded = true;
+			ShowSessions();
+		}
+
+		private void ShowSessions()
+		{
+			int pos = mPos;
+			mGrid.RowsCount = mBos.Count;
+			for (mPos = 0; mPos < mBos.Count; mPos++)
+			{
+				FillData();
+			}
+			mPos = pos >= 0 && pos < mBos.Count ? pos : 0;
+			MoveTo(mPos);
+			mDocumentController.UpdateActions();
+		}
+
+		public override void FillData()
+		{
+			TransferSession session = mBos[mPos];
+			mGrid.SetCellValue(0, mPos, mPanel.SessionTypeVComboBox.Items[(int)session.SessionType]);
+			mGrid.SetCellValue(1, mPos, session.CreatedOn);
+			mGrid.SetCellValue(2, mPos, session.ReferenceNumber);
+			mGrid.SetCellValue(3, mPos, session.SequenceNumber);
+			mGrid.SetCellValue(4, mPos, session.SessionState);
+			mGrid.SetCellValue(5, mPos, session.RecordCount);
+			mGrid.SetCellValue(6, mPos, session.ErrorCount);
+			mGrid.SetCellValue(7, mPos, session.Description);
+		}
+
+		/// Die Sitzungen werden nicht in der Liste bearbeitet; es gibt nichts zurückzulesen.
+		public override void RetrieveData()
+		{
+		}
+
+		protected override int GetBoCount()
+		{
+			return mBos.Count;
+		}
+
+		public bool IsValid()
+		{
+			return mPos >= 0 && mPos < mBos.Count;
+		}
+
+		public TransferSession GetSelected()
+		{
+			return IsValid() ? mBos[mPos] : null;
+		}
+
+		public int GetPosition()
+		{
+			return mPos;
+		}
+
+		public void SetPosition(int pos)
+		{
+			MoveTo(pos);
+		}
+
+		public int GetCount()
+		{
+			return mBos.Count;
+		}
+
+		/// Die Sitzungen der markierten Zeilen.
+		public SortableBindingList<TransferSession> GetSelectedBos()
+		{
+			SortableBindingList<TransferSession> selected = new SortableBindingList<TransferSession>();
+			foreach (DataGridViewRow row in mGrid.SelectedRows)
+			{
+				selected.Add(mBos[row.Index]);
+			}
+			return selected;
+		}
+
+		public bool ShouldSave()
+		{
+			return mChanged;
+		}
+
+		public void SetChanged(bool changed)
+		{
+			mChanged = changed;
+		}
+
+		public bool IsChanged()
+		{
+			return mChanged;
+		}
+
+		public void GeneralExceptionHandler(VException e)
+		{
+			mDocumentController.ShowException(e);
+		}
+
+		public override bool IsReloadable()
+		{
+			return true;
+		}
+
+		public override bool IsStateEnabled(int direction)
+		{
+			return direction != StateNavigation.NEXT_STATE || IsValid();
+		}
+
+		/// Detail öffnet die Seite der Art der gewählten Sitzung.
+		public override void NextState(int direction)
+		{
+			if (direction != StateNavigation.NEXT_STATE)
+			{
+				base.NextState(direction);
+				return;
+			}
+			int[] pages = { StateNavigation.NEXT_STATE, StateNavigation.NEXT_STATE, StateNavigation.ABSENTTIMETRANSFER_STATE,
+				StateNavigation.PIECEWORKTRANSFER_STATE, StateNavigation.ABSENTTIMEDIRECTTRANSFER_STATE };
+			mDocumentController.SetState(GetState(pages[(int)GetSelected().SessionType]));
+		}
+	}
+}
