@@ -41,10 +41,10 @@ namespace VFrameworkComponents
 			AddField(filter, "Art", SessionTypeVComboBox, 10, 10, 150);
 			AddField(filter, "von", FromVDateField, 10, 36, 90);
 			AddField(filter, "bis", UntilVDateField, 220, 36, 90);
-			AddField(filter, "Referenz-Nr.", ReferenceNumberVEdit, 360, 10, 120);
-			AddField(filter, "lfd. Nr.", SequenceNumberVEdit, 360, 36, 120);
+			AddField(filter, "Referenz-Nr.", ReferenceNumberVEdit, 440, 10, 120);
+			AddField(filter, "lfd. Nr.", SequenceNumberVEdit, 440, 36, 120);
 			WithErrorVCheckBox.Location = new Point(110, 64);
-			ImportSessionButton.Location = new Point(620, 8);
+			ImportSessionButton.Location = new Point(700, 8);
 			filter.Controls.Add(WithErrorVCheckBox);
 			filter.Controls.Add(ImportSessionButton);
 			Grid = new VStateGrid();

@@ -84,7 +84,7 @@ namespace VFrameworkComponents
 		{
 			TransferSession session = mBos[mPos];
 			mGrid.SetCellValue(0, mPos, mPanel.SessionTypeVComboBox.Items[(int)session.SessionType]);
-			mGrid.SetCellValue(1, mPos, session.CreatedOn);
+			mGrid.SetCellValue(1, mPos, session.CreatedOn.ToString("dd.MM.yyyy HH:mm"));
 			mGrid.SetCellValue(2, mPos, session.ReferenceNumber);
 			mGrid.SetCellValue(3, mPos, session.SequenceNumber);
 			mGrid.SetCellValue(4, mPos, session.SessionState);

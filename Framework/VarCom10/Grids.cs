@@ -46,6 +46,11 @@ namespace VarCom10
 			{
 				RowsCount = row + 1;
 			}
+			if (IsCurrentCellInEditMode && CurrentCell.RowIndex == row && CurrentCell.ColumnIndex == col)
+			{
+				CancelEdit();
+				EndEdit();
+			}
 			Rows[row].Cells[col].Value = GetFormatter(col, row).Format(value);
 		}
 
@@ -131,11 +136,20 @@ namespace VarCom10
 			return row >= 0 && row < RowCount;
 		}
 
+		private object mValueBeforeEdit;
+
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
 			e.Cancel = !CanEditCell(e.ColumnIndex, e.RowIndex) || GetFormatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter;
 			EditorMode = !e.Cancel;
+			mValueBeforeEdit = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 			base.OnCellBeginEdit(e);
+		}
+
+		/// Hat die letzte Eingabe den Wert der Zelle geändert?
+		protected bool IsEditChanged(int col, int row)
+		{
+			return !object.Equals(Convert.ToString(mValueBeforeEdit), Convert.ToString(Rows[row].Cells[col].Value));
 		}
 		public string AdditionalExcelInfo { get; set; }
 		public bool AdvanceOnEnter { get; set; }
@@ -253,15 +267,16 @@ namespace VarCom10
 		{
 			EditorMode = false;
 			base.OnCellEndEdit(e);
-			if (mState != null)
+			if (mState != null && IsEditChanged(e.ColumnIndex, e.RowIndex))
 			{
 				mState.GridCellChanged(e.ColumnIndex, e.RowIndex);
 			}
 		}
 
-		protected override void OnCurrentCellChanged(EventArgs e)
+		/// Meldet dem Zustand die gewählte Zeile, nachdem der Rahmen auf die neue Auswahl reagiert hat.
+		protected override void OnSelectionChanged(EventArgs e)
 		{
-			base.OnCurrentCellChanged(e);
+			base.OnSelectionChanged(e);
 			if (mState != null && CurrentCell != null)
 			{
 				mState.GridRowSelected(CurrentCell.RowIndex);

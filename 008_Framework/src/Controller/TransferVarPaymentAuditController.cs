@@ -16,6 +16,7 @@ namespace VTransferVarPaymentAudit
 		public void SetImportActionEnabled(bool enabled)
 		{
 			mImportActionEnabled = enabled;
+			UpdateActions();
 		}
 
 		public bool IsImportActionEnabled()
