@@ -121,8 +121,14 @@ namespace VarCom10
 		{
 		}
 
+		/// Speichert das gewählte Objekt, wenn es sich selbst speichert.
 		public virtual void SaveImpl()
 		{
+			BWPersistentBo bo = GetSelected() as BWPersistentBo;
+			if (bo != null)
+			{
+				bo.Save();
+			}
 		}
 
 		public virtual void Finished()
@@ -301,11 +307,7 @@ namespace VarCom10
 		{
 			RetrieveData();
 			CheckValues();
-			BWPersistentBo bo = GetSelected() as BWPersistentBo;
-			if (bo != null)
-			{
-				bo.Save();
-			}
+			SaveImpl();
 			mChanged = false;
 			FillData();
 			UpdateActions();

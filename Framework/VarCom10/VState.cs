@@ -593,8 +593,14 @@ namespace VarCom10
 		{
 		}
 
+		/// Speichert das Objekt, wenn es sich selbst speichert.
 		public virtual void SaveImpl()
 		{
+			BWPersistentBo bo = mBo as BWPersistentBo;
+			if (bo != null)
+			{
+				bo.Save();
+			}
 		}
 
 		public override void EnableSave()

@@ -28,6 +28,7 @@ namespace VTransferVarPaymentAudit
 		public void SetInfoSessionCompleted(bool completed)
 		{
 			mSessionCompleted = completed;
+			UpdateActions();
 		}
 
 		public bool IsSessionCompleted()
