@@ -86,6 +86,59 @@ namespace BaseWrapper
 			return result;
 		}
 
+		/// Die Sätze der Tabelle (nur die, die filter annimmt), je ObjectID gesammelt, in der Reihenfolge der Datei.
+		public List<List<XElement>> GetVersionsByObjectID(string table, Func<XElement, bool> filter = null)
+		{
+			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
+			List<List<XElement>> result = new List<List<XElement>>();
+			foreach (XElement record in GetRecords(table))
+			{
+				if (filter != null && !filter(record))
+				{
+					continue;
+				}
+				string oid = (string)record.Attribute("ObjectID") ?? "";
+				List<XElement> versions;
+				if (!byOid.TryGetValue(oid, out versions))
+				{
+					versions = new List<XElement>();
+					byOid.Add(oid, versions);
+					result.Add(versions);
+				}
+				versions.Add(record);
+			}
+			return result;
+		}
+
+		/// Je ObjectID der Tabelle die am Datum gültige Version (Objekte ohne solche fehlen).
+		public List<XElement> SelectVersions(string table, VDate date, Func<XElement, bool> filter = null)
+		{
+			List<XElement> result = new List<XElement>();
+			foreach (List<XElement> versions in GetVersionsByObjectID(table, filter))
+			{
+				XElement version = SelectVersion(versions, date);
+				if (version != null)
+				{
+					result.Add(version);
+				}
+			}
+			return result;
+		}
+
+		/// Der Satz mit der ObjectID: der einzige, sonst die am Datum (leer: heute) gültige Version; null, wenn keiner passt.
+		public XElement FindVersion(string table, string oid, VDate date, Func<XElement, bool> filter = null)
+		{
+			List<XElement> versions = new List<XElement>();
+			foreach (XElement record in GetRecords(table))
+			{
+				if ((string)record.Attribute("ObjectID") == oid && (filter == null || filter(record)))
+				{
+					versions.Add(record);
+				}
+			}
+			return versions.Count == 1 ? versions[0] : SelectVersion(versions, date == null || date.IsEmpty() ? new VDate(DateTime.Today) : date);
+		}
+
 		public void Save()
 		{
 			mDocument.Save(mPath);

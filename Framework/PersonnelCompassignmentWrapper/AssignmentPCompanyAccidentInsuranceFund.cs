@@ -619,20 +619,7 @@ namespace PersonnelCompassignmentWrapper
 		/// Die Versionen aller Zuordnungen, je Zuordnung nach ValidFrom, in der Reihenfolge der Datei.
 		private static List<List<XElement>> GetVersionsByObjectID()
 		{
-			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
-			List<List<XElement>> result = new List<List<XElement>>();
-			foreach (XElement version in DataStore.Current.GetRecords(TABLE))
-			{
-				string oid = GetString(version, "ObjectID");
-				List<XElement> versions;
-				if (!byOid.TryGetValue(oid, out versions))
-				{
-					versions = new List<XElement>();
-					byOid.Add(oid, versions);
-					result.Add(versions);
-				}
-				versions.Add(version);
-			}
+			List<List<XElement>> result = DataStore.Current.GetVersionsByObjectID(TABLE);
 			foreach (List<XElement> versions in result)
 			{
 				SortByValidFrom(versions);

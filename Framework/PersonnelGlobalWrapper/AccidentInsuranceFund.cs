@@ -45,19 +45,7 @@ namespace PersonnelGlobalWrapper
 		/// gültige (leer: heute).
 		public static AccidentInsuranceFund GetObjectFromObjectId(string oid, VDate effFrom, VDate validFrom)
 		{
-			List<XElement> versions = new List<XElement>();
-			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
-			{
-				if ((string)record.Attribute("ObjectID") == oid)
-				{
-					versions.Add(record);
-				}
-			}
-			if (versions.Count == 1)
-			{
-				return new AccidentInsuranceFund(versions[0]);
-			}
-			XElement valid = DataStore.SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
+			XElement valid = DataStore.Current.FindVersion(TABLE, oid, validFrom);
 			if (valid == null)
 			{
 				throw new VException(MODULE, "Die Berufsgenossenschaft " + oid + " ist nicht vorhanden.", 0);
@@ -69,30 +57,13 @@ namespace PersonnelGlobalWrapper
 		public static List<AccidentInsuranceFund> GetAccidentInsuranceFunds(string keyPrefix)
 		{
 			string prefix = keyPrefix == null ? "" : keyPrefix.Trim();
-			VDate today = new VDate(DateTime.Today);
-			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
-			List<string> order = new List<string>();
-			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
-			{
-				string oid = (string)record.Attribute("ObjectID") ?? "";
-				if (!byOid.ContainsKey(oid))
-				{
-					byOid.Add(oid, new List<XElement>());
-					order.Add(oid);
-				}
-				byOid[oid].Add(record);
-			}
 			List<AccidentInsuranceFund> result = new List<AccidentInsuranceFund>();
-			foreach (string oid in order)
+			foreach (XElement version in DataStore.Current.SelectVersions(TABLE, new VDate(DateTime.Today)))
 			{
-				XElement version = DataStore.SelectVersion(byOid[oid], today);
-				if (version != null)
+				AccidentInsuranceFund fund = new AccidentInsuranceFund(version);
+				if (fund.GetRoot().GetAccidentInsuranceFundKey().StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
 				{
-					AccidentInsuranceFund fund = new AccidentInsuranceFund(version);
-					if (fund.GetRoot().GetAccidentInsuranceFundKey().StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
-					{
-						result.Add(fund);
-					}
+					result.Add(fund);
 				}
 			}
 			result.Sort(delegate(AccidentInsuranceFund a, AccidentInsuranceFund b)

@@ -41,19 +41,7 @@ namespace PersonnelWrapper
 		/// Die Bezeichnung mit dieser ObjectID und Art; bei datierten Versionen die am validFrom gültige.
 		public static Designation GetObjectFromObjectId(string oid, VDate effectiveFrom, VDate validFrom, TypeOfDesignationEnum type)
 		{
-			List<XElement> versions = new List<XElement>();
-			foreach (XElement record in DataStore.Current.GetRecords("Designations"))
-			{
-				if ((string)record.Attribute("ObjectID") == oid && IsOfType(record, type))
-				{
-					versions.Add(record);
-				}
-			}
-			if (versions.Count == 1)
-			{
-				return new Designation(versions[0]);
-			}
-			XElement valid = DataStore.SelectVersion(versions, validFrom == null || validFrom.IsEmpty() ? new VDate(DateTime.Today) : validFrom);
+			XElement valid = DataStore.Current.FindVersion("Designations", oid, validFrom, r => IsOfType(r, type));
 			if (valid == null)
 			{
 				throw new VException("PersonnelWrapper", "Die Bezeichnung " + oid + " (" + type + ") ist nicht vorhanden.", 0);
@@ -80,31 +68,14 @@ namespace PersonnelWrapper
 		internal static List<Designation> GetValidDesignations(string oidCompany, TypeOfDesignationEnum type, VDate valid)
 		{
 			string company = oidCompany ?? "";
-			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
-			List<string> order = new List<string>();
-			foreach (XElement record in DataStore.Current.GetRecords("Designations"))
+			List<Designation> result = new List<Designation>();
+			foreach (XElement version in DataStore.Current.SelectVersions("Designations", valid, delegate(XElement record)
 			{
 				string recordCompany = (string)record.Attribute("Company") ?? "";
-				if (!IsOfType(record, type) || (recordCompany.Length > 0 && recordCompany != company))
-				{
-					continue;
-				}
-				string oid = (string)record.Attribute("ObjectID") ?? "";
-				if (!byOid.ContainsKey(oid))
-				{
-					byOid.Add(oid, new List<XElement>());
-					order.Add(oid);
-				}
-				byOid[oid].Add(record);
-			}
-			List<Designation> result = new List<Designation>();
-			foreach (string oid in order)
+				return IsOfType(record, type) && (recordCompany.Length == 0 || recordCompany == company);
+			}))
 			{
-				XElement version = DataStore.SelectVersion(byOid[oid], valid);
-				if (version != null)
-				{
-					result.Add(new Designation(version));
-				}
+				result.Add(new Designation(version));
 			}
 			result.Sort(delegate(Designation a, Designation b) { return string.Compare(a.GetDesignationRoot().GetDesignation(), b.GetDesignationRoot().GetDesignation(), StringComparison.OrdinalIgnoreCase); });
 			return result;

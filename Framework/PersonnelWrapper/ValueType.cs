@@ -42,19 +42,7 @@ namespace PersonnelWrapper
 		/// Die Wertart mit dieser ObjectID; bei datierten Versionen die am Datum val gültige (leer: heute).
 		public static ValueType GetObjectFromObjectId(string oid, VDate his, VDate val)
 		{
-			List<XElement> versions = new List<XElement>();
-			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
-			{
-				if ((string)record.Attribute("ObjectID") == oid)
-				{
-					versions.Add(record);
-				}
-			}
-			if (versions.Count == 1)
-			{
-				return new ValueType(versions[0]);
-			}
-			XElement valid = DataStore.SelectVersion(versions, val == null || val.IsEmpty() ? new VDate(DateTime.Today) : val);
+			XElement valid = DataStore.Current.FindVersion(TABLE, oid, val);
 			if (valid == null)
 			{
 				throw new VException(MODULE, "Die Wertart " + oid + " ist nicht vorhanden.", 0);
@@ -66,30 +54,13 @@ namespace PersonnelWrapper
 		public static List<ValueType> GetValueTypes(string keyPrefix)
 		{
 			string prefix = keyPrefix == null ? "" : keyPrefix.Trim();
-			VDate today = new VDate(DateTime.Today);
-			Dictionary<string, List<XElement>> byOid = new Dictionary<string, List<XElement>>();
-			List<string> order = new List<string>();
-			foreach (XElement record in DataStore.Current.GetRecords(TABLE))
-			{
-				string oid = (string)record.Attribute("ObjectID") ?? "";
-				if (!byOid.ContainsKey(oid))
-				{
-					byOid.Add(oid, new List<XElement>());
-					order.Add(oid);
-				}
-				byOid[oid].Add(record);
-			}
 			List<ValueType> result = new List<ValueType>();
-			foreach (string oid in order)
+			foreach (XElement version in DataStore.Current.SelectVersions(TABLE, new VDate(DateTime.Today)))
 			{
-				XElement version = DataStore.SelectVersion(byOid[oid], today);
-				if (version != null)
+				ValueType valueType = new ValueType(version);
+				if (valueType.GetRoot().GetVTypeKey().StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
 				{
-					ValueType valueType = new ValueType(version);
-					if (valueType.GetRoot().GetVTypeKey().StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
-					{
-						result.Add(valueType);
-					}
+					result.Add(valueType);
 				}
 			}
 			result.Sort(delegate(ValueType a, ValueType b) { return string.Compare(a.GetRoot().GetVTypeKey(), b.GetRoot().GetVTypeKey(), StringComparison.OrdinalIgnoreCase); });
