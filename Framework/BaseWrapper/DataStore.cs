@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
 
@@ -137,6 +138,24 @@ namespace BaseWrapper
 				}
 			}
 			return versions.Count == 1 ? versions[0] : SelectVersion(versions, date == null || date.IsEmpty() ? new VDate(DateTime.Today) : date);
+		}
+
+		/// Eine neue ObjectID: das Präfix mit der nächsten Nummer unter den ObjectIDs der Tabelle mit diesem Präfix.
+		public string NewObjectID(string table, string prefix)
+		{
+			int max = 0;
+			foreach (XElement record in GetRecords(table))
+			{
+				string oid = (string)record.Attribute("ObjectID") ?? "";
+				int number;
+				if (oid.StartsWith(prefix, StringComparison.Ordinal)
+					&& int.TryParse(oid.Substring(prefix.Length), NumberStyles.None, CultureInfo.InvariantCulture, out number)
+					&& number > max)
+				{
+					max = number;
+				}
+			}
+			return prefix + (max + 1).ToString(CultureInfo.InvariantCulture);
 		}
 
 		public void Save()

@@ -158,7 +158,7 @@ namespace PReportsWrapper
 					{
 						XElement employee = Find("Employees", preset.GetOidEmployee());
 						XElement account = new XElement("EauAccount");
-						EauXml.Set(account, "ObjectID", NewObjectID(ACCOUNTS, "EA"));
+						EauXml.Set(account, "ObjectID", DataStore.Current.NewObjectID(ACCOUNTS, "EA"));
 						EauXml.Set(account, "Company", oidCompany);
 						EauXml.Set(account, "Employee", preset.GetOidEmployee());
 						EauXml.Set(account, "CreatedOn", Now());
@@ -271,7 +271,7 @@ namespace PReportsWrapper
 
 			XElement company = GetCompanyRecord(oidCompany);
 			XElement successor = new XElement("EauAccount");
-			EauXml.Set(successor, "ObjectID", NewObjectID(ACCOUNTS, "EA"));
+			EauXml.Set(successor, "ObjectID", DataStore.Current.NewObjectID(ACCOUNTS, "EA"));
 			EauXml.Set(successor, "Company", oidCompany);
 			EauXml.Set(successor, "Employee", EauXml.Get(account, "Employee"));
 			EauXml.Set(successor, "CreatedOn", Now());
@@ -357,7 +357,7 @@ namespace PReportsWrapper
 			}
 			XElement company = GetCompanyRecord(oidCompany);
 			XElement storno = new XElement(original);
-			EauXml.Set(storno, "ObjectID", NewObjectID(DXAGS, "XG"));
+			EauXml.Set(storno, "ObjectID", DataStore.Current.NewObjectID(DXAGS, "XG"));
 			EauXml.Set(storno, "Datumerstellung", NowDatumerstellung());
 			EauXml.Set(storno, "Kennzstorno", STORNO);
 			EauXml.Set(storno, "Datensatzid", NewRecordId());
@@ -624,7 +624,7 @@ namespace PReportsWrapper
 					}
 					// Die Krankenkasse storniert ihre Rückmeldung.
 					XElement storno = new XElement(dxkk);
-					EauXml.Set(storno, "ObjectID", NewObjectID(DXKKS, "XK"));
+					EauXml.Set(storno, "ObjectID", DataStore.Current.NewObjectID(DXKKS, "XK"));
 					EauXml.Set(storno, "Datumerstellung", NowDatumerstellung());
 					EauXml.Set(storno, "Kennzstorno", STORNO);
 					EauXml.Set(storno, "Datensatzid", NewRecordId());
@@ -693,7 +693,7 @@ namespace PReportsWrapper
 			}
 
 			XElement dxag = new XElement("EauDxag");
-			EauXml.Set(dxag, "ObjectID", NewObjectID(DXAGS, "XG"));
+			EauXml.Set(dxag, "ObjectID", DataStore.Current.NewObjectID(DXAGS, "XG"));
 			EauXml.Set(dxag, "Account", EauXml.Get(account, "ObjectID"));
 			EauXml.SetInt(dxag, "FileNumber", 0);
 			EauXml.Set(dxag, "Kennung", "DXAG");
@@ -726,7 +726,7 @@ namespace PReportsWrapper
 		private static XElement BuildDxkk(XElement account, XElement dxag, EauReply reply)
 		{
 			XElement dxkk = new XElement("EauDxkk");
-			EauXml.Set(dxkk, "ObjectID", NewObjectID(DXKKS, "XK"));
+			EauXml.Set(dxkk, "ObjectID", DataStore.Current.NewObjectID(DXKKS, "XK"));
 			EauXml.Set(dxkk, "Account", EauXml.Get(account, "ObjectID"));
 			EauXml.Set(dxkk, "Dxag", EauXml.Get(dxag, "ObjectID"));
 			EauXml.Set(dxkk, "Kennung", "DXKK");
@@ -973,24 +973,6 @@ namespace PReportsWrapper
 			max++;
 			EauXml.SetInt(company, "EauLastFileNumber", max);
 			return max;
-		}
-
-		/// Eine neue ObjectID: das Präfix mit der nächsten Nummer der Tabelle.
-		private static string NewObjectID(string table, string prefix)
-		{
-			int max = 0;
-			foreach (XElement record in DataStore.Current.GetRecords(table))
-			{
-				string oid = EauXml.Get(record, "ObjectID");
-				int number;
-				if (oid.StartsWith(prefix, StringComparison.Ordinal)
-					&& int.TryParse(oid.Substring(prefix.Length), NumberStyles.None, CultureInfo.InvariantCulture, out number)
-					&& number > max)
-				{
-					max = number;
-				}
-			}
-			return prefix + (max + 1).ToString(CultureInfo.InvariantCulture);
 		}
 
 		private static string NewRecordId()

@@ -202,7 +202,7 @@ namespace PersonnelBosEEWrapper
 						throw new VException(MODULE, "Am " + mValidFrom.ToString() + " besteht keine Beschäftigung.", 0);
 					}
 					target = new XElement(previous);
-					target.SetAttributeValue("ObjectID", NewObjectID());
+					target.SetAttributeValue("ObjectID", DataStore.Current.NewObjectID(TABLE, "EM"));
 					XmlValues.SetDate(target, "ValidFrom", mValidFrom);
 					XmlValues.SetDate(previous, "ValidUntil", mValidFrom.AddDay(-1));
 					previous.AddAfterSelf(target);
@@ -361,24 +361,6 @@ namespace PersonnelBosEEWrapper
 				}
 			}
 			return null;
-		}
-
-		/// Eine neue ObjectID "EM<n>" für eine Version.
-		private static string NewObjectID()
-		{
-			int max = 0;
-			foreach (XElement version in DataStore.Current.GetRecords(TABLE))
-			{
-				string oid = XmlValues.GetString(version, "ObjectID");
-				int number;
-				if (oid.StartsWith("EM", StringComparison.Ordinal)
-					&& int.TryParse(oid.Substring(2), NumberStyles.None, CultureInfo.InvariantCulture, out number)
-					&& number > max)
-				{
-					max = number;
-				}
-			}
-			return "EM" + (max + 1).ToString(CultureInfo.InvariantCulture);
 		}
 
 		public void Dispose()

@@ -350,7 +350,7 @@ namespace PersonnelCompassignmentWrapper
 			XElement target;
 			if (mIsNew)
 			{
-				string oid = NewObjectID();
+				string oid = DataStore.Current.NewObjectID(TABLE, "AIA");
 				if (mHistory.GetSerialNumber() <= 0)
 				{
 					mHistory.SetSerialNumber(NextSerialNumber(mRoot.GetOidPCompany()));
@@ -670,24 +670,6 @@ namespace PersonnelCompassignmentWrapper
 				}
 			}
 			return versions[versions.Count - 1];
-		}
-
-		/// Eine neue ObjectID "AIA<n>" für eine Zuordnung.
-		private static string NewObjectID()
-		{
-			int max = 0;
-			foreach (XElement version in DataStore.Current.GetRecords(TABLE))
-			{
-				string oid = GetString(version, "ObjectID");
-				int number;
-				if (oid.StartsWith("AIA", StringComparison.Ordinal)
-					&& int.TryParse(oid.Substring(3), NumberStyles.None, CultureInfo.InvariantCulture, out number)
-					&& number > max)
-				{
-					max = number;
-				}
-			}
-			return "AIA" + (max + 1).ToString(CultureInfo.InvariantCulture);
 		}
 
 		/// Die nächste laufende Nummer der Zuordnungen der Firma.

@@ -431,27 +431,10 @@ namespace PersonnelWrapper
 
 		// ------------------------------------------------------------------ Einlesen
 
-		public static string NewObjectID(string table, string prefix)
-		{
-			int max = 0;
-			foreach (XElement record in DataStore.Current.GetRecords(table))
-			{
-				string oid = Get(record, "ObjectID");
-				int number;
-				if (oid.StartsWith(prefix, StringComparison.Ordinal)
-					&& int.TryParse(oid.Substring(prefix.Length), NumberStyles.None, CultureInfo.InvariantCulture, out number)
-					&& number > max)
-				{
-					max = number;
-				}
-			}
-			return prefix + (max + 1).ToString(CultureInfo.InvariantCulture);
-		}
-
 		/// Legt eine Fehlzeit (Tabelle "Absences") an und gibt ihre ObjectID zurück.
 		public static string CreateAbsence(XElement employee, string absenceKey, VDate from, VDate until, string dailySymbol, string transferRecordOid)
 		{
-			string oid = NewObjectID(ABSENCES, "AB");
+			string oid = DataStore.Current.NewObjectID(ABSENCES, "AB");
 			XElement absence = new XElement("Absence");
 			Set(absence, "ObjectID", oid);
 			Set(absence, "Employee", Get(employee, "ObjectID"));
@@ -471,7 +454,7 @@ namespace PersonnelWrapper
 		public static XElement CreateVariablePayment(string kind, XElement company, XElement employee, XElement valueType, string transferRecordOid)
 		{
 			XElement payment = new XElement("VariablePayment");
-			Set(payment, "ObjectID", NewObjectID(VARIABLEPAYMENTS, "VP"));
+			Set(payment, "ObjectID", DataStore.Current.NewObjectID(VARIABLEPAYMENTS, "VP"));
 			Set(payment, "Kind", kind);
 			Set(payment, "Company", Get(company, "ObjectID"));
 			Set(payment, "Employee", Get(employee, "ObjectID"));
