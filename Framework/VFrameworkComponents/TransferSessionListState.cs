@@ -9,10 +9,9 @@ namespace VFrameworkComponents
 {
 	/// Die Liste der Übernahme-Sitzungen einer Anwendung. Detail öffnet die Seite, die zur Art der gewählten
 	/// Sitzung gehört (Lohnerfassung, Fehlzeiten, Akkordlohn, Fehlzeiten direkt).
-	public abstract class TransferSessionListState : VBaseListState, DataSource<TransferSession, EmptyData>
+	public abstract class TransferSessionListState : VListState<TransferSession, EmptyData>
 	{
 		private TTransferSessionListPanel mPanel;
-		private SortableBindingList<TransferSession> mBos = new SortableBindingList<TransferSession>();
 		private ApplicationEnum mApplication;
 		private bool mLoaded;
 
@@ -45,39 +44,30 @@ namespace VFrameworkComponents
 			}
 			else
 			{
-				ShowSessions();
+				ShowBos();
 			}
 		}
 
-		/// Lädt die Sitzungen mit den Filtern des Panels.
 		public override void Reload()
+		{
+			mLoaded = true;
+			base.Reload();
+		}
+
+		/// Die Sitzungen mit den Filtern des Panels.
+		public override List<TransferSession> GetBos()
 		{
 			SessionTypeEnum sessionType = (SessionTypeEnum)mPanel.SessionTypeVComboBox.SelectedIndex;
 			try
 			{
-				mBos = GetTransferSessions(ref sessionType, mPanel.FromVDateField.GetVDate(), mPanel.UntilVDateField.GetVDate(),
-					mPanel.WithErrorVCheckBox.Checked, mPanel.ReferenceNumberVEdit.Text, mPanel.SequenceNumberVEdit.Text);
+				return new List<TransferSession>(GetTransferSessions(ref sessionType, mPanel.FromVDateField.GetVDate(), mPanel.UntilVDateField.GetVDate(),
+					mPanel.WithErrorVCheckBox.Checked, mPanel.ReferenceNumberVEdit.Text, mPanel.SequenceNumberVEdit.Text));
 			}
 			catch (VException e)
 			{
 				GeneralExceptionHandler(e);
-				mBos = new SortableBindingList<TransferSession>();
+				return new List<TransferSession>();
 			}
-			mLoaded = true;
-			ShowSessions();
-		}
-
-		private void ShowSessions()
-		{
-			int pos = mPos;
-			mGrid.RowsCount = mBos.Count;
-			for (mPos = 0; mPos < mBos.Count; mPos++)
-			{
-				FillData();
-			}
-			mPos = pos >= 0 && pos < mBos.Count ? pos : 0;
-			MoveTo(mPos);
-			mDocumentController.UpdateActions();
 		}
 
 		public override void FillData()
@@ -96,36 +86,6 @@ namespace VFrameworkComponents
 		/// Die Sitzungen werden nicht in der Liste bearbeitet; es gibt nichts zurückzulesen.
 		public override void RetrieveData()
 		{
-		}
-
-		protected override int GetBoCount()
-		{
-			return mBos.Count;
-		}
-
-		public bool IsValid()
-		{
-			return mPos >= 0 && mPos < mBos.Count;
-		}
-
-		public TransferSession GetSelected()
-		{
-			return IsValid() ? mBos[mPos] : null;
-		}
-
-		public int GetPosition()
-		{
-			return mPos;
-		}
-
-		public void SetPosition(int pos)
-		{
-			MoveTo(pos);
-		}
-
-		public int GetCount()
-		{
-			return mBos.Count;
 		}
 
 		/// Die Sitzungen der markierten Zeilen.
@@ -157,16 +117,6 @@ namespace VFrameworkComponents
 		public void GeneralExceptionHandler(VException e)
 		{
 			mDocumentController.ShowException(e);
-		}
-
-		public override bool IsReloadable()
-		{
-			return true;
-		}
-
-		public override bool IsStateEnabled(int direction)
-		{
-			return direction != StateNavigation.NEXT_STATE || IsValid();
 		}
 
 		/// Detail öffnet die Seite der Art der gewählten Sitzung.
