@@ -7,6 +7,7 @@ using NomledgerWrapper;
 using VarCom10;
 using VAssignmentPCompanyAccidentInsuranceFund;
 using VEau;
+using VEEL;
 using VSelfservice;
 using VTransferVarPaymentAudit;
 using VWithDrawal;
@@ -71,6 +72,7 @@ namespace Personnel
 			modules.DropDownItems.Add("eAU", null, delegate { OpenDocument(new TVEauForm()); });
 			modules.DropDownItems.Add("Berufsgenossenschaften", null, delegate { OpenDocument(new TVAssignmentPCompanyAccidentInsuranceFundForm()); });
 			modules.DropDownItems.Add("Übernahme", null, delegate { OpenDocument(new TVTransferVarPaymentAuditForm()); });
+			modules.DropDownItems.Add("EEL", null, delegate { OpenDocument(new TVEELForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

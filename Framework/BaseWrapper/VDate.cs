@@ -69,6 +69,16 @@ namespace BaseWrapper
 			return new VDate(date);
 		}
 
+		public int GetMonth()
+		{
+			return mDate.HasValue ? mDate.Value.Month : 0;
+		}
+
+		public int GetYear()
+		{
+			return mDate.HasValue ? mDate.Value.Year : 0;
+		}
+
 		public bool IsEmpty()
 		{
 			return !mDate.HasValue;

@@ -34,6 +34,8 @@ namespace PersonnelBosEEWrapper
 		private string mOidOrgUnit;
 		private string mOidPersonInCharge1;
 		private string mOidPersonInCharge2;
+		private decimal mEarnedIncome;
+		private TypeOfEarnedIncomEnum mTypeOfEarnedIncome;
 
 		private List<PartCostCenter> mPartCostCenters;
 		private List<PartCostUnit> mPartCostUnits;
@@ -100,6 +102,8 @@ namespace PersonnelBosEEWrapper
 			mOidOrgUnit = employment.mOidOrgUnit;
 			mOidPersonInCharge1 = employment.mOidPersonInCharge1;
 			mOidPersonInCharge2 = employment.mOidPersonInCharge2;
+			mEarnedIncome = employment.mEarnedIncome;
+			mTypeOfEarnedIncome = employment.mTypeOfEarnedIncome;
 			mPartCostCenters = new List<PartCostCenter>(employment.mPartCostCenters);
 			mPartCostUnits = new List<PartCostUnit>(employment.mPartCostUnits);
 		}
@@ -272,6 +276,17 @@ namespace PersonnelBosEEWrapper
 		}
 
 		/// Kostenstellenanteile; null lässt sie unverändert.
+		/// Das vereinbarte Arbeitsentgelt (Monatsgehalt oder Stundenlohn, nach GetTypeOfEarnedIncome).
+		public VFixed GetEarnedIncome()
+		{
+			return new VFixed(mEarnedIncome);
+		}
+
+		public TypeOfEarnedIncomEnum GetTypeOfEarnedIncome()
+		{
+			return mTypeOfEarnedIncome;
+		}
+
 		public void SetPartCostCenters(List<PartCostCenter> partCostCenters)
 		{
 			if (partCostCenters != null)
@@ -314,6 +329,8 @@ namespace PersonnelBosEEWrapper
 			mOidOrgUnit = XmlValues.GetString(version, "OrgUnit");
 			mOidPersonInCharge1 = XmlValues.GetString(version, "PersonInCharge1");
 			mOidPersonInCharge2 = XmlValues.GetString(version, "PersonInCharge2");
+			mEarnedIncome = XmlValues.GetDecimal(version, "EarnedIncome");
+			mTypeOfEarnedIncome = XmlValues.GetEnum<TypeOfEarnedIncomEnum>(version, "TypeOfEarnedIncome");
 		}
 
 		/// Schreibt die Austrittsangaben (alle änderbaren Werte) in eine Version.

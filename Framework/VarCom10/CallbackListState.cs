@@ -137,7 +137,7 @@ namespace VarCom10
 			mDocumentController.UpdateActions();
 		}
 
-		public bool IsValid()
+		public override bool IsValid()
 		{
 			return IsValid(mPos);
 		}
@@ -150,6 +150,15 @@ namespace VarCom10
 		public TBo GetSelected()
 		{
 			return IsValid() ? mBos[mPos] : null;
+		}
+
+		public void SetSelectedBo(TBo bo)
+		{
+			if (IsValid())
+			{
+				mBos[mPos] = bo;
+				FillData();
+			}
 		}
 
 		public TBo GetPos(int pos)

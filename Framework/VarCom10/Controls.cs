@@ -16,6 +16,7 @@ namespace VarCom10
 	{
 		public string Caption { get; set; }
 		public bool ShouldTranslate { get; set; }
+		public bool ShowBorderFrame { get; set; }
 	}
 
 	public class TVCheckBox : CheckBox
@@ -29,6 +30,23 @@ namespace VarCom10
 		public AutoSizeMode AutoSizeMode { get; set; }
 		public CheckBox CheckBox { get; set; }
 		public Control FocusControl { get; set; }
+
+		/// Einzeilig mit Auslassungspunkten selbst zeichnen: Mono zeichnet mit AutoEllipsis nichts, wenn die
+		/// Zeile höher ist als das Label.
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			if (!AutoEllipsis)
+			{
+				base.OnPaint(e);
+				return;
+			}
+			TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter;
+			if (TextAlign == ContentAlignment.MiddleRight || TextAlign == ContentAlignment.TopRight || TextAlign == ContentAlignment.BottomRight)
+			{
+				flags |= TextFormatFlags.Right;
+			}
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
+		}
 	}
 
 	public class TVEdit : TextBox
@@ -60,6 +78,11 @@ namespace VarCom10
 		{
 			Text = date == null ? "" : date.ToString();
 			mShownText = Text;
+		}
+
+		public void SetDate(string date)
+		{
+			SetDate(VDate.Parse(date));
 		}
 
 		/// Hat der Benutzer das Datum seit SetDate geändert?
@@ -262,7 +285,7 @@ namespace VarCom10
 			Controls.Add(mButton);
 			Height = 21;
 			mButton.Click += delegate { if (OnButtonClick != null) OnButtonClick(this); };
-			mEdit.TextChanged += delegate { if (OnEditChange != null) OnEditChange(this); };
+			mEdit.TextChanged += delegate { OnTextChanged(EventArgs.Empty); if (OnEditChange != null) OnEditChange(this); };
 			Leave += delegate { if (OnPanelExit != null) OnPanelExit(this); };
 		}
 

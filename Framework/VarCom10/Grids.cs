@@ -20,6 +20,25 @@ namespace VarCom10
 			AllowUserToDeleteRows = false;
 		}
 
+		public void BeginInit()
+		{
+			((System.ComponentModel.ISupportInitialize)this).BeginInit();
+		}
+
+		public void EndInit()
+		{
+			((System.ComponentModel.ISupportInitialize)this).EndInit();
+		}
+
+		/// Markiert count Zeilen ab row (Datenzeilen).
+		public void SelectRows(int row, int count)
+		{
+			for (int i = row; i < row + count && i >= 0 && i < Rows.Count; i++)
+			{
+				Rows[i].Selected = true;
+			}
+		}
+
 		protected virtual VCellFormatter GetFormatter(int col, int row)
 		{
 			VCellFormatter formatter = null;

@@ -18,6 +18,13 @@ namespace VarCom10
 		}
 	}
 
+	/// Art einer Meldung (für die Überschrift des Dialogs).
+	public sealed class MessageDlgType
+	{
+		public static readonly MessageDlgType Information = new MessageDlgType();
+		public static readonly MessageDlgType Question = new MessageDlgType();
+	}
+
 	/// Fragen an den Benutzer.
 	public static class TVMessageDialog
 	{
@@ -29,6 +36,16 @@ namespace VarCom10
 				return DialogResult.OK;
 			}
 			return TVMessageForm.ShowQuestion(message);
+		}
+
+		public static DialogResult MessageDlg(string message, MessageBoxIcon icon, MessageBoxButtons buttons)
+		{
+			return MessageDlg(message, icon, buttons, MessageBoxDefaultButton.Button1);
+		}
+
+		public static DialogResult MessageDlg(string message, MessageBoxIcon icon, MessageBoxButtons buttons, MessageDlgType type)
+		{
+			return MessageDlg(message, icon, buttons, MessageBoxDefaultButton.Button1);
 		}
 
 		public static void ShowMessage(string message)

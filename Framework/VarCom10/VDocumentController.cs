@@ -43,12 +43,18 @@ namespace VarCom10
 			return mState;
 		}
 
+		/// Der Zustand neben dem aktuellen in der Richtung (StateNavigation).
+		public VState GetState(int direction)
+		{
+			return GetNeighbourState(direction);
+		}
+
 		public VState GetCurrentState()
 		{
 			return mState;
 		}
 
-		public void SetState(VState state)
+		public virtual void SetState(VState state)
 		{
 			mState = state;
 			mDocument.SetActivePageIndex(state.GetPageIndex());
@@ -103,12 +109,12 @@ namespace VarCom10
 			return mCompanies[mCompanyComboBox.SelectedIndex];
 		}
 
-		public bool IsCompanySelectionEnabled()
+		public virtual bool IsCompanySelectionEnabled()
 		{
 			return mCompanyComboBox != null && mCompanies.Count > 0;
 		}
 
-		public bool IsCompanySelectable()
+		public virtual bool IsCompanySelectable()
 		{
 			return mState != null && mState.IsCompanySelectable();
 		}
@@ -133,7 +139,7 @@ namespace VarCom10
 			return mState == null || mState.IsLastItem();
 		}
 
-		public bool IsSaveable()
+		public virtual bool IsSaveable()
 		{
 			return mState != null && mState.IsSaveable();
 		}
@@ -277,6 +283,11 @@ namespace VarCom10
 		}
 
 		public virtual void Dispose()
+		{
+			Dispose(true);
+		}
+
+		protected virtual void Dispose(bool disposing)
 		{
 			mStates.Clear();
 			mState = null;

@@ -22,6 +22,7 @@ namespace VarCom10
 	public interface DataSource<T, TData> : DataSourceNavigator
 	{
 		T GetSelected();
+		void SetSelectedBo(T bo);
 	}
 
 	/// Führt die Druckaufträge eines Zustands aus und meldet ihr Ergebnis.
@@ -78,9 +79,36 @@ namespace VarCom10
 	public abstract class VState : IDisposable
 	{
 		protected VDocumentController mDocumentController;
+		protected bool mChanged;
+		private bool mAskSave;
 		private int mPageIndex;
 		private VPrintHelper mPrintHelper;
 		private Dictionary<int, VState> mNeighbours = new Dictionary<int, VState>();
+
+		protected VState()
+		{
+		}
+
+		protected VState(VDocumentController controller)
+		{
+			mDocumentController = controller;
+		}
+
+		/// Hat der Benutzer Daten des Zustands geändert (Speichern wird möglich)?
+		public void SetChanged(bool changed)
+		{
+			mChanged = changed;
+			if (mDocumentController != null && IsCurrentState())
+			{
+				mDocumentController.UpdateActions();
+			}
+		}
+
+		/// Beim Schließen mit ungespeicherten Änderungen nachfragen?
+		public void SetAskSave(bool askSave)
+		{
+			mAskSave = askSave;
+		}
 
 		public VDocumentController GetController()
 		{
@@ -124,6 +152,20 @@ namespace VarCom10
 			return GetType().Name;
 		}
 
+		/// Zeigt die Daten des Zustands in seinem Frame / liest die Eingaben zurück.
+		public virtual void FillData()
+		{
+		}
+
+		public virtual void RetrieveData()
+		{
+		}
+
+		public virtual bool IsValid()
+		{
+			return true;
+		}
+
 		public virtual TVTranslator GetTranslator()
 		{
 			return null;
@@ -156,7 +198,7 @@ namespace VarCom10
 
 		public virtual bool IsSaveable()
 		{
-			return false;
+			return mChanged;
 		}
 
 		public virtual bool IsCreateable()
@@ -176,7 +218,7 @@ namespace VarCom10
 
 		public virtual bool CanClose()
 		{
-			return true;
+			return !(mAskSave && mChanged) || TVMessageForm.ShowQuestion("Die Änderungen sind nicht gespeichert. Trotzdem schließen?") == DialogResult.Yes;
 		}
 
 		/// Schaltet die Aktionen des Zustands und seines Rahmens.
@@ -283,11 +325,18 @@ namespace VarCom10
 	{
 		protected VStateGrid mGrid;
 		protected int mPos;
-		protected bool mChanged;
 
-		public abstract void FillData();
+		protected VBaseListState()
+		{
+		}
 
-		public abstract void RetrieveData();
+		protected VBaseListState(VDocumentController controller) : base(controller)
+		{
+		}
+
+		public abstract override void FillData();
+
+		public abstract override void RetrieveData();
 
 		public virtual VCellFormatter GridGetCellFormatter(int col, int row)
 		{
@@ -381,7 +430,26 @@ namespace VarCom10
 		protected List<T> mBos = new List<T>();
 		private bool mAskDelete;
 
-		public void ClearBos()
+		protected VListState()
+		{
+		}
+
+		protected VListState(VStateGrid grid, VDocumentController controller) : base(controller)
+		{
+			mGrid = grid;
+		}
+
+		/// Ersetzt das gewählte Objekt (nach dem Speichern im Detail) und zeigt seine Zeile neu.
+		public void SetSelectedBo(T bo)
+		{
+			if (IsValid())
+			{
+				mBos[mPos] = bo;
+				FillData();
+			}
+		}
+
+		public virtual void ClearBos()
 		{
 			mBos.Clear();
 			mPos = 0;
@@ -396,7 +464,7 @@ namespace VarCom10
 			return mBos.Count;
 		}
 
-		public bool IsValid()
+		public override bool IsValid()
 		{
 			return mBos != null && mPos >= 0 && mPos < mBos.Count;
 		}
@@ -556,7 +624,6 @@ namespace VarCom10
 	{
 		protected TBo mBo;
 		protected DataSource<TBo, TData> mDataSource;
-		protected bool mChanged;
 
 		protected VDetailState(VDocumentController controller, DataSource<TBo, TData> dataSource)
 		{
@@ -569,11 +636,11 @@ namespace VarCom10
 			mDataSource = navigator;
 		}
 
-		public abstract void FillData();
+		public abstract override void FillData();
 
-		public abstract void RetrieveData();
+		public abstract override void RetrieveData();
 
-		public bool IsValid()
+		public override bool IsValid()
 		{
 			return mBo != null;
 		}

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using PReports;
 using PReportsWrapper;
 using PForms;
 using VarCom10;
 using BaseWrapper;
-using VStringMap;
 using PComponents;
 
 namespace VEEL

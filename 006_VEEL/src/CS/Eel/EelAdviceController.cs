@@ -1,7 +1,6 @@
 using PersonnelStringLists;
 using VarCom10;
 using BaseWrapper;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 using VEEL;
 
 namespace VEEL

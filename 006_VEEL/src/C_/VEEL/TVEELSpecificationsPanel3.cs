@@ -77,7 +77,7 @@ namespace VEEL
     		mIsAbwZeitraumAel = (mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_01 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_03 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_04 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_11 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_12 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_31 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_41 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_41 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_51) ?  true : false;
     		bool flag3 = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_99 ?  true : false;
     		this.mEmployment.Assign(employment.GetEmployment());
-    		this.ResponseEel = this.Add<BooleanRow>(new BooleanRow("Rückmeldung EEL", true), this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_00 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_41 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_42 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_51);
+    		this.ResponseEel = this.Add<BooleanRow>(new BooleanRow("Rückmeldung EEL", true), this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_EMPTY && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_41 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_42 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_51);
     		this.RecipientSW = this.Add<EnumsRow<RecipientEnum>>(new EnumsRow<RecipientEnum>("zuständiger SV-Träger", new RecipientEnumStringList(), 270, true), flag3);
     		if (this.mIsAbwZeitraumAel)
     		{

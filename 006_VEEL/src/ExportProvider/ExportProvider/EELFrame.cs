@@ -1,8 +1,5 @@
-using BaseForm;
-using BaseMessage;
 using PersonnelBosEEWrapper;
 using PersonnelCompassignmentWrapper;
-using PersonnelComponents;
 using PersonnelGlobalWrapper;
 using PersonnelReportsStringLists;
 using PersonnelWrapper;
@@ -11,7 +8,6 @@ using PReportsWrapper;
 using System;
 using System.Windows.Forms;
 using VarCom10;
-using VarCom10.Common.Events;
 using VEEL;
 
 namespace VEEL

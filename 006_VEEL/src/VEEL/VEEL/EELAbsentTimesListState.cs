@@ -1,16 +1,12 @@
 using BaseWrapper;
-using BaseWrapper.DateTimeAPIBridge;
-using BaseWrapper.DateTimeAPIBridge.UNTIL;
 using FrameworkWrapper;
 using PersonnelBosEEWrapper;
 using PersonnelGui;
 using PersonnelWrapper;
 using PReportsComponents;
 using PReportsWrapper;
-using PReportsWrapper.EelObjectTypedefs;
 using System.Collections.Generic;
 using VarCom10;
-using VarCom10.Delegation;
 
 namespace VEEL
 {
@@ -70,7 +66,7 @@ namespace VEEL
         public override List<EEAbsentTime> GetBos()
         {
             List<EEAbsentTime> ret = null;
-            BaseWrapper.Domain.PlReasonOfDelivery reasonOfDelivery = mForm.GetReasonOfDeliveryPreset();
+            BaseWrapper.Domain.PlReasonOfDelivery reasonOfDelivery = (BaseWrapper.Domain.PlReasonOfDelivery)mForm.GetReasonOfDeliveryPreset();
             VException ex = null;
 
 

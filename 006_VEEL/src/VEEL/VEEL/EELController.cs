@@ -11,10 +11,6 @@ using PersonnelGui;
 using PersonnelStringLists;
 using PersonnelGlobalWrapper;
 using PersonnelCompassignmentWrapper;
-using VFrameworkStringLists;
-using PReportsStringLists;
-using BaseWrapper.DateTimeAPIBridge;
-using BaseWrapper.DateTimeAPIBridge.UNTIL;
 
 
 namespace VEEL
@@ -33,7 +29,7 @@ namespace VEEL
 
         private EELDisplayEditingDetailsState displayEditingDetailsState;
 
-        private TVPlantSearchForm mTVPlantSearchForm;
+        private TPPlantSearchForm mTVPlantSearchForm;
 
         #endregion
 
@@ -69,7 +65,7 @@ namespace VEEL
                 this.SetState(this.setupListState);
                 InitCompanyComboBox(form.FirmaComboBox);
                 form.UpdateVActions();
-                this.mTVPlantSearchForm = new TVPlantSearchForm();
+                this.mTVPlantSearchForm = new TPPlantSearchForm();
                 this.mTVPlantSearchForm.DialogResult = DialogResult.OK;
                 constructed = true;
             }
@@ -226,7 +222,7 @@ namespace VEEL
             return Module1.mSortByName;
         }
 
-        public TVPlantSearchForm GetPlantSearchForm()
+        public TPPlantSearchForm GetPlantSearchForm()
         {
             return mTVPlantSearchForm;
         }

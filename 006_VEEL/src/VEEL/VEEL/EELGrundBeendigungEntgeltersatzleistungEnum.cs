@@ -2,8 +2,6 @@ using VarCom10;
 using BaseWrapper;
 using BaseWrapper.Domain;
 using PReportsWrapper;
-using PReportsWrapper.EelObjectTypedefs;
-using VFrameworkStringLists;
 using FrameworkWrapper;
 
 namespace VEEL

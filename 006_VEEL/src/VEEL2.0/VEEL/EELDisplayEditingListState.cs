@@ -2,6 +2,37 @@ namespace VEEL
 {
 	public class EELDisplayEditingListState : VarCom10.VListState<PReportsWrapper.EelAccount, VarCom10.EmptyData>
 	{
+		public EELDisplayEditingListState(TVEELDisplayEditingListFrame frame, EELController controller) : base(frame.Grid, controller)
+		{
+			mFrame = frame;
+			mEELController = controller;
+			mEELReasonOfDeliveryEnumStringList = new EELReasonOfDeliveryEnumStringList();
+			mEELAdviceStateEnumStringList = new EELAdviceStateEnumStringList();
+			mFrame.ReasonOfDeliveryVComboBox.VItems = mEELReasonOfDeliveryEnumStringList;
+			mFrame.ReasonOfDeliveryVComboBox.SelectedIndex = 0;
+			mFrame.AdviceStateVComboBox.VItems = mEELAdviceStateEnumStringList;
+			mFrame.AdviceStateVComboBox.SelectedIndex = 0;
+			mFrame.SetState(this);
+		}
+
+		/// Betriebsstätte des Filters über den Suchdialog des Controllers; ohne Treffer wird der Filter geleert.
+		public void SearchPlantForFilter(bool mustShow)
+		{
+			PForms.TPPlantSearchForm form = mEELController.GetPlantSearchForm();
+			if (form.ShowPlants(mustShow, mEELController.GetCurrentCompany().ObjectID, mFrame.OidPlantVEditPanel.Text) == System.Windows.Forms.DialogResult.OK && form.GetSelected() != null)
+			{
+				mOidPlant = form.GetSelected().GetObjectID();
+				mFrame.OidPlantVEditPanel.Text = form.GetSelected().GetPlant().GetPlantKey();
+				mFrame.DescriptionVEdit.Text = form.GetSelected().GetPlant().GetName();
+			}
+			else
+			{
+				mOidPlant = null;
+				mFrame.OidPlantVEditPanel.Text = "";
+				mFrame.DescriptionVEdit.Text = "";
+			}
+		}
+
 		public override void Initialize()
 		{
 			mGrid.SetState((VarCom10.VBaseListState)(this));

@@ -110,7 +110,7 @@ namespace VEEL
 			mEmployee = specificationsForm.GetEmployee();
 			mOidEEAbsentTimeTP = specificationsForm.GetOidEEAbsentTimeTP();
 
-			mEelFrame.SetOidEmployee(mEmployee.GetObjectid());
+			mEelFrame.SetOidEmployee(mEmployee.GetObjectID());
 			mEelFrame.SetNew(true);
 
 			vEelAdvice = specificationsForm.GetEelAdvice();
@@ -122,7 +122,7 @@ namespace VEEL
 
 			try
             {
-				mEelFrame.SetPrivateKV(EEInsurance.GetObjectFromObjectId(mEmployee.GetObjectid(), VDate.MAXDATE, VDate.MAXDATE).GetInsurance().GetPrivateHI());
+				mEelFrame.SetPrivateKV(EEInsurance.GetObjectFromObjectId(mEmployee.GetObjectID(), VDate.MAXDATE, VDate.MAXDATE).GetInsurance().GetPrivateHI());
 			}
 			catch(BaseWrapper.VException vCatch)
 			{
@@ -165,7 +165,7 @@ namespace VEEL
 
 			try
             {
-				vEelAccount = Eel.CreateEelData(mEmployee.GetOidPCompany(), ((PersonnelBosEEWrapper.__n6bc13baf05cc8c2bdab44644) mEmployee).GetObjectID(), mOidEEAbsentTimeTP, mEelAdviceController.GetEelAdvice());
+				vEelAccount = Eel.CreateEelData(mEmployee.GetOidPCompany(), mEmployee.GetObjectID(), mOidEEAbsentTimeTP, mEelAdviceController.GetEelAdvice());
 
 				mEELController.EelAccountCreated(vEelAccount);
 			}

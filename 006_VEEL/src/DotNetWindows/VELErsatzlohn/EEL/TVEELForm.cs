@@ -78,7 +78,7 @@ namespace VEEL
             }
         }
 
-        public override void Initialize() => this.controller = new EELController((TVDocument)this);
+        public override void Initialize() => this.controller = new EELController(this);
 
         public override void UpdateVActions()
         {

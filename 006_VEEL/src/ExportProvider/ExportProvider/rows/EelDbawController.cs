@@ -1,8 +1,5 @@
-using BaseForm;
-using BaseMessage;
 using PersonnelBosEEWrapper;
 using PersonnelCompassignmentWrapper;
-using PersonnelComponents;
 using PersonnelGlobalWrapper;
 using PersonnelReportsStringLists;
 using PersonnelWrapper;
@@ -10,7 +7,6 @@ using PReportsComponents;
 using PReportsWrapper;
 using System.Windows.Forms;
 using VarCom10;
-using VarCom10.Common.Events;
 using VEEL;
 
 namespace VEEL

@@ -84,13 +84,13 @@ namespace VEEL {
 
         public void InitPanel3() {
             var reasonOfDeliveryPreset = GetReasonOfDeliveryPreset();
-            AbsentTimesGrid.Enabled = reasonOfDeliveryPreset != EELReasonOfDeliveryPresetEnum.EELRODP_00;
+            AbsentTimesGrid.Enabled = reasonOfDeliveryPreset != EELReasonOfDeliveryPresetEnum.EELRODP_EMPTY;
             Panel3.InitPanel(reasonOfDeliveryPreset, mEmployment, GetDateEEAbsentTimeTP());
             EnableOrDisableOkButton();
         }
 
         public void EnableOrDisableOkButton() {
-            OkButton.Enabled = (GetReasonOfDeliveryPreset() != EELReasonOfDeliveryPresetEnum.EELRODP_00 && mEELAbsentTimesListState.IsValid()) || GetReasonOfDeliveryPreset() == EELReasonOfDeliveryPresetEnum.EELRODP_99;
+            OkButton.Enabled = (GetReasonOfDeliveryPreset() != EELReasonOfDeliveryPresetEnum.EELRODP_EMPTY && mEELAbsentTimesListState.IsValid()) || GetReasonOfDeliveryPreset() == EELReasonOfDeliveryPresetEnum.EELRODP_99;
             if (OkButton.Enabled == true)
                 Panel3.SetOidAbsentTimeTP(this.GetOidEEAbsentTimeTP());
             else
@@ -109,7 +109,7 @@ namespace VEEL {
                 try {
                     suggestionEel = Eel.GetSuggestionOfEelData(
                         mEmployee.GetOidPCompany(), 
-                        mEmployee.GetObjectid(), 
+                        mEmployee.GetObjectID(), 
                         GetOidEEAbsentTimeTP(), (int) GetReasonOfDeliveryPreset(), Panel3.GetEelPreset());
                 } catch (VException ex) {
                     vEx = ex;
