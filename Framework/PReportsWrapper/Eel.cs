@@ -152,9 +152,9 @@ namespace PReportsWrapper
 					VDate end = begin.GetLastDayOfMonth();
 					brutto += GetAmount(result, "Gross");
 					netto += GetAmount(result, "Net");
-					hours += GetAmount(result, "Hours");
+					hours += GetAmount(result, "Hours", preset.mOidStatValue[0]);
 					SetMonth(dbae, i + 1, begin, end, GetAmount(result, "Gross"), GetAmount(result, "Net"));
-					SetMonth(dbza, i + 1, begin, end, GetAmount(result, "Overtime"));
+					SetMonth(dbza, i + 1, begin, end, GetAmount(result, "Overtime", preset.mOidStatValue[1]));
 					SetMonth(dbaw, i + 1, (int)GetAmount(result, "UnpaidDays"));
 				}
 				dbae.SetBruttoae(preset.mBruttoAbw && preset.mEntgeltart == 2 ? preset.mVereinbBrutto : new VFixed(brutto));
@@ -227,8 +227,10 @@ namespace PReportsWrapper
 					dbmu.SetBeginn(i + 1, begin);
 					dbmu.SetEnde(i + 1, begin.GetLastDayOfMonth());
 					dbmu.SetNetto(i + 1, new VFixed(GetAmount(result, "Net")));
-					dbmu.SetBezaz(i + 1, new VFixed(GetAmount(result, "Hours")));
-					dbmu.SetMastd(i + 1, new VFixed(GetAmount(result, "Overtime")));
+					dbmu.SetBezaz(i + 1, new VFixed(GetAmount(result, "Hours", preset.mOidStatValue[3])));
+					dbmu.SetMastd(i + 1, new VFixed(GetAmount(result, "Overtime", preset.mOidStatValue[4])));
+					dbmu.SetAzunentstd(i + 1, new VFixed(GetAmount(result, "", preset.mOidStatValue[5])));
+					dbmu.SetAzentschstd(i + 1, new VFixed(GetAmount(result, "", preset.mOidStatValue[6])));
 				}
 				advice.SetEelDbmu(dbmu);
 			}
@@ -239,6 +241,13 @@ namespace PReportsWrapper
 				dbun.SetIkuv(preset.mIkuv);
 				dbun.SetVtag(preset.mVtag.IsEmpty() ? from : preset.mVtag);
 				dbun.SetFreistzuschl(preset.mFreistZuschl);
+				for (int i = 0; i < 3; i++)
+				{
+					decimal zuschlag = GetAmount(GetPayroll(oidEmployee, months[i]), "", preset.mOidStatValue[2]);
+					if (i == 0) { dbun.SetZuschl1(new VFixed(zuschlag)); }
+					if (i == 1) { dbun.SetZuschl2(new VFixed(zuschlag)); }
+					if (i == 2) { dbun.SetZuschl3(new VFixed(zuschlag)); }
+				}
 				dbun.SetEzuv(new VFixed(GetOneTimePayments(oidEmployee, new DateTime(start.Year, start.Month, 1))));
 				advice.SetEelDbun(dbun);
 			}
@@ -655,6 +664,13 @@ namespace PReportsWrapper
 			if (i == 3) { dbaw.SetTage3(days); }
 		}
 
+		/// Der Wert des statistischen Werts im Abrechnungsergebnis (Attribut mit seinem Schlüssel), ohne Vorgabe der Wert name.
+		private static decimal GetAmount(XElement record, string name, string oidStatisticalValue)
+		{
+			XElement value = oidStatisticalValue.Length == 0 ? null : DataStore.Current.FindVersion("StatisticalValues", oidStatisticalValue, null);
+			return value == null ? GetAmount(record, name) : GetAmount(record, Get(value, "Key"));
+		}
+
 		private static decimal GetAmount(XElement record, string name)
 		{
 			decimal value;
@@ -663,7 +679,7 @@ namespace PReportsWrapper
 
 		private static string Get(XElement record, string name)
 		{
-			return record == null ? "" : (string)record.Attribute(name) ?? "";
+			return record == null || name.Length == 0 ? "" : (string)record.Attribute(name) ?? "";
 		}
 	}
 }

@@ -16,6 +16,8 @@ namespace Personnel.Tests
 		protected List<string> mMessages = new List<string>();
 		private DialogResult mAnswer = DialogResult.OK;
 		private Timer mDialogCloser = new Timer();
+		/// Bedient den nächsten modalen Dialog, der keine Meldung ist (statt ihn abzubrechen).
+		protected Action<Form> mOnDialog;
 
 		/// Meldungen werden gelesen und mit der Antwort des Klicks geschlossen, andere Dialoge abgebrochen.
 		protected ModuleTest()
@@ -29,6 +31,13 @@ namespace Personnel.Tests
 				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
 				{
 					TVMessageForm message = form as TVMessageForm;
+					if (message == null && mOnDialog != null)
+					{
+						Action<Form> onDialog = mOnDialog;
+						mOnDialog = null;
+						onDialog(form);
+						continue;
+					}
 					if (message != null)
 					{
 						mMessages.Add(message.MessageLabel.Text);
