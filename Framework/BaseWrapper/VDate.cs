@@ -3,13 +3,24 @@ using System.Globalization;
 
 namespace BaseWrapper
 {
-	/// Ein Datum der Geschäftsobjekte; new VDate() ist das leere Datum.
+	/// Ein Datum der Geschäftsobjekte; new VDate() ist heute, VDate.Empty() das leere Datum.
 	public class VDate : IDisposable
 	{
 		private DateTime? mDate;
 
 		public VDate()
 		{
+			mDate = DateTime.Today;
+		}
+
+		private VDate(DateTime? date)
+		{
+			mDate = date;
+		}
+
+		public static VDate Empty()
+		{
+			return new VDate((DateTime?)null);
 		}
 
 		public VDate(DateTime date)
@@ -27,19 +38,19 @@ namespace BaseWrapper
 
 		public VDate AddDay(int days)
 		{
-			return IsEmpty() ? new VDate() : new VDate(mDate.Value.AddDays(days));
+			return IsEmpty() ? VDate.Empty() : new VDate(mDate.Value.AddDays(days));
 		}
 
 		/// Der erste Tag des Monats dieses Datums.
 		public VDate GetFirstDayOfMonth()
 		{
-			return IsEmpty() ? new VDate() : new VDate(new DateTime(mDate.Value.Year, mDate.Value.Month, 1));
+			return IsEmpty() ? VDate.Empty() : new VDate(new DateTime(mDate.Value.Year, mDate.Value.Month, 1));
 		}
 
 		/// Der letzte Tag des Monats dieses Datums.
 		public VDate GetLastDayOfMonth()
 		{
-			return IsEmpty() ? new VDate() : new VDate(new DateTime(mDate.Value.Year, mDate.Value.Month, DateTime.DaysInMonth(mDate.Value.Year, mDate.Value.Month)));
+			return IsEmpty() ? VDate.Empty() : new VDate(new DateTime(mDate.Value.Year, mDate.Value.Month, DateTime.DaysInMonth(mDate.Value.Year, mDate.Value.Month)));
 		}
 
 		/// Gleich (als Methode, wie die Module sie rufen): beide leer oder derselbe Tag.
@@ -58,7 +69,7 @@ namespace BaseWrapper
 		{
 			if (string.IsNullOrEmpty(text) || text.Trim().Length == 0)
 			{
-				return new VDate();
+				return VDate.Empty();
 			}
 			DateTime date;
 			if (!DateTime.TryParseExact(text.Trim(), new[] { "dd.MM.yyyy", "d.M.yyyy", "yyyy-MM-dd" },

@@ -946,7 +946,7 @@ namespace PReportsWrapper
 			{
 				return new VDate(date);
 			}
-			return new VDate();
+			return VDate.Empty();
 		}
 
 		/// Die nächste Dateinummer der Firma (fortlaufend, Zähler EauLastFileNumber an der Firma).

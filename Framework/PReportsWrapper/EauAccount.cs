@@ -45,7 +45,7 @@ namespace PReportsWrapper
 			mIsCancelFromHF = false;
 			mErrorMessage = "";
 			mReasonOfInterrupt = -1;
-			mAuabag = new VDate();
+			mAuabag = VDate.Empty();
 			mOriginId = "";
 			mRecordId = "";
 		}

@@ -176,8 +176,8 @@ namespace PReportsWrapper
 			mKennzstorno = "";
 			mDatensatzid = "";
 			mDatensatzidursprung = "";
-			mGebdatum = new VDate();
-			mAuabag = new VDate();
+			mGebdatum = VDate.Empty();
+			mAuabag = VDate.Empty();
 			mFileNumber = 0;
 			mEauDbap = null;
 		}
@@ -387,12 +387,12 @@ namespace PReportsWrapper
 			mDarztzugewiesen = "";
 			mSonstigerunfall = "";
 			mErstbescheinigung = "";
-			mAuabag = new VDate();
-			mAuabkk = new VDate();
-			mAubisvoraussicht = new VDate();
-			mFestgestelltam = new VDate();
-			mStationab = new VDate();
-			mStationbis = new VDate();
+			mAuabag = VDate.Empty();
+			mAuabkk = VDate.Empty();
+			mAubisvoraussicht = VDate.Empty();
+			mFestgestelltam = VDate.Empty();
+			mStationab = VDate.Empty();
+			mStationbis = VDate.Empty();
 			mEauDbap = null;
 		}
 

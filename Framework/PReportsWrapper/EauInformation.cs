@@ -25,11 +25,11 @@ namespace PReportsWrapper
 		public EauInformation()
 		{
 			mEauAccount = new EauAccount();
-			mDxagAuabag = new VDate();
-			mAuabkk = new VDate();
-			mAubisvoraussicht = new VDate();
-			mStationab = new VDate();
-			mStationbis = new VDate();
+			mDxagAuabag = VDate.Empty();
+			mAuabkk = VDate.Empty();
+			mAubisvoraussicht = VDate.Empty();
+			mStationab = VDate.Empty();
+			mStationbis = VDate.Empty();
 			mArbeitsunfall = "";
 			mDarztzugewiesen = "";
 			mSonstigerunfall = "";

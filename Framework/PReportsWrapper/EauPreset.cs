@@ -14,7 +14,7 @@ namespace PReportsWrapper
 		public EauPreset()
 		{
 			mOidEmployee = "";
-			mAuabag = new VDate();
+			mAuabag = VDate.Empty();
 			mReasonOfInterrupt = -1;
 		}
 

@@ -77,7 +77,7 @@ namespace PReportsWrapper
 			XElement healthFund = DataStore.Current.FindVersion("HealthFunds", Get(employee, "HealthFund"), null);
 			int rod = reasonOfDeliveryPreset;
 			VDate from = absence == null ? new VDate(DateTime.Today) : VDate.Parse(Get(absence, "From"));
-			VDate until = absence == null ? new VDate() : VDate.Parse(Get(absence, "Until"));
+			VDate until = absence == null ? VDate.Empty() : VDate.Parse(Get(absence, "Until"));
 			XElement employment = DataStore.SelectVersion(EmploymentsOf(oidEmployee), from) ?? new XElement("Employment");
 			// Bemessungszeitraum: die drei abgerechneten Monate vor dem Beginn (oder vor dem abweichenden Beginn).
 			DateTime start = (preset.mAbwZeitraumAel.IsEmpty() ? from : preset.mAbwZeitraumAel).GetDateTime();

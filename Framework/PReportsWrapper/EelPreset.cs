@@ -10,8 +10,8 @@ namespace PReportsWrapper
 		internal string[] mOidStatValue = { "", "", "", "", "", "", "" };
 		internal string mOidValueType = "", mUnfallAz = "", mIkuv = "";
 		internal int mKeineFreiSt, mBegrzFreiSt, mGrundAv, mEntgeltart, mRecipient;
-		internal VDate mVtag = new VDate(), mAbwZeitraumAel = new VDate();
-		internal VDate[] mMonat = { new VDate(), new VDate(), new VDate() };
+		internal VDate mVtag = VDate.Empty(), mAbwZeitraumAel = VDate.Empty();
+		internal VDate[] mMonat = { VDate.Empty(), VDate.Empty(), VDate.Empty() };
 		internal VFixed mFreistZuschl = new VFixed(0, 2), mVereinbBrutto = new VFixed(0, 2);
 		internal VFixed[] mBrutto = { new VFixed(0, 2), new VFixed(0, 2), new VFixed(0, 2) };
 
@@ -35,11 +35,11 @@ namespace PReportsWrapper
 		public void SetGrundAv(int value) { mGrundAv = value; }
 		public void SetEntgeltart(int value) { mEntgeltart = value; }
 		public void SetRecipient(int value) { mRecipient = value; }
-		public void SetVtag(VDate value) { mVtag = value ?? new VDate(); }
-		public void SetAbwZeitraumAel(VDate value) { mAbwZeitraumAel = value ?? new VDate(); }
-		public void SetMonat1(VDate value) { mMonat[0] = value ?? new VDate(); }
-		public void SetMonat2(VDate value) { mMonat[1] = value ?? new VDate(); }
-		public void SetMonat3(VDate value) { mMonat[2] = value ?? new VDate(); }
+		public void SetVtag(VDate value) { mVtag = value ?? VDate.Empty(); }
+		public void SetAbwZeitraumAel(VDate value) { mAbwZeitraumAel = value ?? VDate.Empty(); }
+		public void SetMonat1(VDate value) { mMonat[0] = value ?? VDate.Empty(); }
+		public void SetMonat2(VDate value) { mMonat[1] = value ?? VDate.Empty(); }
+		public void SetMonat3(VDate value) { mMonat[2] = value ?? VDate.Empty(); }
 		public void SetFreistZuschl(VFixed value) { mFreistZuschl = value; }
 		public void SetVereinbBrutto(VFixed value) { mVereinbBrutto = value; }
 		public void SetBrutto1(VFixed value) { mBrutto[0] = value; }

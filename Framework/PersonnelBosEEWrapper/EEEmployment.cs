@@ -111,7 +111,7 @@ namespace PersonnelBosEEWrapper
 		public VDate GetInternalValidFrom()
 		{
 			XElement version = GetCurrentVersion(mOidEmployee);
-			return version == null ? new VDate() : XmlValues.GetDate(version, "ValidFrom");
+			return version == null ? VDate.Empty() : XmlValues.GetDate(version, "ValidFrom");
 		}
 
 		public VDate GetValidFrom()

@@ -33,7 +33,7 @@ namespace PersonnelBosEEWrapper
 			mPnrSet = false;
 			mPnr = 0;
 			mSurname = "";
-			mFixedDateOfWithDrawal = new VDate();
+			mFixedDateOfWithDrawal = VDate.Empty();
 			mOidPlant = "";
 			mOidEmployeeCircle = "";
 			mOidEmployeeGroup = "";

@@ -21,7 +21,7 @@ namespace PersonnelBosEEWrapper
 			mPersonnelNumber = 0;
 			mSurname = "";
 			mFirstname = "";
-			mJournalizedUntil = new VDate();
+			mJournalizedUntil = VDate.Empty();
 			mOidPCompany = "";
 		}
 
@@ -101,13 +101,13 @@ namespace PersonnelBosEEWrapper
 		public VDate GetDateOfEntry()
 		{
 			XElement version = EEEmployment.GetCurrentVersion(mObjectID);
-			return version == null ? new VDate() : XmlValues.GetDate(version, "DateOfEntry");
+			return version == null ? VDate.Empty() : XmlValues.GetDate(version, "DateOfEntry");
 		}
 
 		public VDate GetDateOfWithDrawal()
 		{
 			XElement version = EEEmployment.GetCurrentVersion(mObjectID);
-			return version == null ? new VDate() : XmlValues.GetDate(version, "DateOfWithDrawal");
+			return version == null ? VDate.Empty() : XmlValues.GetDate(version, "DateOfWithDrawal");
 		}
 
 		public void Dispose()

@@ -42,17 +42,17 @@ namespace PersonnelBosEEWrapper
 
 		public Employment()
 		{
-			mDateOfWithDrawal = new VDate();
-			mDateOfWithDrawalSI = new VDate();
+			mDateOfWithDrawal = VDate.Empty();
+			mDateOfWithDrawalSI = VDate.Empty();
 			mWithDrawalDeath = false;
-			mDateDsmRgn = new VDate();
-			mDsmRgnBy = new VDate();
+			mDateDsmRgn = VDate.Empty();
+			mDsmRgnBy = VDate.Empty();
 			mOidDsmRgnReason = "";
 			mOidWithDrawalReason = "";
 			mInsolvencyDsmRgnReason = InsolvencyDsmRgnReasonEnum.None;
 			mDsmRgnOnPartOf = DsmRgnOnPartOfEnum.None;
 			mAmountCompensation = 0m;
-			mDateOfEntry = new VDate();
+			mDateOfEntry = VDate.Empty();
 			mOidPlant = "";
 			mOidEmployeeCircle = "";
 			mOidEmployeeGroup = "";

@@ -36,10 +36,10 @@ namespace PersonnelCompassignmentWrapper
 			mIsNew = true;
 			mRoot = new AssignmentPCompanyAccidentInsuranceFundRoot();
 			mHistory = new AssignmentPCompanyAccidentInsuranceFundTP();
-			mValidFrom = new VDate();
-			mInternalValidFrom = new VDate();
-			mValidUntil = new VDate();
-			mMembershipEnd = new VDate();
+			mValidFrom = VDate.Empty();
+			mInternalValidFrom = VDate.Empty();
+			mValidUntil = VDate.Empty();
+			mMembershipEnd = VDate.Empty();
 			mNotes = new List<Note>();
 			mContacts = new List<Contact>();
 		}
@@ -399,7 +399,7 @@ namespace PersonnelCompassignmentWrapper
 					target = new XElement(RECORD);
 					target.SetAttributeValue("ObjectID", mObjectID);
 					SetDate(target, "ValidFrom", mValidFrom);
-					SetDate(target, "ValidUntil", next == null ? new VDate() : GetDate(next, "ValidFrom").AddDay(-1));
+					SetDate(target, "ValidUntil", next == null ? VDate.Empty() : GetDate(next, "ValidFrom").AddDay(-1));
 					WriteRoot(target);
 					if (previous != null)
 					{
@@ -463,9 +463,9 @@ namespace PersonnelCompassignmentWrapper
 			DataStore.Current.Save();
 			mIsNew = true;
 			mObjectID = "";
-			mInternalValidFrom = new VDate();
-			mValidUntil = new VDate();
-			mMembershipEnd = new VDate();
+			mInternalValidFrom = VDate.Empty();
+			mValidUntil = VDate.Empty();
+			mMembershipEnd = VDate.Empty();
 		}
 
 		/// Prüft die Pflichtangaben: Firma, Berufsgenossenschaft, Mitglieds-Nr., Unternehmens-Nr., PIN, gültig ab;

@@ -6,7 +6,7 @@ namespace PersonnelWrapper
 	/// Eine Notiz zu einem Objekt (Datum und Text).
 	public class Note : IDisposable
 	{
-		private VDate mNoteDate = new VDate();
+		private VDate mNoteDate = VDate.Empty();
 		private string mText = "";
 
 		public Note()

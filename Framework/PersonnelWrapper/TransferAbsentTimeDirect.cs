@@ -14,8 +14,8 @@ namespace PersonnelWrapper
 		private int mRetroactiveMY;
 		private string mDailySymbol = "";
 		private string mOidAbsentTime = "";
-		private VDate mValidFrom = new VDate();
-		private VDate mValidUntil = new VDate();
+		private VDate mValidFrom = VDate.Empty();
+		private VDate mValidUntil = VDate.Empty();
 
 		public TransferAbsentTimeDirect()
 		{

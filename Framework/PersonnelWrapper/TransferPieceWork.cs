@@ -22,9 +22,9 @@ namespace PersonnelWrapper
 		private string mCostcenterkey = "";
 		private string mCostunitkey = "";
 		private string mOidPieceWork = "";
-		private VDate mValidFrom = new VDate();
-		private VDate mValidUntil = new VDate();
-		private VDate mDocumentDate = new VDate();
+		private VDate mValidFrom = VDate.Empty();
+		private VDate mValidUntil = VDate.Empty();
+		private VDate mDocumentDate = VDate.Empty();
 		private string mDocumentNumber = "";
 		private string mOrderNumber = "";
 		private string mPartNumber = "";

@@ -21,8 +21,8 @@ namespace PersonnelWrapper
 		private string mCostcenterkey = "";
 		private string mCostunitkey = "";
 		private string mOidvarpayment = "";
-		private VDate mValidFrom = new VDate();
-		private VDate mValidUntil = new VDate();
+		private VDate mValidFrom = VDate.Empty();
+		private VDate mValidUntil = VDate.Empty();
 
 		public TransferVarPayment()
 		{

@@ -240,7 +240,7 @@ namespace VarCom10
 		}
 
 		private object mBoInterface;
-		private VDate mVDate = new VDate();
+		private VDate mVDate = VDate.Empty();
 
 		/// Das Objekt, das das Dokument gerade zeigt.
 		public void SetBoInterface(object bo)

@@ -40,11 +40,11 @@ namespace HealthFund
 		public EauReply()
 		{
 			Message = "";
-			Auabkk = new VDate();
-			Aubisvoraussicht = new VDate();
-			Festgestelltam = new VDate();
-			Stationab = new VDate();
-			Stationbis = new VDate();
+			Auabkk = VDate.Empty();
+			Aubisvoraussicht = VDate.Empty();
+			Festgestelltam = VDate.Empty();
+			Stationab = VDate.Empty();
+			Stationbis = VDate.Empty();
 			Kzaktuelleau = "";
 			Erstbescheinigung = "";
 			Folgebescheinigung = "";

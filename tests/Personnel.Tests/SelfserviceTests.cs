@@ -65,7 +65,7 @@ namespace Personnel.Tests
 		{
 			Check(0);
 			mDoc.FirmaComboBox.SelectedIndex = 1;
-			Assert.Equal(new[] { "2001  Fischer, Klaus", "2002  Wagner, Sabine", "2003  Schröder, Paul", "2004  Neumann, Laura" },
+			Assert.Equal(new[] { "2001  Fischer, Klaus", "2002  Wagner, Sabine", "2004  Neumann, Laura" },
 				mFrame.PReportFilterPanel1.EmployeeListBox.Items.Cast<string>());
 			Assert.Empty(mFrame.PReportFilterPanel1.EmployeeListBox.CheckedIndices.Cast<int>());
 		}
@@ -167,7 +167,7 @@ namespace Personnel.Tests
 			Check(1);
 			Click(mDoc.ReloadToolButton);
 			Assert.Empty(mFrame.PReportFilterPanel1.EmployeeListBox.CheckedIndices.Cast<int>());
-			Assert.Equal(6, mFrame.PReportFilterPanel1.EmployeeListBox.Items.Count);
+			Assert.Equal(5, mFrame.PReportFilterPanel1.EmployeeListBox.Items.Count);
 			Assert.False(Action("NewAction").Enabled);
 			Assert.False(Action("DeleteAction").Enabled);
 			Assert.False(Action("SaveAction").Enabled);
