@@ -13,6 +13,7 @@ namespace BaseWrapper
 		{
 			Module = module;
 			Code = code;
+			mDomain = module;
 		}
 
 		/// Ein Fehler eines Datensatzes: Nummer, was, warum und in welchem Bereich.

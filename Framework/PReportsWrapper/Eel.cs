@@ -389,12 +389,12 @@ namespace PReportsWrapper
 		}
 
 		/// Storno/Neu: jede übermittelte, nicht stornierte Meldung der Firma, deren Fehlzeit sich seitdem geändert hat
-		/// (andere Dauer oder gelöscht), wird storniert; zu einer noch bestehenden Fehlzeit entsteht eine neue Meldung
-		/// mit den neuen Daten im Status 5 (Vorschlag Storno/Neu). Gibt es keine, meldet PYEel/17 das.
+		/// (anderer Zeitraum oder gelöscht), wird zum Vorschlag Storno/Neu (Status 5) mit dem neuen Zeitraum; zu einer
+		/// gelöschten Fehlzeit wird sie storniert. Gibt es keine, meldet PYEel/17 das.
 		public static void CancelEelAccounts(string oidCompany)
 		{
 			int count = 0;
-			foreach (XElement record in new List<XElement>(DataStore.Current.GetRecords(ACCOUNTS)))
+			foreach (XElement record in DataStore.Current.GetRecords(ACCOUNTS))
 			{
 				EelAccount account = new EelAccount(record);
 				if (Get(record, "Company") != oidCompany || !account.GetTransmitted() || account.GetCanceled() == "J")
@@ -406,24 +406,18 @@ namespace PReportsWrapper
 				{
 					continue;
 				}
-				record.SetAttributeValue("Canceled", "J");
 				count++;
-				if (absence != null)
+				record.SetAttributeValue("AdviceState", "5");
+				if (absence == null)
 				{
-					XElement proposal = new XElement(record);
-					proposal.SetAttributeValue("ObjectID", DataStore.Current.NewObjectID(ACCOUNTS, "EEL"));
-					proposal.SetAttributeValue("CreatedOn", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-					proposal.SetAttributeValue("ValidFrom", Get(absence, "From"));
-					proposal.SetAttributeValue("ValidUntil", Get(absence, "Until"));
-					proposal.SetAttributeValue("Canceled", "N");
-					proposal.SetAttributeValue("FileNumber", "0");
-					proposal.SetAttributeValue("AdviceState", "5");
-					XElement dbee = proposal.Element("DBEE");
-					if (dbee != null)
-					{
-						dbee.SetAttributeValue("Eelende", Get(absence, "Until"));
-					}
-					DataStore.Current.GetTable(ACCOUNTS).Add(proposal);
+					record.SetAttributeValue("Canceled", "J");
+					continue;
+				}
+				record.SetAttributeValue("ValidFrom", Get(absence, "From"));
+				record.SetAttributeValue("ValidUntil", Get(absence, "Until"));
+				if (record.Element("DBEE") != null)
+				{
+					record.Element("DBEE").SetAttributeValue("Eelende", Get(absence, "Until"));
 				}
 			}
 			if (count == 0)

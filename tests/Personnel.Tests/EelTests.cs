@@ -47,6 +47,33 @@ namespace Personnel.Tests
 			return frame.Controls.OfType<HeadlineRow>().Select(h => h.VLabel1.Text.Split(':')[0]).Where(k => k.Length == 4).ToArray();
 		}
 
+		private static XElement Account(string oid)
+		{
+			return DataStore.Current.GetRecords("EelAccounts").SingleOrDefault(a => (string)a.Attribute("ObjectID") == oid);
+		}
+
+		private TVEELDisplayEditingListFrame ShowNotices()
+		{
+			mDoc.VisiblePageControl.SelectedTab = mDoc.DisplayEditingTabSheet;
+			Application.DoEvents();
+			TVEELDisplayEditingListFrame list = mDoc.DisplayEditingListFrame;
+			list.ValidFromVDateField.Text = "01.11.2026";
+			list.ValidUntilVDateField.Text = "31.12.2026";
+			Click(mDoc.ReloadToolButton);
+			return list;
+		}
+
+		private static string[] Column(VGrid grid, int col)
+		{
+			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
+		}
+
+		private void OpenNotice(TVEELDisplayEditingListFrame list, string pnr)
+		{
+			list.Grid.SelectCellAt(0, Array.IndexOf(Column(list.Grid, 0), pnr));
+			Click(mDoc.DetailToolButton);
+		}
+
 		private static T Row<T>(Control frame, string label) where T : LabelRow
 		{
 			return frame.Controls.OfType<T>().Single(r => (r.VLabel2 == null ? r.VLabel1.Text : r.VLabel1.Text + " " + r.VLabel2.Text) == label);
@@ -125,7 +152,7 @@ namespace Personnel.Tests
 			Application.DoEvents();
 			string[] byNumber = File.ReadAllLines(Directory.GetFiles(mPrintouts).Single());
 			Assert.Contains("1001  Müller, Anna  19.10.2026 - 21.10.2026  KK", byNumber);
-			Assert.Contains("1002  Schmidt, Peter  07.09.2026 - 06.11.2026  K", byNumber);
+			Assert.DoesNotContain(byNumber, l => l.Contains("07.09.2026"));
 			Assert.Contains("1002  Schmidt, Peter  23.11.2026 - 04.12.2026  Unfall", byNumber);
 			Assert.Contains("1006  Klein, Miriam  21.12.2026 - 29.03.2027  MU", byNumber);
 			Assert.DoesNotContain(byNumber, l => l.Contains("02.11.2026"));
@@ -166,7 +193,7 @@ namespace Personnel.Tests
 			Assert.True(freeRow);
 			Assert.Equal(0, maternities);
 			Assert.Same(mDoc.SetupListTabSheet, mDoc.SetupPageControl.SelectedTab);
-			Assert.Empty(DataStore.Current.GetRecords("EelAccounts"));
+			Assert.Equal(3, DataStore.Current.GetRecords("EelAccounts").Count());
 		}
 
 		[Fact]
@@ -178,7 +205,7 @@ namespace Personnel.Tests
 			Assert.True(mDoc.SaveButton.Enabled);
 			Click(mDoc.SaveButton);
 
-			XElement account = DataStore.Current.GetRecords("EelAccounts").Single();
+			XElement account = Account("EEL4");
 			Assert.Equal("1", (string)account.Attribute("AdviceState"));
 			Assert.Equal("AB1", (string)account.Attribute("EEAbsentTime"));
 			XElement dbae = account.Element("DBAE");
@@ -210,7 +237,7 @@ namespace Personnel.Tests
 			});
 			Assert.Equal("Gehalt", valueType);
 			Click(mDoc.SaveButton);
-			XElement account = DataStore.Current.GetRecords("EelAccounts").Single();
+			XElement account = Account("EEL4");
 			Assert.Equal("120391376", (string)account.Element("DSLW").Attribute("BbnrEmpfaenger"));
 			Assert.Equal("120391376", (string)account.Element("DBUN").Attribute("Ikuv"));
 			Assert.Equal("108.40", (string)account.Element("DBUN").Attribute("Zuschl1"));
@@ -268,6 +295,121 @@ namespace Personnel.Tests
 			EelAdvice change = Eel.GetSuggestionOfEelData("C1", "E2", "AB11", 99, new EelPreset());
 			Assert.Null(change.GetEelDbae());
 			Assert.NotNull(change.GetEelDbap());
+		}
+
+		[Fact]
+		public void NoticeListFiltersByMonthReasonStatusEmployeeAndPlant()
+		{
+			mDoc.VisiblePageControl.SelectedTab = mDoc.DisplayEditingTabSheet;
+			Application.DoEvents();
+			TVEELDisplayEditingListFrame list = mDoc.DisplayEditingListFrame;
+			DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			Assert.Equal(new VDate(month).ToString(), list.ValidFromVDateField.Text);
+			Assert.Equal(new VDate(month.AddMonths(1).AddDays(-1)).ToString(), list.ValidUntilVDateField.Text);
+			list = ShowNotices();
+			Assert.Equal(new[] { "1001", "1002", "1004" }, Column(list.Grid, 0));
+			Assert.Equal(new[] { "Koch, Lena", "04: Entgeltbescheinigung KV bei Krankengeld bei Mitaufnahme im Krankenhaus", "aufgebaut mit Fehlern", "DBAE: kein Arbeitsentgelt im Bemessungszeitraum,DBAP: Ansprechpartner fehlt" },
+				new[] { 1, 6, 7, 10 }.Select(c => list.Grid.GetCellValueAsString(c, 2)).ToArray());
+			list.ValidFromVDateField.Text = "01.12.2026";
+			list.ReasonOfDeliveryVComboBox.SelectedIndex = 1;
+			Click(mDoc.ReloadToolButton);
+			Assert.Empty(Column(list.Grid, 0));
+			list.ReasonOfDeliveryVComboBox.SelectedIndex = 0;
+			list.AdviceStateVComboBox.Text = "übermittelt";
+			Click(mDoc.ReloadToolButton);
+			Assert.Equal(new[] { "1002" }, Column(list.Grid, 0));
+			list.AdviceStateVComboBox.SelectedIndex = 0;
+			list.SurnameVEdit.Text = "Koch";
+			list.SurnameVEdit.Modified = true;
+			Raise(list.SurnameVEdit, "OnLeave");
+			Assert.Equal("1004", list.PersNumberVEditPanel.Text);
+			Click(mDoc.ReloadToolButton);
+			Assert.Equal(new[] { "1004" }, Column(list.Grid, 0));
+			list.SurnameVEdit.Text = "";
+			list.SurnameVEdit.Modified = true;
+			Raise(list.SurnameVEdit, "OnLeave");
+			list.OidPlantVEditPanel.Controls.OfType<TextBox>().Single().Text = "1000";
+			Raise(list.OidPlantVEditPanel, "OnLeave");
+			Click(mDoc.ReloadToolButton);
+			Assert.Equal(new[] { "1002" }, Column(list.Grid, 0));
+		}
+
+		[Fact]
+		public void DeletingRemovesUntransmittedNoticesOnly()
+		{
+			TVEELDisplayEditingListFrame list = ShowNotices();
+			list.Grid.SelectCellAt(0, 2);
+			Click(mDoc.DeleteButton, DialogResult.Yes);
+			Assert.Null(Account("EEL3"));
+			Assert.Equal(new[] { "1001", "1002" }, Column(list.Grid, 0));
+			list.Grid.SelectCellAt(0, 0);
+			Click(mDoc.DeleteButton, DialogResult.Yes);
+			Assert.NotNull(Account("EEL1"));
+			Assert.Contains(mMessages, m => m.Contains("übermittelt und kann nicht gelöscht werden"));
+		}
+
+		[Fact]
+		public void StornoProposesTheNoticesWhoseAbsenceChanged()
+		{
+			TVEELDisplayEditingListFrame list = ShowNotices();
+			Click(mDoc.StornoButton);
+			Assert.Equal("5", (string)Account("EEL2").Attribute("AdviceState"));
+			Assert.Equal("2026-11-06", (string)Account("EEL2").Attribute("ValidUntil"));
+			Assert.Equal("2026-11-06", (string)Account("EEL2").Element("DBEE").Attribute("Eelende"));
+			Assert.Equal("3", (string)Account("EEL1").Attribute("AdviceState"));
+			Assert.Contains(mMessages, m => m.StartsWith("Stornierung beendet"));
+			Assert.Equal("Vorschlag Storno/Neu", list.AdviceStateVComboBox.Text);
+			Assert.Equal(new[] { "1002" }, Column(list.Grid, 0));
+			mMessages.Clear();
+			Click(mDoc.StornoButton);
+			Assert.Contains(mMessages, m => m.Contains("keine übermittelten Meldungen"));
+			Assert.DoesNotContain(mMessages, m => m.StartsWith("Stornierung beendet"));
+		}
+
+		[Fact]
+		public void NoticeDetailShowsErrorsEditsSavesAndPrints()
+		{
+			TVEELDisplayEditingListFrame list = ShowNotices();
+			OpenNotice(list, "1004");
+			Control frame = mDoc.DisplayEditingDetailsFrame;
+			Assert.Same(mDoc.DisplayEditingDetailsTabSheet, mDoc.DisplayEditingPageControl.SelectedTab);
+			Assert.Equal(new[] { "DBAE: kein Arbeitsentgelt im Bemessungszeitraum", "DBAP: Ansprechpartner fehlt" },
+				frame.Controls.OfType<TextRow>().Where(r => r.VLabel1.Text == "Fehlermeldung" || r.VLabel1.Text == " ").Select(r => r.VEdit.Text).ToArray());
+			Assert.Equal(new[] { "DSLW", "DBNA", "DBAL", "DBAE", "DBAP" }, Headlines(frame));
+			TextRow name = frame.Controls.OfType<TextRow>().First(r => r.VLabel1.Text == "Name" && r.Enabled && r.VEdit.Enabled);
+			name.VEdit.Text = "Petra Hoffmann";
+			Assert.True(mDoc.SaveButton.Enabled);
+			Click(mDoc.SaveButton);
+			Assert.Equal("Petra Hoffmann", (string)Account("EEL3").Element("DBAP").Attribute("Nameap"));
+			Assert.Equal("DBAE: kein Arbeitsentgelt im Bemessungszeitraum", (string)Account("EEL3").Attribute("ErrorMessage"));
+			Click(mDoc.BackToolButton);
+			OpenNotice(list, "1004");
+			Assert.Contains(mDoc.DisplayEditingDetailsFrame.Controls.OfType<TextRow>(), r => r.VEdit.Text == "Petra Hoffmann");
+
+			Click(mDoc.PrintButton);
+			string[] printout = File.ReadAllLines(Directory.GetFiles(mPrintouts).Single());
+			Assert.Equal("EEL-Meldung 1004 Koch, Lena", printout[0]);
+			Assert.Contains("Nameap: Petra Hoffmann", printout);
+		}
+
+		[Fact]
+		public void TransmittedNoticeIsReadOnlyAndTheDetailWalksTheList()
+		{
+			TVEELDisplayEditingListFrame list = ShowNotices();
+			OpenNotice(list, "1001");
+			Control frame = mDoc.DisplayEditingDetailsFrame;
+			Assert.False(Row<DateRow>(frame, "AU / med. Leist. / LT ab").VDateField.Enabled);
+			Assert.False(Row<TextRow>(frame, "Rufnummer").VEdit.Enabled);
+			Assert.False(mDoc.FirstToolButton.Enabled);
+			Click(mDoc.DownToolButton);
+			Assert.Equal("1002", frame.Controls.OfType<IntRow>().First().VNumberField.Text);
+			Click(mDoc.LastToolButton);
+			Assert.Equal("1004", frame.Controls.OfType<IntRow>().First().VNumberField.Text);
+			Assert.True(Row<DateRow>(frame, "AU / med. Leist. / LT ab").VDateField.Enabled);
+			Click(mDoc.FirstToolButton);
+			Assert.Equal("1001", frame.Controls.OfType<IntRow>().First().VNumberField.Text);
+			Click(mDoc.BackToolButton);
+			Assert.Same(mDoc.DisplayEditingListTabSheet, mDoc.DisplayEditingPageControl.SelectedTab);
 		}
 	}
 }

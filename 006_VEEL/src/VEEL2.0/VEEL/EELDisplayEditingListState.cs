@@ -134,6 +134,12 @@ namespace VEEL
 			Reload();
 		}
 
+		/// Löschen und Storno/Neu, sobald eine Meldung gewählt ist.
+		public override bool IsDeleteable()
+		{
+			return IsValid();
+		}
+
 		public override System.Collections.Generic.List<PReportsWrapper.EelAccount> GetBos()
 		{
 			System.Collections.Generic.List<PReportsWrapper.EelAccount> retList = null;

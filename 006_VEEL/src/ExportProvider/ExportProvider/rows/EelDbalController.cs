@@ -36,7 +36,7 @@ namespace VEEL
 			 {
 
 				 this.AddRow(new HeadlineRow(mDbal.GetKennung() + ": Allgemeines"));
-				 DatumAb = this.AddRow(new DateRow("AU / med. Leist. / LT ab", mDbal.GetDatumab(), true));
+				 DatumAb = this.AddRow(new DateRow("AU / med. Leist. / LT ab", mDbal.GetDatumab(), enabled));
 				 AeErstTag = this.AddRow(new ExtendedBooleanEnumRow("Am ersten Tag wurde noch gearbeitet?", mDbal.GetAeersttag(), enabled));
 				 DatumEgzBis = this.AddRow(new DateRow("weitergezahltes AE bis", mDbal.GetDatumegzbis(), false));
 				 EndeBvAm = this.AddRow(new DateRow("Beendigung des Beschäftigungsverhältnisses am", mDbal.GetEndebvam(), false));

@@ -26,9 +26,9 @@ namespace VEEL
 			 if (mDbaw != null)
 			 {
 				 this.AddRow(new HeadlineRow(mDbaw.GetKennung() + ": Abwesenheitszeiten ohne Arbeitsentgelt"));
-				 Tage1 = this.AddRow(new IntRow("Zeitraum 1: Anzahl der Tage", 2, mDbaw.GetTage1(), true));
-				 Tage2 = this.AddRow(new IntRow("Zeitraum 2: Anzahl der Tage", 2, mDbaw.GetTage2(), true));
-				 Tage3 = this.AddRow(new IntRow("Zeitraum 3: Anzahl der Tage", 2, mDbaw.GetTage3(), true));
+				 Tage1 = this.AddRow(new IntRow("Zeitraum 1: Anzahl der Tage", 2, mDbaw.GetTage1(), enabled));
+				 Tage2 = this.AddRow(new IntRow("Zeitraum 2: Anzahl der Tage", 2, mDbaw.GetTage2(), enabled));
+				 Tage3 = this.AddRow(new IntRow("Zeitraum 3: Anzahl der Tage", 2, mDbaw.GetTage3(), enabled));
 
 
 			 }

@@ -30,13 +30,13 @@ namespace VEEL
 			 if (mDbza != null)
 			 {
 				 this.AddRow(new HeadlineRow(mDbza.GetKennung() + ": Arbeitszeit"));
-				 AnzahlStd = this.AddRow(new VFixedRow("Anzahl der Stunden, in denen das Brutto-AE erzielt wurde", 3, 2, mDbza.GetAnzahlstd(), true));
-				 RegAZ = this.AddRow(new VFixedRow("Vereinbarte regelmäßige wöchentliche Arbeitszeit vor Beginn der AU / med. Leist / LT", 2, 2, mDbza.GetRegaz(), true));
-				 Mazr1 = this.AddRow(new VFixedRow("Bezahlte Mehrarbeitsstunden oder geleistete Arbeitsstunden bei unregelmäßiger wöchentlicher Arbeitszeit im Zeitraum 1", 3, 2, mDbza.GetMazr1(), true));
-				 AZ2 = this.AddRow(new SpaceOfTimeRow("Zeitraum 2", mDbza.GetAzbeginn2(), mDbza.GetAzende2(), true));
-				 Mazr2 = this.AddRow(new VFixedRow("Bezahlte Mehrarbeitsstunden oder geleistete Arbeitsstunden bei unregelmäßiger wöchentlicher Arbeitszeit Zeitraum 2", 3, 2, mDbza.GetMazr2(), true));
-				 AZ3 = this.AddRow(new SpaceOfTimeRow("Zeitraum 3", mDbza.GetAzbeginn3(), mDbza.GetAzende3(), true));
-				 Mazr3 = this.AddRow(new VFixedRow("Bezahlte Mehrarbeitsstunden oder geleistete Arbeitsstunden bei unregelmäßiger wöchentlicher Arbeitszeit Zeitraum 3", 3, 2, mDbza.GetMazr3(), true));
+				 AnzahlStd = this.AddRow(new VFixedRow("Anzahl der Stunden, in denen das Brutto-AE erzielt wurde", 3, 2, mDbza.GetAnzahlstd(), enabled));
+				 RegAZ = this.AddRow(new VFixedRow("Vereinbarte regelmäßige wöchentliche Arbeitszeit vor Beginn der AU / med. Leist / LT", 2, 2, mDbza.GetRegaz(), enabled));
+				 Mazr1 = this.AddRow(new VFixedRow("Bezahlte Mehrarbeitsstunden oder geleistete Arbeitsstunden bei unregelmäßiger wöchentlicher Arbeitszeit im Zeitraum 1", 3, 2, mDbza.GetMazr1(), enabled));
+				 AZ2 = this.AddRow(new SpaceOfTimeRow("Zeitraum 2", mDbza.GetAzbeginn2(), mDbza.GetAzende2(), enabled));
+				 Mazr2 = this.AddRow(new VFixedRow("Bezahlte Mehrarbeitsstunden oder geleistete Arbeitsstunden bei unregelmäßiger wöchentlicher Arbeitszeit Zeitraum 2", 3, 2, mDbza.GetMazr2(), enabled));
+				 AZ3 = this.AddRow(new SpaceOfTimeRow("Zeitraum 3", mDbza.GetAzbeginn3(), mDbza.GetAzende3(), enabled));
+				 Mazr3 = this.AddRow(new VFixedRow("Bezahlte Mehrarbeitsstunden oder geleistete Arbeitsstunden bei unregelmäßiger wöchentlicher Arbeitszeit Zeitraum 3", 3, 2, mDbza.GetMazr3(), enabled));
 			 }
 		 }
 
