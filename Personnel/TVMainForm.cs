@@ -6,6 +6,7 @@ using Nomledger;
 using NomledgerWrapper;
 using VarCom10;
 using VAssignmentPCompanyAccidentInsuranceFund;
+using VBea;
 using VEau;
 using VEEL;
 using VSelfservice;
@@ -32,7 +33,7 @@ namespace Personnel
 			{ "PreviousAction", c => c.Previous() },
 			{ "NextAction", c => c.Next() },
 			{ "LastAction", c => c.Last() },
-			{ "ReloadAction", c => c.Reload() }
+			{ "ReloadAction", c => c.GetVDocument().DoReload() }
 		};
 		private static readonly string[] mActionTexts = { "Speichern", "Zurück", "Detail", "Neu", "Löschen", "Drucken",
 			"Erster", "Vorheriger", "Nächster", "Letzter", "Neu laden" };
@@ -73,6 +74,7 @@ namespace Personnel
 			modules.DropDownItems.Add("Berufsgenossenschaften", null, delegate { OpenDocument(new TVAssignmentPCompanyAccidentInsuranceFundForm()); });
 			modules.DropDownItems.Add("Übernahme", null, delegate { OpenDocument(new TVTransferVarPaymentAuditForm()); });
 			modules.DropDownItems.Add("EEL", null, delegate { OpenDocument(new TVEELForm()); });
+			modules.DropDownItems.Add("BEA", null, delegate { OpenDocument(new TVBeaForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

@@ -3,7 +3,7 @@ using System;
 namespace BaseWrapper
 {
 	/// Fehler der Geschäftsobjekte, der dem Benutzer gezeigt wird.
-	public class VException : Exception
+	public class VException : Exception, IDisposable
 	{
 		public VException(string message) : base(message)
 		{
@@ -47,6 +47,10 @@ namespace BaseWrapper
 		public string Domain()
 		{
 			return mDomain;
+		}
+
+		public void Dispose()
+		{
 		}
 
 		public string Module { get; private set; }

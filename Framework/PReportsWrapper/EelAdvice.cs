@@ -36,13 +36,13 @@ namespace PReportsWrapper
 			}
 		}
 
-		private T Get<T>(string kennung, Func<XElement, T> create) where T : EelRecord
+		private T Get<T>(string kennung, Func<XElement, T> create) where T : ReportRecord
 		{
 			XElement record = mRecords[Array.IndexOf(KENNUNGEN, kennung)];
 			return record == null ? null : create(record);
 		}
 
-		internal void Set(EelRecord record, string kennung)
+		internal void Set(ReportRecord record, string kennung)
 		{
 			mRecords[Array.IndexOf(KENNUNGEN, kennung)] = record == null ? null : record.mRecord;
 		}

@@ -5,7 +5,7 @@ using BaseWrapper;
 namespace PReportsWrapper
 {
 	/// Datenbaustein DSLW (Datensatz Entgeltersatzleistungen (Kopf)) einer EEL-Meldung.
-	public class EelDslw : EelRecord
+	public class EelDslw : ReportRecord
 	{
 		public EelDslw() : base("DSLW")
 		{
@@ -167,7 +167,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBNA (Name) einer EEL-Meldung.
-	public class EelDbna : EelRecord
+	public class EelDbna : ReportRecord
 	{
 		public EelDbna() : base("DBNA")
 		{
@@ -229,7 +229,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBAN (Anschrift) einer EEL-Meldung.
-	public class EelDban : EelRecord
+	public class EelDban : ReportRecord
 	{
 		public EelDban() : base("DBAN")
 		{
@@ -301,7 +301,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBAL (Allgemeine Angaben) einer EEL-Meldung.
-	public class EelDbal : EelRecord
+	public class EelDbal : ReportRecord
 	{
 		public EelDbal() : base("DBAL")
 		{
@@ -423,7 +423,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBAE (Arbeitsentgelt) einer EEL-Meldung.
-	public class EelDbae : EelRecord
+	public class EelDbae : ReportRecord
 	{
 		public EelDbae() : base("DBAE")
 		{
@@ -645,7 +645,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBZA (Arbeitszeit) einer EEL-Meldung.
-	public class EelDbza : EelRecord
+	public class EelDbza : ReportRecord
 	{
 		public EelDbza() : base("DBZA")
 		{
@@ -747,7 +747,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBEE (Ende der Entgeltersatzleistung) einer EEL-Meldung.
-	public class EelDbee : EelRecord
+	public class EelDbee : ReportRecord
 	{
 		public EelDbee() : base("DBEE")
 		{
@@ -799,7 +799,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBAW (Arbeitstage) einer EEL-Meldung.
-	public class EelDbaw : EelRecord
+	public class EelDbaw : ReportRecord
 	{
 		public EelDbaw() : base("DBAW")
 		{
@@ -841,7 +841,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBFR (Freistellung) einer EEL-Meldung.
-	public class EelDbfr : EelRecord
+	public class EelDbfr : ReportRecord
 	{
 		public EelDbfr() : base("DBFR")
 		{
@@ -983,7 +983,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBUN (Unfall) einer EEL-Meldung.
-	public class EelDbun : EelRecord
+	public class EelDbun : ReportRecord
 	{
 		public EelDbun() : base("DBUN")
 		{
@@ -1075,7 +1075,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBMU (Mutterschaftsgeld) einer EEL-Meldung.
-	public class EelDbmu : EelRecord
+	public class EelDbmu : ReportRecord
 	{
 		public EelDbmu() : base("DBMU")
 		{
@@ -1307,7 +1307,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBVO (Vorerkrankungen) einer EEL-Meldung.
-	public class EelDbvo : EelRecord
+	public class EelDbvo : ReportRecord
 	{
 		public EelDbvo() : base("DBVO")
 		{
@@ -1398,7 +1398,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBHE (Zahlung der Entgeltersatzleistung) einer EEL-Meldung.
-	public class EelDbhe : EelRecord
+	public class EelDbhe : ReportRecord
 	{
 		public EelDbhe() : base("DBHE")
 		{
@@ -1440,7 +1440,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBBE (Beitragspflichtige Einnahmen) einer EEL-Meldung.
-	public class EelDbbe : EelRecord
+	public class EelDbbe : ReportRecord
 	{
 		public EelDbbe() : base("DBBE")
 		{
@@ -1482,7 +1482,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBLT (Leistungsträger Rentenversicherung) einer EEL-Meldung.
-	public class EelDblt : EelRecord
+	public class EelDblt : ReportRecord
 	{
 		public EelDblt() : base("DBLT")
 		{
@@ -1654,7 +1654,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBSF (Sonderfälle) einer EEL-Meldung.
-	public class EelDbsf : EelRecord
+	public class EelDbsf : ReportRecord
 	{
 		public EelDbsf() : base("DBSF")
 		{
@@ -1746,7 +1746,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBTK (Transferkurzarbeitergeld) einer EEL-Meldung.
-	public class EelDbtk : EelRecord
+	public class EelDbtk : ReportRecord
 	{
 		public EelDbtk() : base("DBTK")
 		{
@@ -1818,7 +1818,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBAP (Ansprechpartner) einer EEL-Meldung.
-	public class EelDbap : EelRecord
+	public class EelDbap : ReportRecord
 	{
 		public EelDbap() : base("DBAP")
 		{
@@ -1940,7 +1940,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBID (Aktenzeichen) einer EEL-Meldung.
-	public class EelDbid : EelRecord
+	public class EelDbid : ReportRecord
 	{
 		public EelDbid() : base("DBID")
 		{
@@ -1972,7 +1972,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBFE (Fehler) einer EEL-Meldung.
-	public class EelDbfe : EelRecord
+	public class EelDbfe : ReportRecord
 	{
 		public EelDbfe() : base("DBFE")
 		{
@@ -1994,7 +1994,7 @@ namespace PReportsWrapper
 	}
 
 	/// Teil einer Vorerkrankung im Datenbaustein DBVO.
-	public class EelDbvoPart : EelRecord
+	public class EelDbvoPart : ReportRecord
 	{
 		public EelDbvoPart() : base("DBVOPART")
 		{

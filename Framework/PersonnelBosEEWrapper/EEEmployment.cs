@@ -15,6 +15,7 @@ namespace PersonnelBosEEWrapper
 		private const string MODULE = "PersonnelBosEEWrapper";
 
 		private string mOidEmployee;
+		private string mObjectID;
 		private EmployeeShort mEmployeeShort;
 		private Employment mEmployment;
 		private VDate mValidFrom;
@@ -31,6 +32,7 @@ namespace PersonnelBosEEWrapper
 		private void Load(XElement employee, XElement version)
 		{
 			mOidEmployee = XmlValues.GetString(employee, "ObjectID");
+			mObjectID = XmlValues.GetString(version, "ObjectID");
 			mEmployeeShort = new EmployeeShort(employee);
 			mEmployment = new Employment();
 			mEmployment.ReadFrom(version);
@@ -51,6 +53,12 @@ namespace PersonnelBosEEWrapper
 			}
 		}
 
+		/// Die ObjectID der Version der Beschäftigung.
+		public string GetObjectID()
+		{
+			return mObjectID;
+		}
+
 		/// Übernimmt den Zustand einer anderen Beschäftigung.
 		public void Assign(BWBoInterface other)
 		{
@@ -60,6 +68,7 @@ namespace PersonnelBosEEWrapper
 				return;
 			}
 			mOidEmployee = employment.mOidEmployee;
+			mObjectID = employment.mObjectID;
 			mEmployeeShort = new EmployeeShort(employment.mEmployeeShort);
 			mEmployment = new Employment(employment.mEmployment);
 			mValidFrom = new VDate(employment.mValidFrom);

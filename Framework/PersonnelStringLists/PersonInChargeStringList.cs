@@ -27,6 +27,13 @@ namespace PersonnelStringLists
 		}
 
 		/// Der Sachbearbeiter am Index der Auswahl (null für den leeren Eintrag).
+		/// Der Index des Sachbearbeiters (0, der leere Eintrag oder der erste, wenn es ihn nicht gibt).
+		public int GetIndexByOid(string oid)
+		{
+			int index = mObjects.FindIndex(p => p != null && p.GetObjectID() == oid);
+			return index >= 0 ? index : 0;
+		}
+
 		public PersonInCharge GetObject(ref int index)
 		{
 			return index >= 0 && index < mObjects.Count ? mObjects[index] : null;

@@ -196,6 +196,49 @@ namespace VarCom10
 			SelectedIndex = mOriginalIndex;
 		}
 
+		private List<TabPage> mAllPages;
+
+		/// Nimmt die Seite aus den Reitern; ShowPage stellt sie an ihrer ursprünglichen Stelle wieder ein.
+		public void HidePage(TabPage page)
+		{
+			RememberPages();
+			TabPages.Remove(page);
+		}
+
+		public void ShowPage(TabPage page)
+		{
+			RememberPages();
+			if (TabPages.Contains(page))
+			{
+				return;
+			}
+			int position = 0;
+			foreach (TabPage other in mAllPages)
+			{
+				if (other == page)
+				{
+					break;
+				}
+				if (TabPages.Contains(other))
+				{
+					position++;
+				}
+			}
+			TabPages.Insert(position, page);
+		}
+
+		private void RememberPages()
+		{
+			if (mAllPages == null)
+			{
+				mAllPages = new List<TabPage>();
+				foreach (TabPage page in TabPages)
+				{
+					mAllPages.Add(page);
+				}
+			}
+		}
+
 		public TabPage ActivePage
 		{
 			get

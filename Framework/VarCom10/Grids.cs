@@ -7,12 +7,21 @@ namespace VarCom10
 {
 	public delegate void OnCanEditCellEvent(object sender, int col, int row, ref bool canEdit);
 	public delegate void OnFormatCellEvent(int col, int row, ref VCellFormatter formatter);
+	public delegate void OnGetEditorTypeEvent(int col, int row, ref TEditorType editor);
+
+	/// Der Editor einer Zelle: Texteingabe oder Auswahl aus einer Liste.
+	public enum TEditorType
+	{
+		edNormal,
+		edPickList
+	}
 
 	/// Das Grid der Module. Ohne Zustand fragt es seine Ereignisse nach Formatierung und Editierbarkeit.
 	public class VGrid : DataGridView
 	{
 		public event OnCanEditCellEvent OnCanEditCell;
 		public event OnFormatCellEvent VOnFormatCell;
+		public event OnGetEditorTypeEvent OnGetEditorType;
 
 		public VGrid()
 		{
@@ -118,6 +127,75 @@ namespace VarCom10
 		public void AppendRow()
 		{
 			RowsCount = RowCount + 1;
+		}
+
+		public void AppendRow(bool repaint)
+		{
+			AppendRow();
+			if (repaint)
+			{
+				Invalidate();
+			}
+		}
+
+		/// Entfernt die Zeile; die letzte Zeile bleibt als leere Zeile stehen.
+		public void RemoveRow(int row)
+		{
+			if (RowCount > 1 && IsRowIndexValid(row))
+			{
+				Rows.RemoveAt(row);
+			}
+			else if (RowCount == 1)
+			{
+				Rows.Clear();
+				RowsCount = 1;
+			}
+		}
+
+		/// Die Zeile der aktuellen Zelle, -1 ohne.
+		public int GetSelectedRowIndex()
+		{
+			return CurrentCell != null ? CurrentCell.RowIndex : -1;
+		}
+
+		public void Repaint(int row)
+		{
+			Invalidate();
+		}
+
+		public void EndUpdate()
+		{
+			Invalidate();
+		}
+
+		/// Beendet eine laufende Eingabe und übernimmt sie.
+		public void HideInplaceEdit()
+		{
+			if (IsCurrentCellInEditMode)
+			{
+				EndEdit();
+			}
+		}
+
+		public void SelectRow(int row)
+		{
+			if (IsRowIndexValid(row))
+			{
+				SelectCellAt(CurrentCell != null ? CurrentCell.ColumnIndex : 0, row);
+			}
+		}
+
+		public void SelectCellAt(int col, int row)
+		{
+			if (IsRowIndexValid(row) && Columns[col].Visible)
+			{
+				CurrentCell = Rows[row].Cells[col];
+			}
+		}
+
+		public void HideColumn(int col)
+		{
+			Columns[col].Visible = false;
 		}
 
 		public int GetRowCount()
@@ -237,35 +315,6 @@ namespace VarCom10
 			}
 		}
 
-		/// Beendet eine laufende Eingabe und übernimmt sie.
-		public void HideInplaceEdit()
-		{
-			if (IsCurrentCellInEditMode)
-			{
-				EndEdit();
-			}
-		}
-
-		public void SelectRow(int row)
-		{
-			if (IsRowIndexValid(row))
-			{
-				SelectCellAt(CurrentCell != null ? CurrentCell.ColumnIndex : 0, row);
-			}
-		}
-
-		public void SelectCellAt(int col, int row)
-		{
-			if (IsRowIndexValid(row) && Columns[col].Visible)
-			{
-				CurrentCell = Rows[row].Cells[col];
-			}
-		}
-
-		public void HideColumn(int col)
-		{
-			Columns[col].Visible = false;
-		}
 
 		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
 		{

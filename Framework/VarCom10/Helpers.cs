@@ -7,6 +7,16 @@ using Burkovsky.Controls;
 
 namespace VarCom10
 {
+	/// Daten für die Anzeige.
+	public static class DateHelper
+	{
+		/// Das Datum als TT.MM.JJJJ (leer beim leeren Datum).
+		public static string GetViewDate(BaseWrapper.VDate date)
+		{
+			return date == null ? "" : date.ToString();
+		}
+	}
+
 	public static class NetHelpers
 	{
 		public static bool Designing()

@@ -13,6 +13,11 @@ namespace VarCom10
 			mStrings = new List<string>(strings);
 		}
 
+		public void Add(string text)
+		{
+			mStrings.Add(text);
+		}
+
 		public List<string> Strings
 		{
 			get

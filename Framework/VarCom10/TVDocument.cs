@@ -19,6 +19,15 @@ namespace VarCom10
 		{
 		}
 
+		/// "Neu laden": lädt den aktuellen Zustand neu.
+		public virtual void DoReload()
+		{
+			if (GetDocumentController() != null)
+			{
+				GetDocumentController().Reload();
+			}
+		}
+
 		public virtual VDocumentController GetDocumentController()
 		{
 			return null;

@@ -249,6 +249,12 @@ namespace VarCom10
 		}
 
 		/// Der Stichtag, mit dem das Dokument arbeitet (nach einem Speichern das Datum der Änderung).
+		/// Wirkt die Eingabetaste in den Dialogen des Dokuments wie die Tabulatortaste?
+		public bool GetEnterLikeTab()
+		{
+			return false;
+		}
+
 		public VDate GetmVDate()
 		{
 			return mVDate;

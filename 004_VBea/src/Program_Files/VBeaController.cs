@@ -34,7 +34,7 @@ namespace VBea
     // Dialog für Anlegen neue Bea
     private TVBeaForm mForm;
     // Betriebsuche
-    private TVPlantSearchForm mTVPlantSearchForm;
+    private TPPlantSearchForm mTVPlantSearchForm;
     // Stringliste 
     private GrundAZaenderungStringList mGrundAZaenderungStringList;
     // Stringliste
@@ -78,7 +78,7 @@ namespace VBea
         // StringList für Meldegrund
         mTypeOfBeaStringList = new TypeOfBeaStringList();
         // Suche Betrieb
-        mTVPlantSearchForm = new TVPlantSearchForm();
+        mTVPlantSearchForm = new TPPlantSearchForm();
         mTVPlantSearchForm.DialogResult = DialogResult.OK;
         // Stringlisten instantiieren
         mGrundAZaenderungStringList = new GrundAZaenderungStringList();
@@ -211,7 +211,7 @@ namespace VBea
     /// <summary>
     /// Zugriff auf die Betriebsuche
     /// </summary>
-    public TVPlantSearchForm GetPlantSearchForm()
+    public TPPlantSearchForm GetPlantSearchForm()
     {
       return mTVPlantSearchForm;
     }
@@ -327,6 +327,43 @@ namespace VBea
     public TVEmploymentOfficeSearchForm GetEmploymentOfficeSearchForm()
     {
       return mVEmploymentOfficeSearchForm;
+    }
+
+    /// <summary>
+    /// Staat (Länderkennzeichen) des Arbeitgebers (target 1) oder des Beschäftigungsbetriebs (2) suchen
+    /// </summary>
+    public void SearchState(TVBeaDetailFrame frame, bool show, string key, int target)
+    {
+      TVEditPanel field = target == 1 ? frame.AgldkzVEditPanel : frame.BortldkzVEditPanel;
+      if (mStateSearchForm.ShowEntries(show, key, "") == DialogResult.OK && mStateSearchForm.GetSelectedKey().Length > 0)
+      {
+        field.Text = mStateSearchForm.GetSelectedKey();
+      }
+    }
+
+    /// <summary>
+    /// Postleitzahl und Ort des Arbeitgebers (target 1) oder des Beschäftigungsbetriebs (2) suchen
+    /// </summary>
+    public void SearchPostalCode(TVBeaDetailFrame frame, bool show, string plz, string ort, int target)
+    {
+      TVEdit plzField = target == 1 ? frame.AgplzVEdit : frame.BplzVEdit;
+      TVEditPanel ortField = target == 1 ? frame.AgortVEditPanel : frame.BortVEditPanel;
+      if (mPostalCodeSearchForm.ShowEntries(show, plz, ort) == DialogResult.OK && mPostalCodeSearchForm.GetSelectedKey().Length > 0)
+      {
+        plzField.Text = mPostalCodeSearchForm.GetSelectedKey();
+        ortField.Text = mPostalCodeSearchForm.GetSelectedName();
+      }
+    }
+
+    /// <summary>
+    /// Agentur für Arbeit (Dienststellenschlüssel) der Sozialauswahl suchen
+    /// </summary>
+    public void SearchEmploymentOffice(TVBeaDetailFrame frame, bool show, string key, string text)
+    {
+      if (mVEmploymentOfficeSearchForm.ShowEntries(show, key.Length > 0 ? key : text, "") == DialogResult.OK && mVEmploymentOfficeSearchForm.GetSelectedKey().Length > 0)
+      {
+        frame.KeSawprscVEditPanel.Text = mVEmploymentOfficeSearchForm.GetSelectedKey();
+      }
     }
 
     #endregion

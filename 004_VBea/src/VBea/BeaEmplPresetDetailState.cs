@@ -313,6 +313,42 @@ namespace VBea
             }
         }
 
+        public void SearchState(bool show, string key, string name, string text, int target)
+        {
+            mController.SearchState(mFrame, show, key, target);
+        }
+
+        public void SearchPostalCode(bool show, string plz, string ort, int target)
+        {
+            mController.SearchPostalCode(mFrame, show, plz, ort, target);
+        }
+
+        public void SearchEmploymentOffice(bool show, string key, string text)
+        {
+            mController.SearchEmploymentOffice(mFrame, show, key, text);
+        }
+
+        /// Die Schlüsselspalten der Listenbausteine werden aus ihrer Liste gewählt.
+        public TEditorType DbazGridGetEditorType(int col, int row)
+        {
+            return col == 3 ? TEditorType.edPickList : TEditorType.edNormal;
+        }
+
+        public TEditorType DbezGridGetEditorType(int col, int row)
+        {
+            return col == 2 ? TEditorType.edPickList : TEditorType.edNormal;
+        }
+
+        public TEditorType DbfzGridGetEditorType(int col, int row)
+        {
+            return col == 2 ? TEditorType.edPickList : TEditorType.edNormal;
+        }
+
+        public TEditorType DbenGridGetEditorType(int col, int row)
+        {
+            return col == 6 || col == 7 ? TEditorType.edPickList : TEditorType.edNormal;
+        }
+
         public override string GetId()
         {
             return STATE_ID;

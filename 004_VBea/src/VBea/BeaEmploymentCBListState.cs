@@ -56,6 +56,17 @@ namespace VBea
         /// <summary>Memberdata for Filter for ListDisplayOfEmployee</summary>
         private ListDisplayOfEmployeeEnumStringList mListDisplayStringListForFilter;
 
+        public BeaEmploymentCBListState(TVBeaEmploymentCBListFrame frame, BeaController controller, DataSource<EEEmployment, EmptyData> dataSource)
+            : base(controller, dataSource)
+        {
+            this.mFrame = frame;
+            this.mController = controller;
+            this.mDataSource = dataSource;
+            this.mGrid = frame.Grid;
+            this.mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+            this.mFrame.ListDisplayForFilterVComboBox.VItems = this.mListDisplayStringListForFilter;
+        }
+
         // Dispose
         [HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool A_0)
@@ -342,7 +353,7 @@ namespace VBea
             this.mFrame.SurnameVEdit.Text = "";
             this.mFrame.FixedDateOfWithDrawalVDateField.Text = "";
             this.mFrame.EmployeeExtendedFilterPanel.ClearFilterFields();
-            this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ActiveAndActiveInFutureEmployees);
+            this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ActiveOnly);
         }
 
         /// <summary>
@@ -412,7 +423,7 @@ namespace VBea
             if (this.mFrame.PersNumberVNumberField.Text.Length > 0)
             {
                 // ListDisplayOfEmployeeEnum für persnr anpassen
-                this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.AllEmployees);
+                this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.All);
                 eeEmploymentFilter.SetListDisplayOfEmployeeEnum(this.mListDisplayStringListForFilter.GetEnum(this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex));
             }
             else

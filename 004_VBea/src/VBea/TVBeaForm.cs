@@ -153,7 +153,7 @@ namespace VBea
 			mBeaController=new BeaController(this);
 
 			mBeaEmploymentCBListState=new BeaEmploymentCBListState(VBeaListFrame1.TVBeaEmploymentCBListFrame1,mBeaController,mBeaEmploymentCBListState);
-			mBeaListState                      =new BeaListState(VBeaListFrame1,mBeaController,mBeaListState);
+			mBeaListState                      =new BeaListState(VBeaListFrame1,mBeaController,VBeaListFrame1.Grid,mBeaListState,mBeaController);
 			mBeaEmplPresetDetailState =new BeaEmplPresetDetailState(VBeaDetailFrame1,mBeaController,mBeaEmploymentCBListState);
 			mBeaDetailState                    =new BeaDetailState(VBeaDetailFrame1,mBeaController,mBeaListState);
 			
@@ -175,8 +175,8 @@ namespace VBea
 
 			mBeaListState.SetPageIndex(ListTabSheet.TabIndex);
 			mBeaDetailState.SetPageIndex( DetailTabSheet.TabIndex);            
-			mBeaEmploymentCBListState.SetPageIndex(VBeaListFrame1.EmploymentTabSheet.TabIndex);
-			mBeaEmplPresetDetailState.SetPageIndex( VBeaDetailFrame1.DetailTabSheet.TabIndex);
+			mBeaEmploymentCBListState.SetPageIndex(ListTabSheet.TabIndex);
+			mBeaEmplPresetDetailState.SetPageIndex( DetailTabSheet.TabIndex);
 
 			mBeaController.SetState(mBeaEmploymentCBListState);
 			VBeaListFrame1.SetState(mBeaListState);

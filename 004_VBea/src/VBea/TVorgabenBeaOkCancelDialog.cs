@@ -13,7 +13,6 @@ using PForms;
 using PersonnelReportsStringLists;
 using PersonnelCompassignmentWrapper;
 using PersonnelBosEEWrapper;
-using VFrameworkStringLists;
 using PReportsWrapper;
 using FrameworkWrapper;
 

@@ -15,7 +15,7 @@ namespace VBea
 {
     public class BeaListState : VListState<BeaAccount, EmptyData>
     {
-        public BeaListState(TVBeaListFrame frame, BeaController controller, VGrid grid,
+        public BeaListState(TVBeaListFrame frame, BeaController controller, VStateGrid grid,
                 DataSource<BeaAccount, EmptyData> dataSource, VDocumentController documentController )
         {
             mFrame = frame;
@@ -24,6 +24,11 @@ namespace VBea
             mGrid = grid;
             mDataSource = dataSource;
             mDocumentController = documentController;
+
+            mFrame.AdviceStateBeaVComboBox.VItems = controller.GetAdviceStateBeaFilterStringList();
+            mFrame.AdviceStateBeaVComboBox.SelectedIndex = 0;
+            mFrame.TypeOfBeaVComboBox.VItems = controller.GetTypeOfBeaStringList();
+            mFrame.TypeOfBeaVComboBox.SelectedIndex = 0;
 
             mStringList = new TTntStringList();
             mStringList.Add( Controller.GetReportStringService().GetString( 
@@ -243,6 +248,24 @@ namespace VBea
         public void GetNoDateMessage()
         {
             TVMessageDialog.ShowMessage(mStringList.Strings[0]);
+        }
+
+        /// Betriebsstätte des Filters über den Suchdialog des Controllers; ohne Treffer wird der Filter geleert.
+        public void SearchPlantForFilter( bool mustShow )
+        {
+            TPPlantSearchForm form = mController.GetPlantSearchForm();
+            if ( form.ShowPlants( mustShow, mController.GetCurrentCompany().ObjectID, mFrame.OidPlantVEditPanel.Text ) == DialogResult.OK && form.GetSelected() != null )
+            {
+                mOidPlant = form.GetSelected().GetObjectID();
+                mFrame.OidPlantVEditPanel.Text = form.GetSelected().GetPlant().GetPlantKey();
+                mFrame.DescriptionVEdit.Text = form.GetSelected().GetPlant().GetName();
+            }
+            else
+            {
+                mOidPlant = null;
+                mFrame.OidPlantVEditPanel.Text = "";
+                mFrame.DescriptionVEdit.Text = "";
+            }
         }
 
         public void SetEmploymentCBListState( BeaEmploymentCBListState beaEmploymentCBListState )

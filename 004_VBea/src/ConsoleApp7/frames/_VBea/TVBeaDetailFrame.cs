@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using VarCom10;
-using Framework;
 using Personnel;
 using PersonnelGui;
 using ForwardSoftware.Windows.Forms;

@@ -5,6 +5,7 @@ using System.Runtime.ExceptionServices;
 using System.Drawing;
 using ForwardSoftware.Windows.Forms;
 using System.Windows.Forms;
+using VarCom10;
 
 namespace VBea {
 	public class TVBeaListFrame : UserControl {

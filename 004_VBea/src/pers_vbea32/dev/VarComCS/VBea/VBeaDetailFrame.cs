@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using VarCom10;
 
-using PersonnelGlobal;
 
 namespace VBea
 {

@@ -5,18 +5,18 @@ using BaseWrapper;
 
 namespace PReportsWrapper
 {
-	/// Grundlage der Datenbausteine einer EEL-Meldung: ein Element, dessen Name die Kennung ist und dessen
+	/// Grundlage der Datenbausteine einer Meldung (EEL, BEA): ein Element, dessen Name die Kennung ist und dessen
 	/// Attribute die Werte tragen (Daten JJJJ-MM-TT, Beträge mit Punkt); so steht der Baustein auch in der Datendatei.
-	public abstract class EelRecord : IDisposable
+	public abstract class ReportRecord : IDisposable
 	{
 		internal XElement mRecord;
 
-		protected EelRecord(string kennung)
+		protected ReportRecord(string kennung)
 		{
 			mRecord = new XElement(kennung);
 		}
 
-		protected EelRecord(XElement record)
+		protected ReportRecord(XElement record)
 		{
 			mRecord = record;
 		}
@@ -24,6 +24,11 @@ namespace PReportsWrapper
 		public string GetKennung()
 		{
 			return mRecord.Name.LocalName;
+		}
+
+		public void SetKennung(string kennung)
+		{
+			mRecord.Name = kennung;
 		}
 
 		protected string GetText(string name)
@@ -65,6 +70,27 @@ namespace PReportsWrapper
 		protected void SetInt(string name, int value)
 		{
 			SetText(name, value.ToString(CultureInfo.InvariantCulture));
+		}
+
+		protected decimal GetDecimal(string name)
+		{
+			decimal value;
+			return decimal.TryParse(GetText(name), NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0m;
+		}
+
+		protected void SetDecimal(string name, decimal value)
+		{
+			SetText(name, value.ToString(CultureInfo.InvariantCulture));
+		}
+
+		protected bool GetBool(string name)
+		{
+			return GetText(name) == "true";
+		}
+
+		protected void SetBool(string name, bool value)
+		{
+			SetText(name, value ? "true" : "false");
 		}
 
 		public void Dispose()
