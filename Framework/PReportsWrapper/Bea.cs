@@ -227,8 +227,9 @@ namespace PReportsWrapper
 				dbne.SetSvbrege(GetDecimal(result, "OneTime"));
 				dbne.SetNettolfd(GetDecimal(result, "Net"));
 				dbne.SetAzwoech(GetDecimal(employment, "WeeklyHours"));
-				dbne.SetTtaufent(GetInt(result, "WorkDays"));
 				dbne.SetMifa("N");
+				dbne.SetBvunfort("N");
+				dbne.SetBvunfortu("N");
 				advice.SetBeaDbne(dbne);
 				BeaDbnb dbnb = new BeaDbnb();
 				decimal weekly = Math.Round(GetDecimal(result, "Hours") / 4.33m, 2);
@@ -249,6 +250,10 @@ namespace PReportsWrapper
 					dbke.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
 					dbke.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
 					dbke.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
+					dbke.SetAvbfr("N");
+					dbke.SetAvenlz("N");
+					dbke.SetBvegen("N");
+					dbke.SetAvenuag("N");
 					advice.SetBeaDbke(dbke);
 					BeaDbaz dbaz = new BeaDbaz();
 					dbaz.SetAzaebeg(entry);
@@ -263,6 +268,10 @@ namespace PReportsWrapper
 					dbku.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
 					dbku.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
 					dbku.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
+					dbku.SetAvbfr("N");
+					dbku.SetAvenlz("N");
+					dbku.SetBvegen("N");
+					dbku.SetAvenuag("N");
 					advice.SetBeaDbku(dbku);
 					BeaDbez dbez = new BeaDbez();
 					dbez.SetAzaebeg(entry);

@@ -3,18 +3,30 @@ using System.Windows.Forms;
 
 namespace VarCom10
 {
-	/// Klammert eine Arbeit eines Zustands: solange sie läuft, zeigt der Mauszeiger Warten.
+	/// Klammert eine Arbeit eines Zustands (das Füllen seines Frames): solange sie läuft, zeigt der Mauszeiger
+	/// Warten, und Änderungen der Felder gelten nicht als Änderungen des Benutzers.
 	public sealed class Guard : IDisposable
 	{
 		private VWaitCursor mCursor = new VWaitCursor();
+		private VDocumentController mController;
 
 		public Guard(VDocumentController controller)
 		{
+			mController = controller;
+			if (mController != null)
+			{
+				mController.mGuards++;
+			}
 		}
 
 		public void Dispose()
 		{
 			mCursor.Dispose();
+			if (mController != null)
+			{
+				mController.mGuards--;
+				mController = null;
+			}
 		}
 	}
 

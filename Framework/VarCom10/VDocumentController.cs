@@ -25,6 +25,8 @@ namespace VarCom10
 		protected TVDocument mDocument;
 		protected List<VState> mStates = new List<VState>();
 		protected VState mState;
+		/// Anzahl der laufenden Guards (siehe Guard).
+		internal int mGuards;
 		private TVCompanyComboBox mCompanyComboBox;
 		private List<CompanyShort> mCompanies = new List<CompanyShort>();
 

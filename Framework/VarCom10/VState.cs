@@ -601,6 +601,10 @@ namespace VarCom10
 
 		public override void EnableSave()
 		{
+			if (mDocumentController != null && mDocumentController.mGuards > 0)
+			{
+				return;
+			}
 			mChanged = true;
 			base.EnableSave();
 		}
@@ -672,6 +676,10 @@ namespace VarCom10
 
 		public override void EnableSave()
 		{
+			if (mDocumentController != null && mDocumentController.mGuards > 0)
+			{
+				return;
+			}
 			mChanged = true;
 			base.EnableSave();
 		}

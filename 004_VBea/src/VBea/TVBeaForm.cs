@@ -203,7 +203,7 @@ namespace VBea
 				SetPrevious(!mBeaController.IsFirstItem());
 				SetLast(!mBeaController.IsLastItem());
 				SetFirst(!mBeaController.IsFirstItem());
-				SetSave(IsDetailable());
+				SetSave(mBeaController.IsSaveable());
 
 				SetNew(false);
 				SetDelete(IsDetailable());
@@ -268,7 +268,7 @@ namespace VBea
 
 				case 1:
 				{
-					switch(VBeaDetailFrame1.VPageControl1.ActivePageIndex)
+					switch(mBeaEmplPresetDetailState.IsCurrentState() ? 0 : 1)
 					{
 						case 0:
 							mBeaController.SetState(mBeaEmplPresetDetailState);
