@@ -117,7 +117,7 @@ namespace VarCom10
 		{
 		}
 
-		public virtual void CheckValues()
+		public override void CheckValues()
 		{
 		}
 

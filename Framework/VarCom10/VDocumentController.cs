@@ -61,6 +61,10 @@ namespace VarCom10
 			mState = state;
 			mDocument.SetActivePageIndex(state.GetPageIndex());
 			state.Initialize();
+			if (mState == state)
+			{
+				state.UpdateActions();
+			}
 			UpdateActions();
 		}
 
@@ -179,9 +183,19 @@ namespace VarCom10
 			NextState(StateNavigation.NEXT_STATE);
 		}
 
+		/// Speichern: bei einem Detailzustand werden vorher die Eingaben seines Frames geprüft und übernommen
+		/// (CheckValues, RetrieveData); ein Listenzustand tut das für seine Zeile selbst.
 		public void Save()
 		{
-			RunAction(delegate { mState.Save(); });
+			RunAction(delegate
+			{
+				if (!(mState is VBaseListState))
+				{
+					mState.CheckValues();
+					mState.RetrieveData();
+				}
+				mState.Save();
+			});
 		}
 
 		public void Create()
@@ -237,6 +251,10 @@ namespace VarCom10
 			catch (VException e)
 			{
 				ShowException(e);
+			}
+			if (mState != null)
+			{
+				mState.UpdateActions();
 			}
 			UpdateActions();
 		}

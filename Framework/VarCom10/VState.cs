@@ -166,6 +166,11 @@ namespace VarCom10
 			return true;
 		}
 
+		/// Prüft die Eingaben vor dem Speichern (Rückfragen können sie zurücksetzen).
+		public virtual void CheckValues()
+		{
+		}
+
 		public virtual TVTranslator GetTranslator()
 		{
 			return null;
@@ -660,10 +665,6 @@ namespace VarCom10
 			mDocumentController.UpdateActions();
 		}
 
-		public virtual void CheckValues()
-		{
-		}
-
 		/// Speichert das Objekt, wenn es sich selbst speichert.
 		public virtual void SaveImpl()
 		{
@@ -689,11 +690,9 @@ namespace VarCom10
 			return mChanged && mBo != null;
 		}
 
-		/// Prüft die Eingaben (Rückfragen können sie zurücksetzen), übernimmt und speichert sie und zeigt das Objekt neu.
+		/// Speichert das Objekt (die Eingaben hat der Controller vorher geprüft und übernommen) und zeigt es neu.
 		public override void Save()
 		{
-			CheckValues();
-			RetrieveData();
 			SaveImpl();
 			Initialize();
 		}

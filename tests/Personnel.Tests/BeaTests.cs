@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -16,8 +17,12 @@ namespace Personnel.Tests
 		private TVBeaListFrame mList;
 		private TVBeaEmploymentCBListFrame mBuild;
 
+		private string mPrintouts;
+
 		public BeaTests()
 		{
+			mPrintouts = Path.Combine(Path.GetTempPath(), "printouts-" + Guid.NewGuid().ToString("N"));
+			ReportPrinter.Printer.Folder = mPrintouts;
 			mDoc = Open<TVBeaForm>("BEA");
 			mList = mDoc.VBeaListFrame1;
 			mBuild = mList.TVBeaEmploymentCBListFrame1;
@@ -39,6 +44,34 @@ namespace Personnel.Tests
 		private static string[] Column(VGrid grid, int col)
 		{
 			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
+		}
+
+		/// Detail auf der Beschäftigung: im Vorgabendialog Art, Reiter "Bescheinigung", Datum, dann OK.
+		private void Create(string pnr, int type, string date, Action<TVorgabenBeaOkCancelDialog> more = null)
+		{
+			LoadBuild();
+			mBuild.Grid.SelectCellAt(0, Array.IndexOf(Column(mBuild.Grid, 0), pnr));
+			mOnDialog = f =>
+			{
+				TVorgabenBeaOkCancelDialog dialog = (TVorgabenBeaOkCancelDialog)f;
+				dialog.TypeOfBeaRecordVComboBox.SelectedIndex = type;
+				dialog.VorgabenVPageControl.SelectedIndex = 1;
+				dialog.GueltigFuerVDateField.Text = date;
+				if (more != null)
+				{
+					more(dialog);
+				}
+				dialog.BeginInvoke((Action)(() => dialog.OkButton.PerformClick()));
+			};
+			Click(mDoc.DetailToolButton);
+			WaitFor(() => !(mDoc.mBeaEmplPresetDetailState.IsCurrentState() && mDoc.mBeaEmplPresetDetailState.IsValid()) || mDoc.SaveButton.Enabled);
+		}
+
+		private void OpenCertificate(string pnr)
+		{
+			ShowCertificates();
+			mList.Grid.SelectCellAt(0, Array.IndexOf(Column(mList.Grid, 0), pnr));
+			Click(mDoc.DetailToolButton);
 		}
 
 		private static XElement Account(string oid)
@@ -116,6 +149,94 @@ namespace Personnel.Tests
 			Click(mDoc.DeleteButton, DialogResult.Yes);
 			Assert.Null(Account("BEA2"));
 			Assert.Equal(new[] { "1002", "1003" }, Column(mList.Grid, 0));
+		}
+
+		[Fact]
+		public void PresetsDialogSuggestsTheCertificateFromTheEmployeesData()
+		{
+			string[] persons = null;
+			Create("1001", 0, "31.12.2026", dialog =>
+			{
+				persons = new[] { dialog.PersonInCharge1VComboBox.Text, dialog.PersonInCharge2VComboBox.Text };
+				dialog.OidUrlaubsAbgeltungenVEditPanel.Controls.OfType<TextBox>().Single().Text = "3000";
+				Raise(dialog.OidUrlaubsAbgeltungenVEditPanel, "OnLeave");
+			});
+			Assert.Equal(new[] { "Hoffmann, Petra", "Schulz, Markus" }, persons);
+			TVBeaDetailFrame frame = mDoc.VBeaDetailFrame1;
+			Assert.Same(mDoc.DetailTabSheet, mDoc.VPageControlWithoutTabs1.SelectedTab);
+			Assert.True(mDoc.mBeaEmplPresetDetailState.IsCurrentState());
+			Assert.Equal("Muster Maschinenbau GmbH", frame.Name1agVEdit.Text);
+			Assert.Equal("31.12.2026", frame.KeAvendVDateField.Text);
+			Assert.Equal(11, frame.DbenVGrid.RowCount);
+			Assert.Equal("2100.00", frame.DbenVGrid.GetCellValueAsString(4, 5));
+			Assert.True(mDoc.SaveButton.Enabled);
+			Assert.Contains(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.EntlassungTabPage);
+			Assert.DoesNotContain(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.NebeneinkommenTabPage);
+		}
+
+		[Fact]
+		public void PresetsWithoutDateGiveTheMessageAndCancelGoesBack()
+		{
+			Create("1001", 0, "");
+			Assert.Contains(mMessages, m => m.Contains("Bitte das Datum"));
+			Assert.True(mDoc.mBeaEmploymentCBListState.IsCurrentState());
+			mOnDialog = f => ((Form)f).DialogResult = DialogResult.Cancel;
+			Click(mDoc.DetailToolButton);
+			Assert.True(mDoc.mBeaEmploymentCBListState.IsCurrentState());
+			Assert.Equal(3, DataStore.Current.GetRecords("BeaAccounts").Count());
+		}
+
+		[Fact]
+		public void SavingANewCertificateShowsJustIt()
+		{
+			Create("1004", 2, "01.11.2026");
+			Assert.Contains(mDoc.VBeaDetailFrame1.VPageControl1.TabPages.Cast<TabPage>(), p => p == mDoc.VBeaDetailFrame1.NebeneinkommenTabPage);
+			Click(mDoc.SaveButton);
+			XElement account = Account("BEA4");
+			Assert.Equal("3", (string)account.Attribute("ReasonOfDelivery"));
+			Assert.Equal("2900.00", (string)account.Element("DSNE").Element("DBNE").Attribute("Svbreglf"));
+			Assert.True(mDoc.mBeaDetailState.IsCurrentState());
+			Assert.Same(mList.MeldungenTabSheet, mList.VPageControl1.SelectedTab);
+			Assert.Equal(new[] { "1004" }, Column(mList.Grid, 0));
+			Assert.False(mDoc.SaveButton.Enabled);
+		}
+
+		[Fact]
+		public void StoredCertificateIsEditedSavedAndPrinted()
+		{
+			OpenCertificate("1002");
+			TVBeaDetailFrame frame = mDoc.VBeaDetailFrame1;
+			Assert.False(frame.Name1agVEdit.ReadOnly);
+			Assert.False(mDoc.SaveButton.Enabled);
+			frame.Name2agVEdit.Text = "Werk Stuttgart";
+			Assert.True(mDoc.SaveButton.Enabled);
+			int rows = frame.DbezVGrid.RowCount;
+			Click(mDoc.SaveButton);
+			Assert.Equal("Werk Stuttgart", (string)Account("BEA3").Element("DSEU").Element("DBAG").Attribute("Name2ag"));
+			Click(mDoc.BackToolButton);
+			OpenCertificate("1002");
+			Assert.Equal("Werk Stuttgart", frame.Name2agVEdit.Text);
+			Assert.Equal(rows, frame.DbezVGrid.RowCount);
+			Click(mDoc.PrintButton);
+			string[] printout = File.ReadAllLines(Directory.GetFiles(mPrintouts).Single());
+			Assert.Equal("BEA-Bescheinigung DSEU 1002 Schmidt, Peter", printout[0]);
+			Assert.Contains("Name2ag: Werk Stuttgart", printout);
+		}
+
+		[Fact]
+		public void TransmittedCertificateIsReadOnlyAndTheDetailWalksTheList()
+		{
+			OpenCertificate("1003");
+			TVBeaDetailFrame frame = mDoc.VBeaDetailFrame1;
+			Assert.True(frame.Name1agVEdit.ReadOnly);
+			Assert.False(frame.AddDbazAction.Enabled);
+			Click(mDoc.DownToolButton);
+			Assert.Equal("Richter", frame.FamiliennameVEdit.Text);
+			Assert.False(frame.Name1agVEdit.ReadOnly);
+			Click(mDoc.FirstToolButton);
+			Assert.Equal("Schmidt", frame.FamiliennameVEdit.Text);
+			Click(mDoc.BackToolButton);
+			Assert.True(mDoc.mBeaListState.IsCurrentState());
 		}
 	}
 }
