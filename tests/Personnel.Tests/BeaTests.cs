@@ -170,6 +170,7 @@ namespace Personnel.Tests
 			Assert.Equal(11, frame.DbenVGrid.RowCount);
 			Assert.Equal("2100.00", frame.DbenVGrid.GetCellValueAsString(4, 5));
 			Assert.True(mDoc.SaveButton.Enabled);
+			Assert.False(mDoc.PrintButton.Enabled);
 			Assert.Contains(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.EntlassungTabPage);
 			Assert.DoesNotContain(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.NebeneinkommenTabPage);
 		}
@@ -206,13 +207,25 @@ namespace Personnel.Tests
 		{
 			OpenCertificate("1002");
 			TVBeaDetailFrame frame = mDoc.VBeaDetailFrame1;
+			Assert.Equal("DBAG: Name oder Postleitzahl des Arbeitgebers fehlt", frame.FehlermeldungVMemo.Text);
 			Assert.False(frame.Name1agVEdit.ReadOnly);
 			Assert.False(mDoc.SaveButton.Enabled);
 			frame.Name2agVEdit.Text = "Werk Stuttgart";
+			frame.AgplzVEdit.Text = "70565";
+			frame.AvbfrVComboBox.SelectedIndex = 0;
+			frame.AddDbezAction.DoExecute();
+			frame.DbezVGrid.SetCellValue(0, 1, "01.01.2026");
+			frame.DbezVGrid.SetCellValue(1, 1, "30,00");
+			frame.DbezVGrid.SetCellValue(2, 1, "01 Vereinbarung Arbeitgeber/Arbeitnehmer");
 			Assert.True(mDoc.SaveButton.Enabled);
 			int rows = frame.DbezVGrid.RowCount;
 			Click(mDoc.SaveButton);
-			Assert.Equal("Werk Stuttgart", (string)Account("BEA3").Element("DSEU").Element("DBAG").Attribute("Name2ag"));
+			XElement saved = Account("BEA3");
+			Assert.Equal("Werk Stuttgart", (string)saved.Element("DSEU").Element("DBAG").Attribute("Name2ag"));
+			Assert.Equal("J", (string)saved.Element("DSEU").Element("DBKU").Attribute("Avbfr"));
+			Assert.Equal(new[] { "40.00", "30.00" }, saved.Element("DSEU").Elements("DBEZ").Select(e => (string)e.Attribute("Azwoech")).ToArray());
+			Assert.Equal("1", (string)saved.Element("DSEU").Elements("DBEZ").Last().Attribute("Azaegr"));
+			Assert.Equal("1", (string)saved.Attribute("AdviceState"));
 			Click(mDoc.BackToolButton);
 			OpenCertificate("1002");
 			Assert.Equal("Werk Stuttgart", frame.Name2agVEdit.Text);
@@ -237,6 +250,33 @@ namespace Personnel.Tests
 			Assert.Equal("Schmidt", frame.FamiliennameVEdit.Text);
 			Click(mDoc.BackToolButton);
 			Assert.True(mDoc.mBeaListState.IsCurrentState());
+		}
+
+		[Fact]
+		public void SearchHelpersFillCountryPostalCodeAndEmploymentOffice()
+		{
+			OpenCertificate("1005");
+			TVBeaDetailFrame frame = mDoc.VBeaDetailFrame1;
+			frame.BortldkzVEditPanel.Controls.OfType<TextBox>().Single().Text = "N";
+			Raise(frame.BortldkzVEditPanel, "OnLeave");
+			Assert.Equal("NL", frame.BortldkzVEditPanel.Text);
+			frame.AgortVEditPanel.Controls.OfType<TextBox>().Single().Text = "U";
+			Raise(frame.AgortVEditPanel, "OnLeave");
+			Assert.Contains(mMessages, m => m.Contains("mindestens 2 Zeichen"));
+			frame.AgortVEditPanel.Controls.OfType<TextBox>().Single().Text = "Ul";
+			Raise(frame.AgortVEditPanel, "OnLeave");
+			Assert.Equal("89073", frame.AgplzVEdit.Text);
+			Assert.Equal("Ulm", frame.AgortVEditPanel.Text);
+		}
+
+		[Fact]
+		public void EmploymentOfficeIsSearchedForTheSocialSelection()
+		{
+			Create("1001", 0, "31.12.2026");
+			TVEditPanel office = mDoc.VBeaDetailFrame1.KeSawprscVEditPanel;
+			office.Controls.OfType<TextBox>().Single().Text = "827";
+			Raise(office, "OnLeave");
+			Assert.Equal("82700", office.Text);
 		}
 	}
 }

@@ -6840,8 +6840,6 @@ namespace VBea
 			// 
 			// TVBeaDetailFrame
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Controls.Add(this.VPageControl1);
 			this.Controls.Add(this.ActionList1);
 			this.Controls.Add(this.VTranslator1);
