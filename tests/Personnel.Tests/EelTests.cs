@@ -91,7 +91,7 @@ namespace Personnel.Tests
 				{
 					more(dialog);
 				}
-				dialog.OkButton.PerformClick();
+				dialog.BeginInvoke((Action)(() => dialog.OkButton.PerformClick()));
 			};
 			Click(mDoc.DetailToolButton);
 		}

@@ -18,6 +18,7 @@ namespace Personnel.Tests
 		private Timer mDialogCloser = new Timer();
 		/// Bedient den nächsten modalen Dialog, der keine Meldung ist (statt ihn abzubrechen).
 		protected Action<Form> mOnDialog;
+		private Exception mDialogError;
 
 		/// Meldungen werden gelesen und mit der Antwort des Klicks geschlossen, andere Dialoge abgebrochen.
 		protected ModuleTest()
@@ -35,7 +36,15 @@ namespace Personnel.Tests
 					{
 						Action<Form> onDialog = mOnDialog;
 						mOnDialog = null;
-						onDialog(form);
+						try
+						{
+							onDialog(form);
+						}
+						catch (Exception e)
+						{
+							mDialogError = e;
+							form.DialogResult = DialogResult.Cancel;
+						}
 						continue;
 					}
 					if (message != null)
@@ -77,6 +86,12 @@ namespace Personnel.Tests
 			button.PerformClick();
 			mAnswer = DialogResult.OK;
 			Application.DoEvents();
+			if (mDialogError != null)
+			{
+				Exception error = mDialogError;
+				mDialogError = null;
+				throw new Exception("Im Dialog: " + error.Message, error);
+			}
 		}
 
 		protected static void Raise(Control control, string method)
