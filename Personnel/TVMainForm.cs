@@ -5,6 +5,7 @@ using FrameworkWrapper;
 using Nomledger;
 using NomledgerWrapper;
 using VarCom10;
+using VAEins;
 using VAssignmentPCompanyAccidentInsuranceFund;
 using VBea;
 using VEau;
@@ -75,6 +76,7 @@ namespace Personnel
 			modules.DropDownItems.Add("Übernahme", null, delegate { OpenDocument(new TVTransferVarPaymentAuditForm()); });
 			modules.DropDownItems.Add("EEL", null, delegate { OpenDocument(new TVEELForm()); });
 			modules.DropDownItems.Add("BEA", null, delegate { OpenDocument(new TVBeaForm()); });
+			modules.DropDownItems.Add("A1", null, delegate { OpenDocument(new TVAEinsForm()); });
 			mMenu.Items.Add(file);
 			mMenu.Items.Add(modules);
 			CompanyComboBox = new ToolStripComboBox("CompanyComboBox");

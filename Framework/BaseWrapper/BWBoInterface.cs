@@ -24,6 +24,14 @@ namespace BaseWrapper
 	/// Sortierung einer Abfrage; die Voreinstellung sortiert nach Personalnummer.
 	public class Sortierung : IDisposable
 	{
+		public Sortierung()
+		{
+		}
+
+		public Sortierung(Sortierung other)
+		{
+		}
+
 		public void Dispose()
 		{
 		}

@@ -18,6 +18,7 @@ namespace PForms
 		{
 			EEEmploymentFilter filter = new EEEmploymentFilter();
 			int number;
+			mEmployments.Clear();
 			filter.SetOidPCompany(oidCompany);
 			if (int.TryParse((pnr ?? "").Trim(), out number))
 			{

@@ -10,11 +10,18 @@ namespace PForms
 	public class TPKeyNameSearchForm : TPSelectionForm
 	{
 		private string mTable;
+		private string mKey;
 		private List<XElement> mEntries = new List<XElement>();
 
-		public TPKeyNameSearchForm(string id, string caption, string table) : base(id, caption)
+		public TPKeyNameSearchForm(string id, string caption, string table) : this(id, caption, table, "Key")
+		{
+		}
+
+		/// key: das Attribut, das als Schlüssel gilt.
+		protected TPKeyNameSearchForm(string id, string caption, string table, string key) : base(id, caption)
 		{
 			mTable = table;
+			mKey = key;
 		}
 
 		/// Die Einträge, deren Schlüssel mit key und deren Name mit name beginnt (alle, wenn keiner passt);
@@ -30,7 +37,7 @@ namespace PForms
 			List<string> items = new List<string>();
 			foreach (XElement entry in mEntries)
 			{
-				items.Add(Get(entry, "Key") + " - " + Get(entry, "Name"));
+				items.Add(Get(entry, mKey) + " - " + Get(entry, "Name"));
 			}
 			return ShowSelection(mustShow, items);
 		}
@@ -40,7 +47,7 @@ namespace PForms
 			List<XElement> result = new List<XElement>();
 			foreach (XElement entry in DataStore.Current.GetRecords(mTable))
 			{
-				if (Get(entry, "Key").StartsWith(key.Trim(), StringComparison.OrdinalIgnoreCase)
+				if (Get(entry, mKey).StartsWith(key.Trim(), StringComparison.OrdinalIgnoreCase)
 					&& Get(entry, "Name").StartsWith(name.Trim(), StringComparison.OrdinalIgnoreCase))
 				{
 					result.Add(entry);
@@ -56,7 +63,13 @@ namespace PForms
 
 		public string GetSelectedKey()
 		{
-			return GetSelectedIndex() >= 0 ? Get(mEntries[GetSelectedIndex()], "Key") : "";
+			return GetSelectedIndex() >= 0 ? Get(mEntries[GetSelectedIndex()], mKey) : "";
+		}
+
+		/// Der gewählte Satz der Tabelle (null ohne Auswahl).
+		protected XElement GetSelectedRecord()
+		{
+			return GetSelectedIndex() >= 0 ? mEntries[GetSelectedIndex()] : null;
 		}
 
 		public string GetSelectedName()
@@ -78,6 +91,27 @@ namespace PForms
 	{
 		public TVPostalCodeSearchForm() : base("PostalCodeSearchForm", "Postleitzahl auswählen", "PostalCodes")
 		{
+		}
+	}
+
+	/// Auswahl einer Tätigkeit (Tabelle Occupations: Key Tätigkeitsschlüssel, Name Bezeichnung).
+	public class TVOccupationLongSearchForm : TPKeyNameSearchForm
+	{
+		public TVOccupationLongSearchForm() : base("OccupationLongSearchForm", "Tätigkeit auswählen", "Occupations")
+		{
+		}
+	}
+
+	/// Auswahl einer Krankenkasse nach Betriebsnummer oder Name (Tabelle HealthFunds).
+	public class TVHealthFundSearchForm : TPKeyNameSearchForm
+	{
+		public TVHealthFundSearchForm() : base("HealthFundSearchForm", "Krankenkasse auswählen", "HealthFunds", "Bbnr")
+		{
+		}
+
+		public PersonnelWrapper.HealthFund GetSelected()
+		{
+			return GetSelectedRecord() == null ? null : new PersonnelWrapper.HealthFund(GetSelectedRecord());
 		}
 	}
 

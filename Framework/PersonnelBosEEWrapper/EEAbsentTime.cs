@@ -110,10 +110,22 @@ namespace PersonnelBosEEWrapper
 	public class EEInsurance : IDisposable
 	{
 		private Insurance mInsurance;
+		private EmployeeShort mRoot;
 
-		private EEInsurance(Insurance insurance)
+		private EEInsurance(Insurance insurance, EmployeeShort root)
 		{
 			mInsurance = insurance;
+			mRoot = root;
+		}
+
+		public EEInsurance(EEInsurance other) : this(other.mInsurance, other.mRoot)
+		{
+		}
+
+		/// Der Mitarbeiter der Versicherungsdaten.
+		public EmployeeShort GetRoot()
+		{
+			return mRoot;
 		}
 
 		public static EEInsurance GetObjectFromObjectId(string oidEmployee, VDate his, VDate val)
@@ -125,7 +137,7 @@ namespace PersonnelBosEEWrapper
 			}
 			int personGroup;
 			int.TryParse(XmlValues.GetString(employee, "PersonGroup"), out personGroup);
-			return new EEInsurance(new Insurance(XmlValues.GetBool(employee, "PrivateHI"), personGroup));
+			return new EEInsurance(new Insurance(XmlValues.GetBool(employee, "PrivateHI"), personGroup, XmlValues.GetString(employee, "InsuranceNo")), new EmployeeShort(employee));
 		}
 
 		public Insurance GetInsurance()
@@ -142,11 +154,19 @@ namespace PersonnelBosEEWrapper
 	{
 		private bool mPrivateHI;
 		private int mPersonGroup;
+		private string mInsuranceNo;
 
-		public Insurance(bool privateHI, int personGroup)
+		public Insurance(bool privateHI, int personGroup, string insuranceNo)
 		{
 			mPrivateHI = privateHI;
 			mPersonGroup = personGroup;
+			mInsuranceNo = insuranceNo;
+		}
+
+		/// Die Sozialversicherungsnummer.
+		public string GetInsuranceNo()
+		{
+			return mInsuranceNo;
 		}
 
 		/// Privat krankenversichert?

@@ -9,7 +9,7 @@ namespace PersonnelBosEEWrapper
 	/// Die Beschäftigung eines Mitarbeiters (Tabelle "Employments"). Jeder Datensatz ist eine datierte Version
 	/// (ValidFrom/ValidUntil); die aktuelle ist die mit dem spätesten ValidFrom. Das Objekt hält die aktuelle
 	/// Version; geänderte Austrittsangaben bleiben im Speicher, bis WithDrawal() sie speichert.
-	public class EEEmployment : BWBoInterface
+	public class EEEmployment : EmploymentPlaceHistory, BWBoInterface
 	{
 		private const string TABLE = "Employments";
 		private const string MODULE = "PersonnelBosEEWrapper";
@@ -123,7 +123,7 @@ namespace PersonnelBosEEWrapper
 			return version == null ? VDate.Empty() : XmlValues.GetDate(version, "ValidFrom");
 		}
 
-		public VDate GetValidFrom()
+		public override VDate GetValidFrom()
 		{
 			return new VDate(mValidFrom);
 		}

@@ -17,6 +17,29 @@ namespace VarCom10
 		public string Caption { get; set; }
 		public bool ShouldTranslate { get; set; }
 		public bool ShowBorderFrame { get; set; }
+
+		/// Höhe 0 blendet ein Panel aus. Mono (X11) kennt keine Fenster der Höhe 0 und meldet später die alte
+		/// Größe zurück; das Panel bleibt darum bei 0, bis das Programm wieder eine Höhe setzt.
+		private bool mZeroHeight;
+
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			if ((specified & BoundsSpecified.Height) != 0)
+			{
+				mZeroHeight = height == 0;
+			}
+			base.SetBoundsCore(x, y, width, height, specified);
+		}
+
+		protected override void OnSizeChanged(EventArgs e)
+		{
+			if (mZeroHeight && Height != 0)
+			{
+				Height = 0;
+				return;
+			}
+			base.OnSizeChanged(e);
+		}
 	}
 
 	public class TVCheckBox : CheckBox

@@ -312,6 +312,7 @@ namespace VarCom10
 			{
 				SetCellValue(e.ColumnIndex, e.RowIndex, !GetCellValueAsBool(e.ColumnIndex, e.RowIndex));
 				mState.GridCellChanged(e.ColumnIndex, e.RowIndex);
+				mState.GridCheckBoxClick(CellToDataColumnIndex(e.ColumnIndex), CellToDataRowIndex(e.RowIndex), true);
 			}
 		}
 

@@ -339,6 +339,17 @@ namespace VarCom10
 		{
 		}
 
+		public virtual bool SetSelected(int pos)
+		{
+			mPos = pos;
+			return true;
+		}
+
+		/// Eine Ja/Nein-Zelle wurde umgeschaltet.
+		public virtual void GridCheckBoxClick(int col, int row, bool valid)
+		{
+		}
+
 		public abstract override void FillData();
 
 		public abstract override void RetrieveData();
@@ -603,6 +614,7 @@ namespace VarCom10
 			mPos = pos;
 			return true;
 		}
+
 
 		public override void EnableSave()
 		{

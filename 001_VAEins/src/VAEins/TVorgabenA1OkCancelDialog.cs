@@ -12,10 +12,7 @@ using PersonnelWrapper;
 using PersonnelBosEEWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelGlobalWrapper;
-using VFrameworkStringLists;
 using PersonnelStringLists;
-using ActionListProvider;
-using XLSExporter;
 using PReportsWrapper;
 
 namespace VAEins

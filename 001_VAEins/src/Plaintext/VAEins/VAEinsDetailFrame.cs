@@ -7,7 +7,6 @@ using PersonnelStringLists;
 using PersonnelWrapper;
 using PReportsWrapper;
 using VarCom10;
-using VFrameworkStringLists;
 
 namespace VAEins
 {

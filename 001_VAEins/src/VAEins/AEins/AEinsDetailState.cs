@@ -104,6 +104,7 @@ public class AEinsDetailState  : VDetailState<EEEmployment, EmptyData> {
 		else
 		{
 			mAEinsAdvice = mController.GetStornoNeuAEinsAdvice();
+			mController.ResetStornoNeuAEinsAdvice();
 		}
 
 		this.FillData();

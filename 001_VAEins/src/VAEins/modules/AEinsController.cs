@@ -18,7 +18,7 @@ namespace VAEins {
 
 	private TVorgabenA1OkCancelDialog mVorgabenA1OkCancelDialog;
 
-	private Forms.TVPlantSearchForm mTVPlantSearchForm;
+	private Forms.TPPlantSearchForm mTVPlantSearchForm;
 
 	private AEinsReasonOfDeliveryEnumStringList mAEinsReasonOfDeliveryEnumStringList;
 
@@ -47,7 +47,7 @@ namespace VAEins {
 	    this.mVorgabenA1OkCancelDialog = null;
 
 	    try {
-		this.mTVPlantSearchForm = new Forms.TVPlantSearchForm();
+		this.mTVPlantSearchForm = new Forms.TPPlantSearchForm();
 		mTVPlantSearchForm.DialogResult = System.Windows.Forms.DialogResult.OK;
 
 		this.mAEinsReasonOfDeliveryEnumStringList = new AEinsReasonOfDeliveryEnumStringList();
@@ -136,7 +136,7 @@ namespace VAEins {
 	    return mVorgabenA1OkCancelDialog;
 	}
 
-	public Forms.TVPlantSearchForm GetPlantSearchForm() {
+	public Forms.TPPlantSearchForm GetPlantSearchForm() {
 	    return mTVPlantSearchForm;
 	}
 
@@ -202,6 +202,10 @@ namespace VAEins {
 
 	public AEinsAdvice GetStornoNeuAEinsAdvice() {
 	    return mStornoNeuAEinsAdvice;
+	}
+
+	public void ResetStornoNeuAEinsAdvice() {
+	    this.mStornoNeuAEinsAdvice = null;
 	}
 
 	public void StornoNeu(int artAnschriftWechsel, AEinsAdvice stornoNeuAEinsAdvice) {

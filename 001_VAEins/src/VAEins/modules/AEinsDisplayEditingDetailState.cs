@@ -219,6 +219,23 @@ namespace VAEins
 	    }
 	}
 
+	/// Storno/Neu für einen gespeicherten, nicht stornierten Antrag.
+	public bool IsStornoNeuEnabled() {
+	    return mBo != null && mBo.GetCanceled() != "J";
+	}
+
+	/// Storniert den Antrag und öffnet einen neuen mit seinen Angaben (der Controller wechselt in den Aufbau).
+	public void StornoNeu() {
+	    try {
+		AEinsAdvice advice = AEins.CancelAEinsAccount(mController.GetCurrentCompany().ObjectID, mBo.GetObjectID());
+		int art = advice.IsAEinsDxav() ? advice.GetAEinsDxav().GetAnschriftwechsel() : advice.IsAEinsDxag() ? advice.GetAEinsDxag().GetAnschriftwechsel() : 0;
+		mController.StornoNeu(art, advice);
+	    }
+	    catch (VException e) {
+		mDocumentController.ShowException(e);
+	    }
+	}
+
 	public void SetEmploymentPlaceListState(EmploymentPlaceListState v) {
 	    this.mEmploymentPlaceListState = v;
 	}

@@ -24,6 +24,11 @@ namespace VAEins
 
 	private bool mGridEditable;
 
+	public EmploymentPlaceListState(TVEmploymentPlaceListFrame frame, AEinsController controller) : base(frame.Grid, controller) {
+	    mFrame = frame;
+	    mController = controller;
+	}
+
 	[HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool disposing)
         {

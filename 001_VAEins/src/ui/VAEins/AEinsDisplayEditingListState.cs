@@ -16,6 +16,38 @@ namespace VAEins
         private PersonnelBosEEWrapper.EmployeeShort mEmployee = null;
         private String mOidPlant = null;
 
+        public AEinsDisplayEditingListState(TVAEinsDisplayEditingListFrame frame, AEinsController controller)
+            : base(frame.Grid, controller)
+        {
+            mController = controller;
+            mFrame = frame;
+            mFrame.ReasonOfDeliveryVComboBox.VItems = controller.GetAEinsReasonOfDeliveryEnumStringList();
+            mFrame.ReasonOfDeliveryVComboBox.SelectedIndex = 0;
+            mFrame.AdviceStateVComboBox.VItems = controller.GetAEinsAdviceStateEnumStringList();
+            mFrame.AdviceStateVComboBox.SelectedIndex = 0;
+            mFrame.SetState(this);
+        }
+
+        /// <summary>
+        /// Betriebsstätte des Filters über den Suchdialog des Controllers; ohne Treffer wird der Filter geleert.
+        /// </summary>
+        public void SearchPlantForFilter(bool mustShow)
+        {
+            PForms.TPPlantSearchForm form = mController.GetPlantSearchForm();
+            if (form.ShowPlants(mustShow, mController.GetCurrentCompany().ObjectID, mFrame.OidPlantVEditPanel.Text) == DialogResult.OK && form.GetSelected() != null)
+            {
+                mOidPlant = form.GetSelected().GetObjectID();
+                mFrame.OidPlantVEditPanel.Text = form.GetSelected().GetPlant().GetPlantKey();
+                mFrame.DescriptionVEdit.Text = form.GetSelected().GetPlant().GetName();
+            }
+            else
+            {
+                mOidPlant = null;
+                mFrame.OidPlantVEditPanel.Text = "";
+                mFrame.DescriptionVEdit.Text = "";
+            }
+        }
+
         protected override void Dispose(bool A_0)
         {
             bool re = false;

@@ -5,7 +5,6 @@ namespace VAEins
 
 	using System.Windows.Forms;
 	using PersonnelStringLists;
-	using VFrameworkStringLists;
 	using VarCom10;
 
 	using PReportsWrapper;

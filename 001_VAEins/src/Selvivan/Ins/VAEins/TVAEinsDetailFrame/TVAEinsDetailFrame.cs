@@ -1,12 +1,9 @@
 namespace VAEins
 {
     using BaseWrapper;
-    using BosEEWrapper;
     using FrameworkWrapper;
     using System.Windows.Forms;
     using VarCom10;
-    using VarCom10.Reporting;
-    using XLSExporter;
     
     
     /// <summary>
