@@ -2326,12 +2326,6 @@ namespace PReportsWrapper
 			return HasAEinsDxaa() ? AEinsXml.GetChild<AEinsDxaa>(mRecord, "DXAA") : null;
 		}
 
-		/// Wie GetAEinsDxaa (so ruft es der Rahmen auf).
-		public AEinsDxaa GetAEinsDaa()
-		{
-			return GetAEinsDxaa();
-		}
-
 		/// Setzt die Rückmeldung DXAA (eine DXAB entfällt); null entfernt sie.
 		internal void SetAEinsDxaa(AEinsDxaa value)
 		{

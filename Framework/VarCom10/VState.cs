@@ -604,8 +604,13 @@ namespace VarCom10
 				return;
 			}
 			mBos.RemoveAt(mPos);
-			mPos = Math.Min(mPos, mBos.Count - 1);
-			ShowBos();
+			if (mGrid != null)
+			{
+				mGrid.RemoveRow(mPos);
+			}
+			MoveTo(Math.Min(mPos, mBos.Count - 1));
+			mChanged = false;
+			UpdateActions();
 		}
 
 		/// Das Grid wählt eine Zeile; false verhindert die Wahl.

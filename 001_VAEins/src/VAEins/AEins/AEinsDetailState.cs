@@ -114,6 +114,7 @@ public class AEinsDetailState  : VDetailState<EEEmployment, EmptyData> {
 			mEmploymentPlaceListState.SetBo(mAEinsAdvice);
 			mEmploymentPlaceListState.Initialize();
 			mFrame.SetEmploymentPlaceListState(mEmploymentPlaceListState);
+			mFrame.FieldsEnabled(true);
 		}
 		
 		mDocumentController.UpdateActions();

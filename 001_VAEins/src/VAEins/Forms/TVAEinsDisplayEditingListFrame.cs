@@ -108,7 +108,7 @@ namespace VAEins
 				column.SortMode = DataGridViewColumnSortMode.NotSortable;
 				Grid.Columns.Add(column);
 			}
-			Grid.SelectionChanged += delegate { if (mState != null) mState.GetController().UpdateActions(); };
+			Grid.SelectionChanged += delegate { if (mState != null && mState.IsCurrentState()) mState.GetController().UpdateActions(); };
 			Controls.Add(Grid);
 			Controls.Add(TopPanel);
 			Name = "TVAEinsDisplayEditingListFrame";

@@ -76,6 +76,7 @@ namespace VAEins
 			mAEinsDisplayEditingDetailState.SetPageIndex(1);
 
 			mController.InitCompanyComboBox(FirmaComboBox);
+			FirmaComboBox.SelectedIndexChanged += delegate { mAEinsDisplayEditingListState.CompanyChanged(); };
 			mController.SetState(mAEinsCBListState);
 			UpdateVActions();
 		}
@@ -85,23 +86,20 @@ namespace VAEins
 			return mController;
 		}
 
+		/// Die Detailseite zeigt den Reiter, zu dem ihr Zustand gehört: nach einem neuen Antrag "Anzeige / Bearbeitung".
 		public override void SetActivePageIndex(int index)
 		{
 			VPageControlWithoutTabs1.ActivePageIndex = index;
+			if (mController != null && index == 1)
+			{
+				ListPageControl.SelectedTab = mAEinsDisplayEditingDetailState.IsCurrentState() ? AnzeigeTabSheet : AufbauTabSheet;
+			}
 		}
 
-		/// Seite 0: der Zustand des gewählten Reiters; nach einem neuen Antrag zeigt der Reiter "Anzeige / Bearbeitung" ihn.
+		/// Seite 0: der Zustand des gewählten Reiters.
 		public void SetActiveState()
 		{
-			if (mController == null)
-			{
-				return;
-			}
-			if (mController.GetCurrentState() == mAEinsDisplayEditingDetailState)
-			{
-				ListPageControl.SelectedTab = AnzeigeTabSheet;
-			}
-			else if (VPageControlWithoutTabs1.ActivePageIndex == 0)
+			if (mController != null && VPageControlWithoutTabs1.ActivePageIndex == 0)
 			{
 				mController.SetState(ListPageControl.SelectedTab == AufbauTabSheet ? (VState)mAEinsCBListState : mAEinsDisplayEditingListState);
 			}

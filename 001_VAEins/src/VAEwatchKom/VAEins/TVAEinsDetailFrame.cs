@@ -163,7 +163,7 @@ namespace VAEins
 
                 if (advice.HasAEinsDxaa())
                 {
-                    DxaaInfo = advice.GetAEinsDaa();
+                    DxaaInfo = advice.GetAEinsDxaa();
                     AntwortVLabel.Text = "DXAB A1 Ablehnung";
                     DxaAblehnungsgrundVLabel.Visible = true;
                     DxaAblehnungsgrundVNumberField.Visible = true;
