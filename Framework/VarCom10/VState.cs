@@ -384,8 +384,8 @@ namespace VarCom10
 		{
 			mPos = row;
 			mChanged = true;
+			EnableSave();
 			GridDataChanged(col, row);
-			mDocumentController.UpdateActions();
 		}
 
 		/// Das Grid meldet die gewählte Zeile.

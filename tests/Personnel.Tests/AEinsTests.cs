@@ -95,6 +95,7 @@ namespace Personnel.Tests
 			places.Grid.SetCellValue((int)AEinsStelleColumns.PLACE, row, name);
 			places.Grid.SetCellValue((int)AEinsStelleColumns.POSTCODE, row, postCode);
 			places.Grid.SetCellValue((int)AEinsStelleColumns.COUNTY, row, city);
+			mDoc.mEmploymentPlaceListState.GridCellChanged((int)AEinsStelleColumns.COUNTY, row);
 		}
 
 		[Fact]
@@ -221,9 +222,11 @@ namespace Personnel.Tests
 		[Fact]
 		public void PlacesGridAddsDeletesAndLocksUnmarkedRows()
 		{
-			Create("1001", 2, "01.02.2027", "31.12.2027");
+			OpenAccount("1005");
+			Assert.False(mDoc.SaveButton.Enabled);
 			TVEmploymentPlaceListFrame places = mDetail.VEmploymentPlaceListFrame1;
-			AddPlace("Werk Wien", "1100", "Wien");
+			AddPlace("Werk Lyon", "69001", "Lyon");
+			Assert.True(mDoc.SaveButton.Enabled);
 			places.NewAEinsStelleAction.DoExecute();
 			Assert.Equal(2, places.Grid.RowCount);
 			Assert.False(mDoc.mEmploymentPlaceListState.GridIsCellEditable((int)AEinsStelleColumns.PLACE, 1));
@@ -232,7 +235,8 @@ namespace Personnel.Tests
 			places.DeleteAEinsStelleAction.DoExecute();
 			Assert.Equal(1, places.Grid.RowCount);
 			Click(mDoc.SaveButton);
-			Assert.Equal("Werk Wien", (string)Account("AE4").Descendants("STELLE").Single().Attribute("Name"));
+			Assert.Equal("Werk Lyon", (string)Account("AE3").Descendants("STELLE").Single().Attribute("Name"));
+			Assert.Equal("2", (string)Account("AE3").Attribute("AdviceState"));
 		}
 
 		[Fact]
