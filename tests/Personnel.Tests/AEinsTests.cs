@@ -50,7 +50,7 @@ namespace Personnel.Tests
 		}
 
 		/// Detail auf der Beschäftigung: im Vorgabendialog Antragsart (Index), Beginn, Ende, Staat, dann OK.
-		private void Create(string pnr, int type, string begin, string end = "", string state = "Frankreich")
+		private void Create(string pnr, int type, string begin, string end = "", string state = "Frankreich", Action<TVorgabenA1OkCancelDialog> more = null)
 		{
 			LoadBuild();
 			mBuild.Grid.SelectCellAt(0, Array.IndexOf(Column(mBuild.Grid, 0), pnr));
@@ -62,6 +62,10 @@ namespace Personnel.Tests
 				dialog.EndeVDateField.Text = end;
 				dialog.StateVEditPanel.Controls.OfType<TextBox>().Single().Text = state;
 				Raise(dialog.StateVEditPanel, "OnLeave");
+				if (more != null)
+				{
+					more(dialog);
+				}
 				dialog.BeginInvoke((Action)(() => dialog.OkButton.PerformClick()));
 			};
 			Click(mDoc.DetailToolButton);
@@ -158,6 +162,39 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void PresetsAskTheHealthFundOfAPrivatelyInsuredEmployee()
+		{
+			bool[] visible = new bool[2];
+			Create("1005", 0, "01.01.2027", "30.06.2027", "Frankreich", dialog =>
+			{
+				visible[0] = dialog.HealthfundVEditPanel.Visible;
+				Raise(dialog.BeginnVDateField, "OnLeave");
+				visible[1] = dialog.HealthfundVEditPanel.Visible;
+				dialog.HealthfundVEditPanel.Controls.OfType<TextBox>().Single().Text = "BARMER";
+				Raise(dialog.HealthfundVEditPanel, "OnLeave");
+			});
+			Assert.Equal(new[] { false, true }, visible);
+			Assert.Equal("42001003", mDetail.EmpfaengernummerVEdit.Text);
+		}
+
+		[Fact]
+		public void SaveChecksEndDateFirstPlaceAndCompleteMarkedPlaces()
+		{
+			Create("1001", 0, "01.01.2027");
+			Click(mDoc.SaveButton);
+			Click(mDoc.BackToolButton, DialogResult.Yes);
+			Create("1001", 1, "01.01.2027", "31.12.2028", "Schweiz");
+			Click(mDoc.SaveButton);
+			Click(mDoc.BackToolButton, DialogResult.Yes);
+			Create("1001", 2, "01.01.2027", "31.12.2027");
+			AddPlace("Amt Warschau", "", "Warschau");
+			Click(mDoc.SaveButton);
+			Assert.Equal(new[] { "Bitte das Ende der Entsendung angeben.", "Bitte die Anzahl der Einsatzorte und den ersten Einsatzort angeben.",
+				"Bei einer festen Einsatzstelle sind Name, Postleitzahl und Ort anzugeben." }, mMessages.Where(m => m.StartsWith("Bitte") || m.StartsWith("Bei")).ToArray());
+			Assert.Equal(3, DataStore.Current.GetRecords("AEinsAccounts").Count());
+		}
+
+		[Fact]
 		public void AccountListFiltersByDateReasonStatusAndEmployee()
 		{
 			ShowAccounts();
@@ -174,6 +211,13 @@ namespace Personnel.Tests
 			Click(mDoc.ReloadToolButton);
 			Assert.Equal(new[] { "1005" }, Column(mList.Grid, 0));
 			mList.AdviceStateVComboBox.SelectedIndex = 0;
+			mList.ValidFromVDateField.Text = "01.11.2026";
+			mList.OidPlantVEditPanel.Controls.OfType<TextBox>().Single().Text = "1000";
+			Raise(mList.OidPlantVEditPanel, "OnLeave");
+			Click(mDoc.ReloadToolButton);
+			Assert.Equal(new[] { "1002", "1005" }, Column(mList.Grid, 0));
+			mList.OidPlantVEditPanel.Controls.OfType<TextBox>().Single().Text = "";
+			Raise(mList.OidPlantVEditPanel, "OnLeave");
 			mList.SurnameVEdit.Text = "Koch";
 			mList.SurnameVEdit.Modified = true;
 			Raise(mList.SurnameVEdit, "OnLeave");
