@@ -54,71 +54,52 @@ namespace PReportsWrapper
 			kommunikation.SetEmail(Get(company, "ContactMail"));
 			firma.SetKommunikation(kommunikation);
 
-			AEinsAdvice advice = new AEinsAdvice();
 			AEinsAntragRecord record;
 			switch (reasonOfDelivery)
 			{
 				case 1:
 					AEinsDxa1 dxa1 = new AEinsDxa1();
-					dxa1.SetAEinsAn(an);
-					dxa1.SetAnzahlanschrift(anschriften.Count);
-					dxa1.SetAnschriften(anschriften);
-					dxa1.SetAEinsFirma(firma);
 					dxa1.SetStaatentsendung(preset.GetOidStaat());
 					dxa1.SetBeginnentsendung(preset.GetBeginn());
 					dxa1.SetEndeentsendung(preset.GetEnde());
-					dxa1.SetAngabeneinverstanden("J");
-					advice.SetAEinsDxa1(dxa1);
 					record = dxa1;
 					break;
 				case 2:
 					AEinsDxav dxav = new AEinsDxav();
-					dxav.SetAEinsAn(an);
-					dxav.SetAnzahlanschrift(anschriften.Count);
-					dxav.SetAnschriften(anschriften);
-					dxav.SetAEinsFirma(firma);
 					dxav.SetBetriebsnummer(Get(company, "CompanyNumber"));
 					dxav.SetBeginnantrag(preset.GetBeginn());
 					dxav.SetEndeantrag(preset.GetEnde());
-					dxav.SetAngabeneinverstanden("J");
-					advice.SetAEinsDxav(dxav);
 					record = dxav;
 					break;
 				case 5:
 					AEinsDxao dxao = new AEinsDxao();
-					dxao.SetAEinsAn(an);
-					dxao.SetAnzahlanschrift(anschriften.Count);
-					dxao.SetAnschriften(anschriften);
-					dxao.SetAEinsFirma(firma);
 					dxao.SetStaatentsendung(preset.GetOidStaat());
 					dxao.SetBeginnentsendung(preset.GetBeginn());
 					dxao.SetEndeentsendung(preset.GetEnde());
-					dxao.SetAngabeneinverstanden("J");
-					advice.SetAEinsDxao(dxao);
 					record = dxao;
 					break;
 				case 6:
 					AEinsDxag dxag = new AEinsDxag();
-					dxag.SetAEinsAn(an);
-					dxag.SetAnzahlanschrift(anschriften.Count);
-					dxag.SetAnschriften(anschriften);
-					dxag.SetAEinsFirma(firma);
 					dxag.SetStaatentsendung(preset.GetOidStaat());
 					dxag.SetBeginnentsendung(preset.GetBeginn());
 					dxag.SetEndeentsendung(preset.GetEnde());
 					dxag.SetBetriebsnummerkkgkv(Get(healthFund, "Bbnr"));
-					dxag.SetAngabeneinverstanden("J");
-					advice.SetAEinsDxag(dxag);
 					record = dxag;
 					break;
 				default:
 					throw new VException(MODULE, "Unbekannte Antragsart " + reasonOfDelivery + ".", 2);
 			}
+			record.SetAEinsAn(an);
+			record.SetAnzahlanschrift(anschriften.Count);
+			record.SetAnschriften(anschriften);
+			record.SetAEinsFirma(firma);
+			record.SetAngabeneinverstanden("J");
 			record.SetVersionsnummer("01");
 			record.SetAbsendernummer(Get(company, "CompanyNumber"));
 			record.SetEmpfaengernummer(Get(healthFund, "Bbnr"));
 			record.SetDatumerstellung(DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
 			record.SetStornokennzeichen("N");
+			AEinsAdvice advice = new AEinsAdvice();
 			Replace(advice, record);
 			return advice;
 		}

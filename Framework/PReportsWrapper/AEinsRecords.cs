@@ -954,22 +954,6 @@ namespace PReportsWrapper
 		{
 			SetBool("Zustaendigkeitabv", value);
 		}
-	}
-
-	/// Datensatz DXA1: Antrag auf A1-Bescheinigung bei Entsendung. Kennzeichen (J/N) als "J"/"N".
-	public class AEinsDxa1 : AEinsAntragRecord
-	{
-		public AEinsDxa1() : base("DXA1")
-		{
-		}
-
-		internal AEinsDxa1(XElement record) : base(record)
-		{
-		}
-
-		public AEinsDxa1(AEinsDxa1 other) : base(new XElement(other.mRecord))
-		{
-		}
 
 		public AEinsAn GetAEinsAn()
 		{
@@ -1000,6 +984,59 @@ namespace PReportsWrapper
 		{
 			AEinsXml.SetList(mRecord, "ANSCHRIFT", value);
 		}
+
+		public AEinsFirma GetAEinsFirma()
+		{
+			return AEinsXml.GetChild<AEinsFirma>(mRecord, "FIRMA");
+		}
+
+		public void SetAEinsFirma(AEinsFirma value)
+		{
+			AEinsXml.SetChild(mRecord, "FIRMA", value);
+		}
+
+		/// J/N
+		public string GetAngabeneinverstanden()
+		{
+			return GetText("Angabeneinverstanden");
+		}
+
+		public void SetAngabeneinverstanden(string value)
+		{
+			SetText("Angabeneinverstanden", value);
+		}
+
+		public List<AEinsStelle> GetStellen()
+		{
+			return AEinsXml.GetList<AEinsStelle>(mRecord, "STELLE");
+		}
+
+		public void SetStellen(List<AEinsStelle> value)
+		{
+			AEinsXml.SetList(mRecord, "STELLE", value);
+		}
+	}
+
+	/// Datensatz DXA1: Antrag auf A1-Bescheinigung bei Entsendung. Kennzeichen (J/N) als "J"/"N".
+	public class AEinsDxa1 : AEinsAntragRecord
+	{
+		public AEinsDxa1() : base("DXA1")
+		{
+		}
+
+		internal AEinsDxa1(XElement record) : base(record)
+		{
+		}
+
+		public AEinsDxa1(AEinsDxa1 other) : base(new XElement(other.mRecord))
+		{
+		}
+
+
+
+
+
+
 
 		public string GetMitgliedsnummerabv()
 		{
@@ -1061,15 +1098,7 @@ namespace PReportsWrapper
 			SetInt("Anzahlstelle", value);
 		}
 
-		public List<AEinsStelle> GetStellen()
-		{
-			return AEinsXml.GetList<AEinsStelle>(mRecord, "STELLE");
-		}
 
-		public void SetStellen(List<AEinsStelle> value)
-		{
-			AEinsXml.SetList(mRecord, "STELLE", value);
-		}
 
 		public int GetAnzahlentsendung()
 		{
@@ -1209,15 +1238,7 @@ namespace PReportsWrapper
 			SetText("Entscheidungaufg", value);
 		}
 
-		public AEinsFirma GetAEinsFirma()
-		{
-			return AEinsXml.GetChild<AEinsFirma>(mRecord, "FIRMA");
-		}
 
-		public void SetAEinsFirma(AEinsFirma value)
-		{
-			AEinsXml.SetChild(mRecord, "FIRMA", value);
-		}
 
 		/// J/N
 		public string GetNennenswerttaetig()
@@ -1272,16 +1293,7 @@ namespace PReportsWrapper
 			AEinsXml.SetList(mRecord, "STELLESCHIFF", value);
 		}
 
-		/// J/N
-		public string GetAngabeneinverstanden()
-		{
-			return GetText("Angabeneinverstanden");
-		}
 
-		public void SetAngabeneinverstanden(string value)
-		{
-			SetText("Angabeneinverstanden", value);
-		}
 	}
 
 	/// Datensatz DXAV: Antrag auf Ausnahmevereinbarung. Kennzeichen (J/N) als "J"/"N".
@@ -1299,15 +1311,7 @@ namespace PReportsWrapper
 		{
 		}
 
-		public AEinsAn GetAEinsAn()
-		{
-			return AEinsXml.GetChild<AEinsAn>(mRecord, "AN");
-		}
 
-		public void SetAEinsAn(AEinsAn value)
-		{
-			AEinsXml.SetChild(mRecord, "AN", value);
-		}
 
 		public int GetStornogrund()
 		{
@@ -1319,25 +1323,9 @@ namespace PReportsWrapper
 			SetInt("Stornogrund", value);
 		}
 
-		public int GetAnzahlanschrift()
-		{
-			return GetInt("Anzahlanschrift");
-		}
 
-		public void SetAnzahlanschrift(int value)
-		{
-			SetInt("Anzahlanschrift", value);
-		}
 
-		public List<AEinsAnschrift> GetAnschriften()
-		{
-			return AEinsXml.GetList<AEinsAnschrift>(mRecord, "ANSCHRIFT");
-		}
 
-		public void SetAnschriften(List<AEinsAnschrift> value)
-		{
-			AEinsXml.SetList(mRecord, "ANSCHRIFT", value);
-		}
 
 		public string GetAntragspflicht()
 		{
@@ -1460,15 +1448,7 @@ namespace PReportsWrapper
 			SetText("Begruendungbesonders", value);
 		}
 
-		public List<AEinsStelle> GetStellen()
-		{
-			return AEinsXml.GetList<AEinsStelle>(mRecord, "STELLE");
-		}
 
-		public void SetStellen(List<AEinsStelle> value)
-		{
-			AEinsXml.SetList(mRecord, "STELLE", value);
-		}
 
 		public int GetAnzeinsatzorte()
 		{
@@ -1571,15 +1551,7 @@ namespace PReportsWrapper
 			SetText("Aussagearbvertrag", value);
 		}
 
-		public AEinsFirma GetAEinsFirma()
-		{
-			return AEinsXml.GetChild<AEinsFirma>(mRecord, "FIRMA");
-		}
 
-		public void SetAEinsFirma(AEinsFirma value)
-		{
-			AEinsXml.SetChild(mRecord, "FIRMA", value);
-		}
 
 		/// J/N
 		public string GetNennenswerttaetig()
@@ -1646,16 +1618,7 @@ namespace PReportsWrapper
 			SetText("Betriebsnummer", value);
 		}
 
-		/// J/N
-		public string GetAngabeneinverstanden()
-		{
-			return GetText("Angabeneinverstanden");
-		}
 
-		public void SetAngabeneinverstanden(string value)
-		{
-			SetText("Angabeneinverstanden", value);
-		}
 	}
 
 	/// Datensatz DXAG: Antrag bei Tätigkeit in mehreren Mitgliedsstaaten. Kennzeichen (J/N) als "J"/"N".
@@ -1673,15 +1636,7 @@ namespace PReportsWrapper
 		{
 		}
 
-		public AEinsAn GetAEinsAn()
-		{
-			return AEinsXml.GetChild<AEinsAn>(mRecord, "AN");
-		}
 
-		public void SetAEinsAn(AEinsAn value)
-		{
-			AEinsXml.SetChild(mRecord, "AN", value);
-		}
 
 		public int GetStornogrund()
 		{
@@ -1693,25 +1648,9 @@ namespace PReportsWrapper
 			SetInt("Stornogrund", value);
 		}
 
-		public int GetAnzahlanschrift()
-		{
-			return GetInt("Anzahlanschrift");
-		}
 
-		public void SetAnzahlanschrift(int value)
-		{
-			SetInt("Anzahlanschrift", value);
-		}
 
-		public List<AEinsAnschrift> GetAnschriften()
-		{
-			return AEinsXml.GetList<AEinsAnschrift>(mRecord, "ANSCHRIFT");
-		}
 
-		public void SetAnschriften(List<AEinsAnschrift> value)
-		{
-			AEinsXml.SetList(mRecord, "ANSCHRIFT", value);
-		}
 
 		public string GetBetriebsnummerkkgkv()
 		{
@@ -1783,15 +1722,7 @@ namespace PReportsWrapper
 			SetText("Staatentsendung", value);
 		}
 
-		public AEinsFirma GetAEinsFirma()
-		{
-			return AEinsXml.GetChild<AEinsFirma>(mRecord, "FIRMA");
-		}
 
-		public void SetAEinsFirma(AEinsFirma value)
-		{
-			AEinsXml.SetChild(mRecord, "FIRMA", value);
-		}
 
 		/// Index in der EconomicSectorStringList
 		public int GetWirtschaftssektor()
@@ -1883,15 +1814,7 @@ namespace PReportsWrapper
 			AEinsXml.SetChild(mRecord, "STELLEDEUTSCH", null);
 		}
 
-		public List<AEinsStelle> GetStellen()
-		{
-			return AEinsXml.GetList<AEinsStelle>(mRecord, "STELLE");
-		}
 
-		public void SetStellen(List<AEinsStelle> value)
-		{
-			AEinsXml.SetList(mRecord, "STELLE", value);
-		}
 
 		public int GetAnzeinsatzorte()
 		{
@@ -1914,16 +1837,7 @@ namespace PReportsWrapper
 			SetText("Weiteretaetigkeit", value);
 		}
 
-		/// J/N
-		public string GetAngabeneinverstanden()
-		{
-			return GetText("Angabeneinverstanden");
-		}
 
-		public void SetAngabeneinverstanden(string value)
-		{
-			SetText("Angabeneinverstanden", value);
-		}
 	}
 
 	/// Datensatz DXAO: Antrag für Beamte und Beschäftigte im öffentlichen Dienst. Kennzeichen (J/N) als "J"/"N".
@@ -1941,35 +1855,11 @@ namespace PReportsWrapper
 		{
 		}
 
-		public AEinsAn GetAEinsAn()
-		{
-			return AEinsXml.GetChild<AEinsAn>(mRecord, "AN");
-		}
 
-		public void SetAEinsAn(AEinsAn value)
-		{
-			AEinsXml.SetChild(mRecord, "AN", value);
-		}
 
-		public int GetAnzahlanschrift()
-		{
-			return GetInt("Anzahlanschrift");
-		}
 
-		public void SetAnzahlanschrift(int value)
-		{
-			SetInt("Anzahlanschrift", value);
-		}
 
-		public List<AEinsAnschrift> GetAnschriften()
-		{
-			return AEinsXml.GetList<AEinsAnschrift>(mRecord, "ANSCHRIFT");
-		}
 
-		public void SetAnschriften(List<AEinsAnschrift> value)
-		{
-			AEinsXml.SetList(mRecord, "ANSCHRIFT", value);
-		}
 
 		public string GetMitgliedsnummerabv()
 		{
@@ -2011,25 +1901,9 @@ namespace PReportsWrapper
 			SetText("Staatentsendung", value);
 		}
 
-		public AEinsFirma GetAEinsFirma()
-		{
-			return AEinsXml.GetChild<AEinsFirma>(mRecord, "FIRMA");
-		}
 
-		public void SetAEinsFirma(AEinsFirma value)
-		{
-			AEinsXml.SetChild(mRecord, "FIRMA", value);
-		}
 
-		public List<AEinsStelle> GetStellen()
-		{
-			return AEinsXml.GetList<AEinsStelle>(mRecord, "STELLE");
-		}
 
-		public void SetStellen(List<AEinsStelle> value)
-		{
-			AEinsXml.SetList(mRecord, "STELLE", value);
-		}
 
 		public int GetAnzeinsatzorte()
 		{
@@ -2093,16 +1967,7 @@ namespace PReportsWrapper
 			SetText("Weiteretaetigkeit", value);
 		}
 
-		/// J/N
-		public string GetAngabeneinverstanden()
-		{
-			return GetText("Angabeneinverstanden");
-		}
 
-		public void SetAngabeneinverstanden(string value)
-		{
-			SetText("Angabeneinverstanden", value);
-		}
 	}
 
 	/// Gemeinsame Werte der Rückmeldungen DXAA und DXAB; die Werte setzt der Dienst AEins.
