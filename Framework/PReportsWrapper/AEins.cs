@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Xml.Linq;
 using BaseWrapper;
+using PersonnelBosEEWrapper;
 using ReportPrinter;
 
 namespace PReportsWrapper
@@ -137,7 +138,7 @@ namespace PReportsWrapper
 					|| (until != null && !until.IsEmpty() && created.CompareTo(until) > 0)
 					|| (reasonIdx > 0 && account.GetReason() != reasonIdx)
 					|| (adviceStateIdx > 0 && account.GetAdviceState() != adviceStateIdx - 1)
-					|| (!string.IsNullOrEmpty(oidPlant) && Get(DataStore.SelectVersion(EmploymentsOf(account.GetOidEmployee()), created), "Plant") != oidPlant))
+					|| (!string.IsNullOrEmpty(oidPlant) && Get(DataStore.SelectVersion(EEEmployment.GetVersions(account.GetOidEmployee()), created), "Plant") != oidPlant))
 				{
 					continue;
 				}
@@ -321,18 +322,6 @@ namespace PReportsWrapper
 			throw new VException(MODULE, "Der Antrag " + oid + " ist nicht vorhanden.", 4);
 		}
 
-		private static List<XElement> EmploymentsOf(string oidEmployee)
-		{
-			List<XElement> result = new List<XElement>();
-			foreach (XElement record in DataStore.Current.GetRecords("Employments"))
-			{
-				if (Get(record, "Employee") == oidEmployee)
-				{
-					result.Add(record);
-				}
-			}
-			return result;
-		}
 
 		private static XElement Find(string table, string oid)
 		{

@@ -139,15 +139,7 @@ namespace PReportsWrapper
 			VDate date = preset.GetGueltigFuer();
 			XElement company = Find("Companies", companyOid);
 			XElement employee = Find("Employees", preset.mOidEmployee);
-			List<XElement> versions = new List<XElement>();
-			foreach (XElement version in DataStore.Current.GetRecords("Employments"))
-			{
-				if (Get(version, "Employee") == preset.mOidEmployee)
-				{
-					versions.Add(version);
-				}
-			}
-			XElement employment = DataStore.SelectVersion(versions, date) ?? new XElement("Employment");
+			XElement employment = DataStore.SelectVersion(PersonnelBosEEWrapper.EEEmployment.GetVersions(preset.mOidEmployee), date) ?? new XElement("Employment");
 			VDate entry = VDate.Parse(Get(employee, "EntryDate"));
 			VDate end = VDate.Parse(Get(employment, "DateOfWithDrawal"));
 

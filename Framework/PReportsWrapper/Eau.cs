@@ -916,12 +916,8 @@ namespace PReportsWrapper
 		{
 			XElement found = null;
 			XElement latest = null;
-			foreach (XElement version in DataStore.Current.GetRecords("Employments"))
+			foreach (XElement version in PersonnelBosEEWrapper.EEEmployment.GetVersions(oidEmployee))
 			{
-				if (EauXml.Get(version, "Employee") != oidEmployee)
-				{
-					continue;
-				}
 				VDate from = EauXml.GetDate(version, "ValidFrom");
 				VDate until = EauXml.GetDate(version, "ValidUntil");
 				if (latest == null || EauXml.GetDate(latest, "ValidFrom").CompareTo(from) <= 0)

@@ -78,7 +78,7 @@ namespace PReportsWrapper
 			int rod = reasonOfDeliveryPreset;
 			VDate from = absence == null ? new VDate(DateTime.Today) : VDate.Parse(Get(absence, "From"));
 			VDate until = absence == null ? VDate.Empty() : VDate.Parse(Get(absence, "Until"));
-			XElement employment = DataStore.SelectVersion(EmploymentsOf(oidEmployee), from) ?? new XElement("Employment");
+			XElement employment = DataStore.SelectVersion(EEEmployment.GetVersions(oidEmployee), from) ?? new XElement("Employment");
 			// Bemessungszeitraum: die drei abgerechneten Monate vor dem Beginn (oder vor dem abweichenden Beginn).
 			DateTime start = (preset.mAbwZeitraumAel.IsEmpty() ? from : preset.mAbwZeitraumAel).GetDateTime();
 			DateTime[] months = new DateTime[3];
@@ -331,7 +331,7 @@ namespace PReportsWrapper
 					|| (createdUntil != null && !createdUntil.IsEmpty() && created.CompareTo(createdUntil) > 0)
 					|| (reasonOfDelivery != 0 && account.GetReasonOfDelivery() != reasonOfDelivery)
 					|| (adviceState != -1 && account.GetAdviceState() != adviceState)
-					|| (!string.IsNullOrEmpty(oidPlant) && Get(DataStore.SelectVersion(EmploymentsOf(account.GetOidEmployee()), created), "Plant") != oidPlant))
+					|| (!string.IsNullOrEmpty(oidPlant) && Get(DataStore.SelectVersion(EEEmployment.GetVersions(account.GetOidEmployee()), created), "Plant") != oidPlant))
 				{
 					continue;
 				}
@@ -572,18 +572,6 @@ namespace PReportsWrapper
 			return record;
 		}
 
-		private static List<XElement> EmploymentsOf(string oidEmployee)
-		{
-			List<XElement> result = new List<XElement>();
-			foreach (XElement record in DataStore.Current.GetRecords("Employments"))
-			{
-				if (Get(record, "Employee") == oidEmployee)
-				{
-					result.Add(record);
-				}
-			}
-			return result;
-		}
 
 		private static XElement GetPayroll(string oidEmployee, DateTime month)
 		{
