@@ -44,11 +44,6 @@ namespace Personnel.Tests
 			Click(mDoc.ReloadToolButton);
 		}
 
-		private static string[] Column(VGrid grid, int col)
-		{
-			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
-		}
-
 		/// Detail auf der Beschäftigung: im Vorgabendialog Antragsart (Index), Beginn, Ende, Staat, dann OK.
 		private void Create(string pnr, int type, string begin, string end = "", string state = "Frankreich", Action<TVorgabenA1OkCancelDialog> more = null)
 		{

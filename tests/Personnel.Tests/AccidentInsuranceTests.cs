@@ -24,11 +24,6 @@ namespace Personnel.Tests
 			mState = mDoc.mAssignmentPCompanyAccidentInsuranceFundListState;
 		}
 
-		private static string[] Column(VGrid grid, int col)
-		{
-			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
-		}
-
 		private static XElement[] Versions(string oid)
 		{
 			return DataStore.Current.GetRecords("AccidentInsuranceFundAssignments").Where(a => (string)a.Attribute("ObjectID") == oid).ToArray();

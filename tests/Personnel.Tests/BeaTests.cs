@@ -41,11 +41,6 @@ namespace Personnel.Tests
 			Click(mDoc.ToolButton5);
 		}
 
-		private static string[] Column(VGrid grid, int col)
-		{
-			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
-		}
-
 		/// Detail auf der Beschäftigung: im Vorgabendialog Art, Reiter "Bescheinigung", Datum, dann OK.
 		private void Create(string pnr, int type, string date, Action<TVorgabenBeaOkCancelDialog> more = null)
 		{

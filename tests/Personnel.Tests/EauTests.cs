@@ -47,11 +47,6 @@ namespace Personnel.Tests
 			Click(mDoc.ToolButton5);
 		}
 
-		private static string[] Column(VGrid grid, int col)
-		{
-			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
-		}
-
 		private void SelectRequest(string pnr, string auab)
 		{
 			int row = Enumerable.Range(0, mList.Grid.RowCount)

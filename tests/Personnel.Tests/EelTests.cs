@@ -34,7 +34,7 @@ namespace Personnel.Tests
 
 		private string[] Pnrs()
 		{
-			return Enumerable.Range(0, mSetup.Grid.RowCount).Select(r => mSetup.Grid.GetCellValueAsString(0, r)).ToArray();
+			return Column(mSetup.Grid, 0);
 		}
 
 		private void Select(string pnr)
@@ -61,11 +61,6 @@ namespace Personnel.Tests
 			list.ValidUntilVDateField.Text = "31.12.2026";
 			Click(mDoc.ReloadToolButton);
 			return list;
-		}
-
-		private static string[] Column(VGrid grid, int col)
-		{
-			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
 		}
 
 		private void OpenNotice(TVEELDisplayEditingListFrame list, string pnr)

@@ -99,6 +99,12 @@ namespace Personnel.Tests
 			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
+		/// Die Werte einer Spalte des Grids, Zeile für Zeile.
+		protected static string[] Column(VGrid grid, int col)
+		{
+			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
+		}
+
 		/// Lässt die Oberfläche arbeiten, bis die Bedingung gilt (höchstens 10 Sekunden).
 		protected static void WaitFor(Func<bool> condition)
 		{

@@ -18,11 +18,6 @@ namespace Personnel.Tests
 			mDoc = Open<TVTransferVarPaymentAuditForm>("Übernahme");
 		}
 
-		private static string[] Column(VGrid grid, int col)
-		{
-			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
-		}
-
 		private static XElement Record(string oid)
 		{
 			return DataStore.Current.GetRecords("TransferRecords").SingleOrDefault(r => (string)r.Attribute("ObjectID") == oid);

@@ -33,7 +33,7 @@ namespace Personnel.Tests
 
 		private string[] Column(int col)
 		{
-			return Enumerable.Range(0, mList.Grid.RowCount).Select(r => mList.Grid.GetCellValueAsString(col, r)).ToArray();
+			return Column(mList.Grid, col);
 		}
 
 		private int Row(string pnr)
