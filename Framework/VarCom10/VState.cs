@@ -620,7 +620,6 @@ namespace VarCom10
 			return true;
 		}
 
-
 		public override void EnableSave()
 		{
 			if (mDocumentController != null && mDocumentController.mGuards > 0)
