@@ -187,6 +187,17 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void AbsentTimesLoadingStops()
+		{
+			VStateGrid grid = OpenSession("Fehlzeiten Dezember 2026", mDoc.VTransferAbsentTimeAuditListFrame1.Grid);
+			mDoc.ReloadToolButton.PerformClick();
+			Assert.True(mDoc.StopAction.Enabled);
+			Click(mDoc.ToolButton5);
+			Assert.False(mDoc.StopAction.Enabled);
+			Assert.Equal(0, grid.RowCount);
+		}
+
+		[Fact]
 		public void AbsentTimesDirectImportAndDeleteWithoutAsking()
 		{
 			VStateGrid grid = OpenSession("Fehlzeiten direkt Dezember 2026", mDoc.VTransferAbsentTimeDirectAuditListFrame1.Grid);

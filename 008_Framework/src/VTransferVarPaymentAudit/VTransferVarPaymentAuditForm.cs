@@ -344,7 +344,7 @@ namespace VTransferVarPaymentAudit
                 // show Stop button
                 if (this.mTransferVarPaymentAuditListState.IsCurrentState() || this.mTransferAbsentTimeAuditListState.IsCurrentState() || this.mTransferPieceWorkAuditListState.IsCurrentState() || this.mTransferAbsentTimeDirectAuditListState.IsCurrentState())
                 {
-                    this.StopAction.Enabled = this.mTransferVarPaymentAuditListState.IsStopActionEnabled();
+                    this.StopAction.Enabled = this.mTransferVarPaymentAuditListState.IsStopActionEnabled() || this.mTransferAbsentTimeAuditListState.IsStopActionEnabled() || this.mTransferPieceWorkAuditListState.IsStopActionEnabled() || this.mTransferAbsentTimeDirectAuditListState.IsStopActionEnabled();
                     this.DatenImportToolButton.Visible = true;
                 }
                 else
