@@ -198,6 +198,17 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void AbsentTimeDirectKeyCorrectionIsSaved()
+		{
+			VStateGrid grid = OpenSession("Fehlzeiten direkt Dezember 2026", mDoc.VTransferAbsentTimeDirectAuditListFrame1.Grid);
+			Select(grid, "1005");
+			Click(mDoc.DetailToolButton);
+			mDoc.VTransferAbsentTimeDirectAuditDetailFrame1.AbsentTimeKeyVEdit.Text = "U";
+			Click(mDoc.SaveButton);
+			Assert.Equal("U", (string)Record("TR14").Attribute("AbsentTimeKey"));
+		}
+
+		[Fact]
 		public void AbsentTimesDirectImportAndDeleteWithoutAsking()
 		{
 			VStateGrid grid = OpenSession("Fehlzeiten direkt Dezember 2026", mDoc.VTransferAbsentTimeDirectAuditListFrame1.Grid);

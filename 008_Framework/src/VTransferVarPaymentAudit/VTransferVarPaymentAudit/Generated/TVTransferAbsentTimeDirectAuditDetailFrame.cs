@@ -620,6 +620,7 @@ namespace VTransferVarPaymentAudit
             this.AbsentTimeKeyVEdit.RequiredColor = System.Drawing.SystemColors.ActiveCaption;
             this.AbsentTimeKeyVEdit.Size = new System.Drawing.Size(100, 21);
             this.AbsentTimeKeyVEdit.TabIndex = 34;
+            this.AbsentTimeKeyVEdit.TextChanged += new System.EventHandler(this.Change);
             // 
             // TVTransferAbsentTimeDirectAuditDetailFrame
             // 
