@@ -439,6 +439,7 @@ namespace PersonnelWrapper
 			Set(absence, "ObjectID", oid);
 			Set(absence, "Employee", Get(employee, "ObjectID"));
 			Set(absence, "Type", absenceKey.Trim().ToUpperInvariant());
+			Set(absence, "AbsenceKey", Get(FindAbsenceKey(absenceKey), "ObjectID"));
 			SetDate(absence, "From", from);
 			SetDate(absence, "Until", until == null || until.IsEmpty() ? from : until);
 			if (dailySymbol != null)

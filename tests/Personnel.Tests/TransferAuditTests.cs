@@ -184,6 +184,7 @@ namespace Personnel.Tests
 			Click(mDoc.DatenImportToolButton);
 			Assert.Equal(absences + 1, DataStore.Current.GetRecords("Absences").Count());
 			Assert.Equal("K", (string)DataStore.Current.GetRecords("Absences").Last().Attribute("Type"));
+			Assert.Equal("AK1", (string)DataStore.Current.GetRecords("Absences").Last().Attribute("AbsenceKey"));
 		}
 
 		[Fact]
