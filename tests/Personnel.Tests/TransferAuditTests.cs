@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -207,6 +208,21 @@ namespace Personnel.Tests
 			mDoc.VTransferAbsentTimeDirectAuditDetailFrame1.AbsentTimeKeyVEdit.Text = "U";
 			Click(mDoc.SaveButton);
 			Assert.Equal("U", (string)Record("TR14").Attribute("AbsentTimeKey"));
+		}
+
+		[Fact]
+		public void NoImportInACancelledSession()
+		{
+			VStateGrid grid = OpenSession("Fehlzeiten Dezember 2026", mDoc.VTransferAbsentTimeAuditListFrame1.Grid);
+			Select(grid, "1006");
+			// in einem zweiten Fenster storniert, während die Liste offen ist: das Einlesen wird mit der Meldung abgelehnt
+			PersonnelWrapper.TransferSessionPY.CancelTransferSessionsPY(new List<BWObjectStruct> { mDoc.mTransferSessionPYListState.GetSelected() });
+			Click(mDoc.DatenImportToolButton);
+			Assert.Contains(mMessages, m => m.Contains("ist storniert"));
+			Click(mDoc.BackToolButton);
+			Click(mDoc.ReloadToolButton);
+			Select(OpenSession("Fehlzeiten Dezember 2026", grid), "1006");
+			Assert.False(mDoc.DatenImportToolButton.Enabled);
 		}
 
 		[Fact]

@@ -370,7 +370,7 @@ namespace VTransferVarPaymentAudit
                     }
 
                 }
-                this.DatenImportToolButton.Enabled = this.mTransferVarPaymentAuditController.IsImportActionEnabled();
+                this.DatenImportToolButton.Enabled = this.mTransferVarPaymentAuditController.IsImportActionEnabled() && this.mTransferSessionPYListState.GetSelected()?.SessionState != SessionStateEnum.CANCELED;
                 // Storno
                 this.StornoAction.Enabled = (this.mTransferSessionPYListState.IsCurrentState() && this.mTransferSessionPYListState.isStornable());
 
@@ -469,21 +469,28 @@ namespace VTransferVarPaymentAudit
 
         private void ImportActionExecute(object sender, EventArgs e)
         {
-            if (this.mTransferAbsentTimeAuditListState.IsCurrentState() || this.mTransferAbsentTimeAuditDetailState.IsCurrentState())
+            try
             {
-                this.mTransferAbsentTimeAuditListState.ImportTransferVarPayment();
+                if (this.mTransferAbsentTimeAuditListState.IsCurrentState() || this.mTransferAbsentTimeAuditDetailState.IsCurrentState())
+                {
+                    this.mTransferAbsentTimeAuditListState.ImportTransferVarPayment();
+                }
+                else if (this.mTransferPieceWorkAuditListState.IsCurrentState() || this.mTransferPieceWorkAuditDetailState.IsCurrentState())
+                {
+                    this.mTransferPieceWorkAuditListState.ImportTransferPieceWork();
+                }
+                else if (this.mTransferVarPaymentAuditListState.IsCurrentState() || this.mTransferVarPaymentAuditDetailState.IsCurrentState())
+                {
+                    this.mTransferVarPaymentAuditListState.ImportTransferVarPayment();
+                }
+                else if (this.mTransferAbsentTimeDirectAuditListState.IsCurrentState() || this.mTransferAbsentTimeDirectAuditDetailState.IsCurrentState())
+                {
+                    this.mTransferAbsentTimeDirectAuditListState.ImportTransferAbsentTimeDirect();
+                }
             }
-            else if (this.mTransferPieceWorkAuditListState.IsCurrentState() || this.mTransferPieceWorkAuditDetailState.IsCurrentState())
+            catch (BaseWrapper.VException exc)
             {
-                this.mTransferPieceWorkAuditListState.ImportTransferPieceWork();
-            }
-            else if (this.mTransferVarPaymentAuditListState.IsCurrentState() || this.mTransferVarPaymentAuditDetailState.IsCurrentState())
-            {
-                this.mTransferVarPaymentAuditListState.ImportTransferVarPayment();
-            }
-            else if (this.mTransferAbsentTimeDirectAuditListState.IsCurrentState() || this.mTransferAbsentTimeDirectAuditDetailState.IsCurrentState())
-            {
-                this.mTransferAbsentTimeDirectAuditListState.ImportTransferAbsentTimeDirect();
+                this.mTransferVarPaymentAuditController.ShowException(exc);
             }
         }
 
