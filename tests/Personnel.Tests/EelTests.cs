@@ -215,6 +215,16 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void NoticeIsBuiltForTheAbsenceTheUserClicks()
+		{
+			Load();
+			Create("1001", 1, dialog => dialog.AbsentTimesGrid.SelectCellAt(0, 1));
+			Click(mDoc.SaveButton);
+			Assert.Equal("AB2", (string)Account("EEL4").Attribute("EEAbsentTime"));
+			Assert.Equal("2026-11-14", (string)Account("EEL4").Element("DBAL").Attribute("Datumab"));
+		}
+
+		[Fact]
 		public void AccidentPresetsAreSearchedAndGoIntoTheNotice()
 		{
 			Load();

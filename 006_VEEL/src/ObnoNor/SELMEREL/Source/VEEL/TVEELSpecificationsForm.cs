@@ -55,6 +55,7 @@ namespace VEEL {
                 ReasonOfDeliveryPresetVComboBox.Items.AddRange(mEELReasonOfDeliveryPresetEnumStringList.Strings.ToArray());
                 ReasonOfDeliveryPresetVComboBox.SelectedIndex = 0;
                 mEELAbsentTimesListState = new EELAbsentTimesListState(this);
+                mEELAbsentTimesListState.Initialize();
                 InitPanel3();
             } catch {
 				base.Dispose(true);
