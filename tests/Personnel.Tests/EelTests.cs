@@ -225,6 +225,23 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void HoursPresetsGiveTheChosenStatisticalValues()
+		{
+			Load();
+			Create("1002", 7, dialog =>
+			{
+				dialog.Panel3.StatisticalValue0.VStatisticalValueShortField.Text = "AStd";
+				Raise(dialog.Panel3.StatisticalValue0.VStatisticalValueShortField, "OnLeave");
+				dialog.Panel3.StatisticalValue1.VStatisticalValueShortField.Text = "MStd";
+				Raise(dialog.Panel3.StatisticalValue1.VStatisticalValueShortField, "OnLeave");
+			});
+			Click(mDoc.SaveButton);
+			XElement dbza = Account("EEL4").Element("DBZA");
+			Assert.Equal("498.60", (string)dbza.Attribute("Anzahlstd"));
+			Assert.Equal(new[] { "2.50", "0.50", "1.50" }, new[] { "Mazr1", "Mazr2", "Mazr3" }.Select(a => (string)dbza.Attribute(a)).ToArray());
+		}
+
+		[Fact]
 		public void AccidentPresetsAreSearchedAndGoIntoTheNotice()
 		{
 			Load();
