@@ -226,7 +226,9 @@ namespace PReportsWrapper
 					VDate begin = new VDate(months[i]);
 					dbmu.SetBeginn(i + 1, begin);
 					dbmu.SetEnde(i + 1, begin.GetLastDayOfMonth());
-					dbmu.SetNetto(i + 1, new VFixed(GetAmount(result, "Net")));
+					// dauerhafte Entgelterhöhung: zu den Monaten der Vorgaben das Netto ihres erhöhten Bruttos
+					int raised = Array.FindIndex(preset.mMonat, m => !m.IsEmpty() && m.GetDateTime() == months[i]);
+					dbmu.SetNetto(i + 1, raised < 0 ? new VFixed(GetAmount(result, "Net")) : GetNettoFromBrutto(oidEmployee, from, preset.mBrutto[raised]));
 					dbmu.SetBezaz(i + 1, new VFixed(GetAmount(result, "Hours", preset.mOidStatValue[3])));
 					dbmu.SetMastd(i + 1, new VFixed(GetAmount(result, "Overtime", preset.mOidStatValue[4])));
 					dbmu.SetAzunentstd(i + 1, new VFixed(GetAmount(result, "", preset.mOidStatValue[5])));

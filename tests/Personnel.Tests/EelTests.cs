@@ -242,6 +242,22 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void PermanentRaiseInTheMaternityPresetsGivesTheNetOfTheRaisedGross()
+		{
+			Load();
+			Create("1006", 3, dialog =>
+			{
+				dialog.Panel3.DauEntgErh.VCheckBox.Checked = true;
+				dialog.Panel3.DreiBrutto.VNumberField1.SetFixed(2050m);
+				dialog.Panel3.DreiBrutto.VNumberField2.SetFixed(2100m);
+				dialog.Panel3.DreiBrutto.VNumberField3.SetFixed(2150m);
+			});
+			Click(mDoc.SaveButton);
+			XElement dbmu = Account("EEL4").Element("DBMU");
+			Assert.Equal(new[] { "1353.00", "1386.00", "1419.00" }, new[] { "Netto1", "Netto2", "Netto3" }.Select(a => (string)dbmu.Attribute(a)).ToArray());
+		}
+
+		[Fact]
 		public void AccidentPresetsAreSearchedAndGoIntoTheNotice()
 		{
 			Load();
