@@ -275,13 +275,14 @@ namespace PReportsWrapper
 				{
 					VDate from = VDate.Parse(Get(absence, "From"));
 					VDate until = VDate.Parse(Get(absence, "Until"));
+					bool maternity = Get(absence, "Type") == "MU";
 					if (Get(absence, "Employee") == preset.mOidEmployee && !from.IsEmpty() && from.GetDateTime() >= month.AddMonths(-12) && from.GetDateTime() < month
-						&& (until.GetDateTime() - from.GetDateTime()).TotalDays >= 42)
+						&& (maternity || (until.GetDateTime() - from.GetDateTime()).TotalDays >= 42))
 					{
 						BeaDbfz dbfz = new BeaDbfz();
-						dbfz.SetFehlbeg(from.AddDay(42));
+						dbfz.SetFehlbeg(maternity ? from : from.AddDay(42));
 						dbfz.SetFehlend(until);
-						dbfz.SetFehlart("1");
+						dbfz.SetFehlart(maternity ? "2" : "1");
 						absences.Add(dbfz);
 					}
 				}

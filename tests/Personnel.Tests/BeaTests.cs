@@ -171,6 +171,14 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void MaternityLeaveIsReportedAsMutterschutzFromItsFirstDay()
+		{
+			Create("1006", 0, "31.03.2027");
+			VGrid absences = mDoc.VBeaDetailFrame1.DbfzVGrid;
+			Assert.Equal(new[] { "21.12.2026", "29.03.2027", "2 Mutterschutz" }, new[] { 0, 1, 2 }.Select(c => absences.GetCellValueAsString(c, 0)).ToArray());
+		}
+
+		[Fact]
 		public void PresetsWithoutDateGiveTheMessageAndCancelGoesBack()
 		{
 			Create("1001", 0, "");
