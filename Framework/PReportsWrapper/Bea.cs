@@ -161,7 +161,7 @@ namespace PReportsWrapper
 			if (Get(employee, "Street").Length > 0)
 			{
 				XElement dban = new XElement("DBAN");
-				dban.SetAttributeValue("Laenderkennz", "D");
+				dban.SetAttributeValue("Laenderkennz", Get(employee, "Country"));
 				dban.SetAttributeValue("Postleitzahl", Get(employee, "PostalCode"));
 				dban.SetAttributeValue("Wohnort", Get(employee, "City"));
 				dban.SetAttributeValue("Strasse", Get(employee, "Street"));
@@ -170,7 +170,7 @@ namespace PReportsWrapper
 			}
 			BeaDbag dbag = new BeaDbag();
 			dbag.SetName1ag(Get(company, "Name"));
-			dbag.SetAgldkz("D");
+			dbag.SetAgldkz(Get(company, "Country"));
 			dbag.SetAgplz(Get(company, "PostalCode"));
 			dbag.SetAgort(Get(company, "City"));
 			dbag.SetAgstr(Get(company, "Street"));
@@ -186,7 +186,7 @@ namespace PReportsWrapper
 			if (plant != null && Get(plant, "PostalCode").Length > 0 && Get(plant, "PostalCode") != Get(company, "PostalCode"))
 			{
 				BeaDbab dbab = new BeaDbab();
-				dbab.SetBortldkz("D");
+				dbab.SetBortldkz(Get(plant, "Country"));
 				dbab.SetBplz(Get(plant, "PostalCode"));
 				dbab.SetBort(Get(plant, "City"));
 				advice.SetBeaDbab(dbab);
@@ -194,7 +194,7 @@ namespace PReportsWrapper
 			BeaDbsa dbsa = new BeaDbsa();
 			dbsa.SetBygra(Get(employee, "ContributionGroup"));
 			dbsa.SetPersgra(GetInt(employee, "PersonGroup"));
-			dbsa.SetKnapprv("N");
+			dbsa.SetKnapprv(Get(DataStore.Current.FindVersion("HealthFunds", Get(employee, "HealthFund"), null), "Knappschaft"));
 			advice.Set("DBSA", dbsa);
 			BeaDbse dbse = new BeaDbse();
 			dbse.SetAestedatbeg(entry);
@@ -234,6 +234,9 @@ namespace PReportsWrapper
 			else
 			{
 				VDate withDrawalSI = VDate.Parse(Get(employment, "DateOfWithDrawalSI"));
+				VDate fixedTerm = VDate.Parse(Get(employment, "EffectiveUntil"));
+				int dismissedBy = Array.IndexOf(new[] { "Employee", "Employer" }, Get(employment, "DsmRgnOnPartOf")) + 1;
+				string operational = Get(DataStore.Current.FindVersion("Designations", Get(employment, "OidDsmRgnReason"), null), "Operational");
 				if (type == "DSAB")
 				{
 					BeaDbke dbke = new BeaDbke();
@@ -242,7 +245,10 @@ namespace PReportsWrapper
 					dbke.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
 					dbke.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
 					dbke.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
-					dbke.SetAvbfr("N");
+					dbke.SetAvkuedu(dismissedBy);
+					dbke.SetAvkuebetr(operational);
+					dbke.SetAvbfr(fixedTerm.IsEmpty() ? "N" : "J");
+					dbke.SetAvbfursp(fixedTerm);
 					dbke.SetAvenlz("N");
 					dbke.SetBvegen("N");
 					dbke.SetAvenuag("N");
@@ -260,7 +266,10 @@ namespace PReportsWrapper
 					dbku.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
 					dbku.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
 					dbku.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
-					dbku.SetAvbfr("N");
+					dbku.SetAvkuedu(dismissedBy);
+					dbku.SetAvkuebetr(operational);
+					dbku.SetAvbfr(fixedTerm.IsEmpty() ? "N" : "J");
+					dbku.SetAvbfursp(fixedTerm);
 					dbku.SetAvenlz("N");
 					dbku.SetBvegen("N");
 					dbku.SetAvenuag("N");
@@ -303,7 +312,7 @@ namespace PReportsWrapper
 						BeaDben dben = new BeaDben();
 						dben.SetMonatbeg(begin);
 						dben.SetMonatend(begin.GetLastDayOfMonth());
-						dben.SetKennzrk("W");
+						dben.SetKennzrk(Get(plant, "Rechtskreis"));
 						dben.SetSvbreglf(GetDecimal(result, "Gross") - GetDecimal(result, "OneTime"));
 						dben.SetSvbrege(oneTime);
 						dben.SetMia("N");

@@ -179,6 +179,15 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void TerminationDataComeFromTheEmploymentAndTheRecordsOfTheDataFile()
+		{
+			Create("1006", 0, "31.03.2027");
+			TVBeaDetailFrame frame = mDoc.VBeaDetailFrame1;
+			Assert.Equal(new[] { "2 - Arbeitgeber", "J - Ja", "J - Ja", "30.06.2027" }, new[] { frame.KeAvkueduVComboBox.Text, frame.KeAvkuebetrVComboBox.Text, frame.KeAvbfrVComboBox.Text, frame.KeAvbfurspVDateField.Text });
+			Assert.Equal(new[] { "D", "D", "D", "N", "W" }, new[] { frame.LaenderkennzVEdit.Text, frame.AgldkzVEditPanel.Text, frame.BortldkzVEditPanel.Text, frame.KnapprvVEdit.Text, frame.DbenVGrid.GetCellValueAsString(2, 0) });
+		}
+
+		[Fact]
 		public void PresetsWithoutDateGiveTheMessageAndCancelGoesBack()
 		{
 			Create("1001", 0, "");
