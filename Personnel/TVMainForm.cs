@@ -120,17 +120,14 @@ namespace Personnel
 
 		private void TVMainForm_MdiChildActivate(object sender, EventArgs e)
 		{
+			foreach (TTntAction action in ActionList1.Actions)
+			{
+				action.Enabled = false;
+			}
 			TVDocument document = ActiveMdiChild as TVDocument;
 			if (document != null)
 			{
 				document.UpdateVActions();
-			}
-			else
-			{
-				foreach (TTntAction action in ActionList1.Actions)
-				{
-					action.Enabled = false;
-				}
 			}
 		}
 

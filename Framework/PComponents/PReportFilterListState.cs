@@ -11,8 +11,8 @@ namespace PComponents
 	public class PReportFilterListState : VListState<EmployeeExtended, EmptyData>
 	{
 		private TPReportFilterPanel mPanel;
-		private VDate mFrom = VDate.Empty();
-		private VDate mTo = VDate.Empty();
+		private VDate mFrom = new VDate();
+		private VDate mTo = new VDate();
 
 		public PReportFilterListState(TPReportFilterPanel panel, VDocumentController controller, PReportFilterListState state)
 		{

@@ -8,7 +8,7 @@ namespace PForms
 	/// Auswahl einer Betriebsstätte der Firma nach ihrem Schlüssel.
 	public class TPPlantSearchForm : TPSelectionForm
 	{
-		private List<PPlantFoundation> mPlants = new List<PPlantFoundation>();
+		private List<PPlantFoundation> mPlants;
 
 		public TPPlantSearchForm() : base("PlantSearchForm", "Betriebsstätte auswählen")
 		{
@@ -17,6 +17,7 @@ namespace PForms
 		/// Die Betriebsstätten der Firma, deren Schlüssel mit key beginnt (alle, wenn keine passt).
 		public DialogResult ShowPlants(bool mustShow, string oidCompany, string key)
 		{
+			mPlants = new List<PPlantFoundation>();
 			foreach (PPlantFoundation plant in PPlantFoundation.GetPlants(oidCompany))
 			{
 				if (plant.GetPlant().GetPlantKey().StartsWith(key.Trim(), StringComparison.OrdinalIgnoreCase))

@@ -192,6 +192,7 @@ namespace VarCom10
 			mBos.Clear();
 			mPos = 0;
 			mChanged = false;
+			mChangedRows.Clear();
 			if (mGrid != null)
 			{
 				mGrid.RowsCount = 0;
@@ -317,6 +318,7 @@ namespace VarCom10
 			RetrieveData();
 			CheckValues();
 			SaveImpl();
+			mChangedRows.Remove(mPos);
 			mChanged = false;
 			FillData();
 			UpdateActions();
@@ -327,12 +329,22 @@ namespace VarCom10
 			return TVMessageForm.ShowQuestion("Soll der Datensatz gelöscht werden?") == DialogResult.Yes;
 		}
 
-		/// Übernimmt die Eingaben der gewählten Zeile, prüft und speichert sie, und lädt die Liste neu.
+		/// Übernimmt die Eingaben jeder geänderten Zeile (sonst der gewählten), prüft und speichert sie
+		/// Zeile für Zeile, und lädt die Liste neu.
 		public override void Save()
 		{
-			RetrieveData();
-			CheckValues();
-			SaveImpl();
+			if (mChangedRows.Count == 0)
+			{
+				mChangedRows.Add(mPos);
+			}
+			while (mChangedRows.Count > 0)
+			{
+				mPos = mChangedRows.Min;
+				RetrieveData();
+				CheckValues();
+				SaveImpl();
+				mChangedRows.Remove(mPos);
+			}
 			mChanged = false;
 			Reload();
 		}

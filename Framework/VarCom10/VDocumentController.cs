@@ -195,6 +195,7 @@ namespace VarCom10
 					mState.RetrieveData();
 				}
 				mState.Save();
+				mState.Saved();
 			});
 		}
 

@@ -206,6 +206,11 @@ namespace VarCom10
 			return mChanged;
 		}
 
+		/// Nach dem Speichern, für den Zustand, der danach aktiv ist.
+		public virtual void Saved()
+		{
+		}
+
 		public virtual bool IsCreateable()
 		{
 			return false;
@@ -330,6 +335,8 @@ namespace VarCom10
 	{
 		protected VStateGrid mGrid;
 		protected int mPos;
+		/// Die Zeilen, deren Zellen der Benutzer seit dem letzten Speichern geändert hat.
+		protected SortedSet<int> mChangedRows = new SortedSet<int>();
 
 		protected VBaseListState()
 		{
@@ -384,6 +391,7 @@ namespace VarCom10
 		{
 			mPos = row;
 			mChanged = true;
+			mChangedRows.Add(row);
 			EnableSave();
 			GridDataChanged(col, row);
 		}
@@ -711,6 +719,16 @@ namespace VarCom10
 		{
 			SaveImpl();
 			Initialize();
+		}
+
+		/// Hat Save der Quelle das gespeicherte Objekt gegeben, zeigt das Detail es neu.
+		public override void Saved()
+		{
+			if (mDataSource.GetSelected() != mBo)
+			{
+				Initialize();
+				SetChanged(false);
+			}
 		}
 
 		/// Gelöscht wird über den Navigator (die Liste); danach zeigt das Dokument die Liste.

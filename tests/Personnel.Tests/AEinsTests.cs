@@ -211,6 +211,9 @@ namespace Personnel.Tests
 			Raise(mList.OidPlantVEditPanel, "OnLeave");
 			Click(mDoc.ReloadToolButton);
 			Assert.Equal(new[] { "1002", "1005" }, Column(mList.Grid, 0));
+			mList.OidPlantVEditPanel.Controls.OfType<TextBox>().Single().Text = "2000";
+			Raise(mList.OidPlantVEditPanel, "OnLeave");
+			Assert.Equal("Werk Ulm", mList.DescriptionVEdit.Text);
 			mList.OidPlantVEditPanel.Controls.OfType<TextBox>().Single().Text = "";
 			Raise(mList.OidPlantVEditPanel, "OnLeave");
 			mList.SurnameVEdit.Text = "Koch";
@@ -307,6 +310,20 @@ namespace Personnel.Tests
 			string[] printout = File.ReadAllLines(Directory.GetFiles(mPrintouts).Single());
 			Assert.Equal("A1-Antragsbestätigung 1002 Schmidt, Peter", printout[0]);
 			Assert.Contains("Geburtsort: Ulm", printout);
+		}
+
+		[Fact]
+		public void DetailShowsWhatItsSaveStored()
+		{
+			OpenAccount("1002");
+			Assert.True(mDoc.PrintButton.Enabled);
+			mDetail.EStateVEditPanel.Text = "";
+			mDetail.AnGeburtsortVEdit.Text = "Ulm";
+			Click(mDoc.SaveButton);
+			Assert.Equal("1", (string)Account("AE1").Attribute("AdviceState"));
+			Assert.Contains("Entsendestaat fehlt", mDetail.FehlermeldungVMemo.Text);
+			Assert.False(mDoc.PrintButton.Enabled);
+			Assert.False(mDoc.SaveButton.Enabled);
 		}
 
 		[Fact]

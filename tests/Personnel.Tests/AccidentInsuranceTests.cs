@@ -148,6 +148,7 @@ namespace Personnel.Tests
 			Click(mDoc.DetailToolButton);
 			Assert.Equal("01.01.2020", mDetail.ValidFromVDateField.Text);
 			Assert.False(mDetail.PinVEdit.Enabled);
+			Assert.False(mDetail.KeyVEditPanel.Enabled);
 			Click(mDoc.BackToolButton);
 			Click(mDoc.BackToolButton);
 			Click(mDoc.HistoryToolButton);

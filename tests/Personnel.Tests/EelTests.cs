@@ -420,6 +420,8 @@ namespace Personnel.Tests
 			Click(mDoc.SaveButton);
 			Assert.Equal("Petra Hoffmann", (string)Account("EEL3").Element("DBAP").Attribute("Nameap"));
 			Assert.Equal("DBAE: kein Arbeitsentgelt im Bemessungszeitraum", (string)Account("EEL3").Attribute("ErrorMessage"));
+			Assert.False(mDoc.SaveButton.Enabled);
+			Assert.DoesNotContain(frame.Controls.OfType<TextRow>(), r => r.VEdit.Text == "DBAP: Ansprechpartner fehlt");
 			Click(mDoc.BackToolButton);
 			OpenNotice(list, "1004");
 			Assert.Contains(mDoc.DisplayEditingDetailsFrame.Controls.OfType<TextRow>(), r => r.VEdit.Text == "Petra Hoffmann");

@@ -68,7 +68,7 @@ namespace Personnel.Tests
 
 		protected T Open<T>(string menuText) where T : TVDocument
 		{
-			ToolStripMenuItem modules = (ToolStripMenuItem)mMain.MainMenuStrip.Items[1];
+			ToolStripMenuItem modules = mMain.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Module");
 			modules.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == menuText).PerformClick();
 			Application.DoEvents();
 			return mMain.MdiChildren.OfType<T>().Single();

@@ -47,6 +47,7 @@ namespace Personnel.Tests
 			return Directory.Exists(folder) ? Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal).ToArray() : new string[0];
 		}
 
+		/// Zu Beginn wie nach "Neu laden": die heute Beschäftigten (nicht 1003, ausgetreten zum 30.06.2026).
 		[Fact]
 		public void OpenBindsToolbarAndListsCompanies()
 		{
@@ -56,8 +57,20 @@ namespace Personnel.Tests
 			Assert.Equal("Neu laden", mDoc.ReloadToolButton.Text);
 			Assert.True(mDoc.ReloadToolButton.Enabled);
 			Assert.False(mDoc.PrintButton.Enabled);
-			Assert.Equal(new[] { "1001  Müller, Anna", "1002  Schmidt, Peter", "1003  Weber, Julia", "1004  Koch, Lena", "1005  Richter, Jonas", "1006  Klein, Miriam" },
+			Assert.Equal(new[] { "1001  Müller, Anna", "1002  Schmidt, Peter", "1004  Koch, Lena", "1005  Richter, Jonas", "1006  Klein, Miriam" },
 				mFrame.PReportFilterPanel1.EmployeeListBox.Items.Cast<string>());
+		}
+
+		[Fact]
+		public void PrintIsNotCarriedOverToTheNextDocument()
+		{
+			mFrame.ServerClientVComboBox.SelectedIndex = 0;
+			mFrame.DestinationFileVEdit.Text = "Lohn.pdf";
+			mFrame.SaveFileNameVEdit.Text = "Lohn.pdf";
+			Check(0);
+			Assert.True(Action("PrintAction").Enabled);
+			Open<VAssignmentPCompanyAccidentInsuranceFund.TVAssignmentPCompanyAccidentInsuranceFundForm>("Berufsgenossenschaften");
+			Assert.False(Action("PrintAction").Enabled);
 		}
 
 		[Fact]
@@ -87,7 +100,7 @@ namespace Personnel.Tests
 			Click(mDoc.PrintButton);
 
 			Assert.Equal(new[] { "Betriebsvereinbarung.pdf", "inbox.txt" }, Inbox("C1", "1001"));
-			Assert.Equal(new[] { "Betriebsvereinbarung.pdf", "inbox.txt" }, Inbox("C1", "1003"));
+			Assert.Equal(new[] { "Betriebsvereinbarung.pdf", "inbox.txt" }, Inbox("C1", "1004"));
 			Assert.Empty(Inbox("C1", "1002"));
 			Assert.Contains("personal@muster.de", File.ReadAllText(Path.Combine(mPortal, "C1", "1001", "inbox.txt")));
 			Assert.Contains(mMessages, m => m.Contains("an 2 Mitarbeiter"));

@@ -129,6 +129,21 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void EveryEditedRowIsSaved()
+		{
+			mDoc.FirmaComboBox.SelectedIndex = 1;
+			Load();
+			Edit(7, Row("2001"), "31.12.2026");
+			Edit(7, Row("2004"), "31.01.2027");
+			mList.Grid.SelectRow(Row("2002"));
+			Click(mDoc.SaveButton);
+			WaitFor(() => !mState.IsStopActionEnabled());
+			Assert.DoesNotContain(mMessages, m => m.Contains("Austrittsdatum arbeitsrechtlich"));
+			Assert.Equal("2026-12-31", (string)DataStore.Current.GetRecords("Employments").Single(e => (string)e.Attribute("Employee") == "E4" && (string)e.Attribute("ValidUntil") == "").Attribute("DateOfWithDrawal"));
+			Assert.Equal("2027-01-31", (string)DataStore.Current.GetRecords("Employments").Single(e => (string)e.Attribute("Employee") == "E11" && (string)e.Attribute("ValidUntil") == "").Attribute("DateOfWithDrawal"));
+		}
+
+		[Fact]
 		public void SavingWithoutLabourLawDateStoresNothing()
 		{
 			Load();

@@ -297,6 +297,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 			else {
 				mFrame.AccidentInsuranceFundVEditPanel.Enabled = false;
 			}
+			mFrame.KeyVEditPanel.Enabled = A_0;
 			mFrame.MembershipSwitchVComboBox.Enabled = A_0;
 			mFrame.MembershipNumberVEdit.Enabled = A_0;
 			mFrame.UnrsVEdit.Enabled = A_0;
