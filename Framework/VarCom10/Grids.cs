@@ -369,9 +369,10 @@ namespace VarCom10
 			return mInputRequired && text.Trim().Length == 0;
 		}
 
+		/// Ohne eigenes Format wie GetCellValueAsFixed es liest: deutsch (1966,50).
 		public virtual string Format(object value)
 		{
-			return value == null ? "" : value.ToString();
+			return value == null ? "" : Convert.ToString(value, System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
 		}
 
 		public virtual bool IsValid(string text)

@@ -163,11 +163,13 @@ namespace Personnel.Tests
 			Assert.Equal("Muster Maschinenbau GmbH", frame.Name1agVEdit.Text);
 			Assert.Equal("31.12.2026", frame.KeAvendVDateField.Text);
 			Assert.Equal(11, frame.DbenVGrid.RowCount);
-			Assert.Equal("2100.00", frame.DbenVGrid.GetCellValueAsString(4, 5));
+			Assert.Equal("2100,00", frame.DbenVGrid.GetCellValueAsString(4, 5));
 			Assert.True(mDoc.SaveButton.Enabled);
 			Assert.False(mDoc.PrintButton.Enabled);
 			Assert.Contains(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.EntlassungTabPage);
 			Assert.DoesNotContain(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.NebeneinkommenTabPage);
+			Click(mDoc.SaveButton);
+			Assert.Equal("2100.00", (string)Account("BEA4").Descendants("DBEN").ElementAt(5).Attribute("Svbrege"));
 		}
 
 		[Fact]
