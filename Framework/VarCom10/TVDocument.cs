@@ -33,9 +33,10 @@ namespace VarCom10
 			return null;
 		}
 
+		/// Nur das aktive Dokument schaltet die globalen Aktionen (nicht eines, das gerade geschlossen wird).
 		private void SetAction(string name, bool enabled)
 		{
-			if (Application.OpenForms.Count == 0)
+			if (Application.OpenForms.Count == 0 || (MdiParent != null && MdiParent.ActiveMdiChild != this))
 			{
 				return;
 			}

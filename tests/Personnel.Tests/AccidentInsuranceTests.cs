@@ -156,6 +156,17 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void ClosingAnotherDocumentLeavesTheActionsOfThisOne()
+		{
+			Assert.True(Action("DeleteAction").Enabled);
+			Form other = Open<VTransferVarPaymentAudit.TVTransferVarPaymentAuditForm>("Übernahme");
+			Assert.False(Action("DeleteAction").Enabled);
+			other.Close();
+			Application.DoEvents();
+			Assert.True(Action("DeleteAction").Enabled);
+		}
+
+		[Fact]
 		public void NavigateAndCloseAsksAboutChanges()
 		{
 			Detail("BGHM");
