@@ -237,22 +237,22 @@ namespace PReportsWrapper
 				VDate fixedTerm = VDate.Parse(Get(employment, "EffectiveUntil"));
 				int dismissedBy = Array.IndexOf(new[] { "Employee", "Employer" }, Get(employment, "DsmRgnOnPartOf")) + 1;
 				string operational = Get(DataStore.Current.FindVersion("Designations", Get(employment, "OidDsmRgnReason"), null), "Operational");
+				BeaBeendigungRecord beendigung = type == "DSAB" ? (BeaBeendigungRecord)new BeaDbke() : new BeaDbku();
+				beendigung.SetAvend(end.IsEmpty() ? date : end);
+				beendigung.SetBvend(withDrawalSI.IsEmpty() ? (end.IsEmpty() ? date : end) : withDrawalSI);
+				beendigung.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
+				beendigung.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
+				beendigung.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
+				beendigung.SetAvkuedu(dismissedBy);
+				beendigung.SetAvkuebetr(operational);
+				beendigung.SetAvbfr(fixedTerm.IsEmpty() ? "N" : "J");
+				beendigung.SetAvbfursp(fixedTerm);
+				beendigung.SetAvenlz("N");
+				beendigung.SetBvegen("N");
+				beendigung.SetAvenuag("N");
 				if (type == "DSAB")
 				{
-					BeaDbke dbke = new BeaDbke();
-					dbke.SetAvend(end.IsEmpty() ? date : end);
-					dbke.SetBvend(withDrawalSI.IsEmpty() ? (end.IsEmpty() ? date : end) : withDrawalSI);
-					dbke.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
-					dbke.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
-					dbke.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
-					dbke.SetAvkuedu(dismissedBy);
-					dbke.SetAvkuebetr(operational);
-					dbke.SetAvbfr(fixedTerm.IsEmpty() ? "N" : "J");
-					dbke.SetAvbfursp(fixedTerm);
-					dbke.SetAvenlz("N");
-					dbke.SetBvegen("N");
-					dbke.SetAvenuag("N");
-					advice.SetBeaDbke(dbke);
+					advice.SetBeaDbke((BeaDbke)beendigung);
 					BeaDbaz dbaz = new BeaDbaz();
 					dbaz.SetAzaebeg(entry);
 					dbaz.SetAzwoech(GetDecimal(employment, "WeeklyHours"));
@@ -260,20 +260,7 @@ namespace PReportsWrapper
 				}
 				else
 				{
-					BeaDbku dbku = new BeaDbku();
-					dbku.SetAvend(end.IsEmpty() ? date : end);
-					dbku.SetBvend(withDrawalSI.IsEmpty() ? (end.IsEmpty() ? date : end) : withDrawalSI);
-					dbku.SetAvkueam(VDate.Parse(Get(employment, "DateDsmRgn")));
-					dbku.SetAbfhoe(GetDecimal(employment, "AmountCompensation"));
-					dbku.SetAbf(GetDecimal(employment, "AmountCompensation") > 0 ? "J" : "N");
-					dbku.SetAvkuedu(dismissedBy);
-					dbku.SetAvkuebetr(operational);
-					dbku.SetAvbfr(fixedTerm.IsEmpty() ? "N" : "J");
-					dbku.SetAvbfursp(fixedTerm);
-					dbku.SetAvenlz("N");
-					dbku.SetBvegen("N");
-					dbku.SetAvenuag("N");
-					advice.SetBeaDbku(dbku);
+					advice.SetBeaDbku((BeaDbku)beendigung);
 					BeaDbez dbez = new BeaDbez();
 					dbez.SetAzaebeg(entry);
 					dbez.SetAzwoech(GetDecimal(employment, "WeeklyHours"));

@@ -281,18 +281,14 @@ namespace PReportsWrapper
 		}
 	}
 
-	/// Datenbaustein DBKE (Beendigung (DSAB)) einer BEA-Bescheinigung.
-	public class BeaDbke : ReportRecord
+	/// Die Angaben zur Beendigung, die DBKE (DSAB) und DBKU (DSEU) gemeinsam haben.
+	public abstract class BeaBeendigungRecord : ReportRecord
 	{
-		public BeaDbke() : base("DBKE")
+		protected BeaBeendigungRecord(string kennung) : base(kennung)
 		{
 		}
 
-		internal BeaDbke(XElement record) : base(record)
-		{
-		}
-
-		public BeaDbke(BeaDbke other) : base(new XElement(other.mRecord))
+		protected BeaBeendigungRecord(XElement record) : base(record)
 		{
 		}
 
@@ -326,26 +322,6 @@ namespace PReportsWrapper
 			SetDate("Avbfursp", value);
 		}
 
-		public VDate GetAvbfabschl()
-		{
-			return GetDate("Avbfabschl");
-		}
-
-		public void SetAvbfabschl(VDate value)
-		{
-			SetDate("Avbfabschl", value);
-		}
-
-		public VDate GetAvbfabvl()
-		{
-			return GetDate("Avbfabvl");
-		}
-
-		public void SetAvbfabvl(VDate value)
-		{
-			SetDate("Avbfabvl", value);
-		}
-
 		public VDate GetAvkueam()
 		{
 			return GetDate("Avkueam");
@@ -364,6 +340,212 @@ namespace PReportsWrapper
 		public void SetAvuwfwzbeg(VDate value)
 		{
 			SetDate("Avuwfwzbeg", value);
+		}
+
+		public VDate GetBvegenb()
+		{
+			return GetDate("Bvegenb");
+		}
+
+		public void SetBvegenb(VDate value)
+		{
+			SetDate("Bvegenb", value);
+		}
+
+		public string GetAvbfr()
+		{
+			return GetText("Avbfr");
+		}
+
+		public void SetAvbfr(string value)
+		{
+			SetText("Avbfr", value);
+		}
+
+		public string GetAvuwfwz()
+		{
+			return GetText("Avuwfwz");
+		}
+
+		public void SetAvuwfwz(string value)
+		{
+			SetText("Avuwfwz", value);
+		}
+
+		public string GetAvkuebetr()
+		{
+			return GetText("Avkuebetr");
+		}
+
+		public void SetAvkuebetr(string value)
+		{
+			SetText("Avkuebetr", value);
+		}
+
+		public string GetAvkueschukl()
+		{
+			return GetText("Avkueschukl");
+		}
+
+		public void SetAvkueschukl(string value)
+		{
+			SetText("Avkueschukl", value);
+		}
+
+		public string GetAvkueal()
+		{
+			return GetText("Avkueal");
+		}
+
+		public void SetAvkueal(string value)
+		{
+			SetText("Avkueal", value);
+		}
+
+		public string GetAvenlz()
+		{
+			return GetText("Avenlz");
+		}
+
+		public void SetAvenlz(string value)
+		{
+			SetText("Avenlz", value);
+		}
+
+		public string GetAbf()
+		{
+			return GetText("Abf");
+		}
+
+		public void SetAbf(string value)
+		{
+			SetText("Abf", value);
+		}
+
+		public string GetBvegen()
+		{
+			return GetText("Bvegen");
+		}
+
+		public void SetBvegen(string value)
+		{
+			SetText("Bvegen", value);
+		}
+
+		public string GetAvenuag()
+		{
+			return GetText("Avenuag");
+		}
+
+		public void SetAvenuag(string value)
+		{
+			SetText("Avenuag", value);
+		}
+
+		public int GetAvkuedu()
+		{
+			return GetInt("Avkuedu");
+		}
+
+		public void SetAvkuedu(int value)
+		{
+			SetInt("Avkuedu", value);
+		}
+
+		public int GetKfze()
+		{
+			return GetInt("Kfze");
+		}
+
+		public void SetKfze(int value)
+		{
+			SetInt("Kfze", value);
+		}
+
+		public int GetKfbz()
+		{
+			return GetInt("Kfbz");
+		}
+
+		public void SetKfbz(int value)
+		{
+			SetInt("Kfbz", value);
+		}
+
+		public int GetAvenlzg()
+		{
+			return GetInt("Avenlzg");
+		}
+
+		public void SetAvenlzg(int value)
+		{
+			SetInt("Avenlzg", value);
+		}
+
+		public int GetKf()
+		{
+			return GetInt("Kf");
+		}
+
+		public void SetKf(int value)
+		{
+			SetInt("Kf", value);
+		}
+
+		public int GetBetzu()
+		{
+			return GetInt("Betzu");
+		}
+
+		public void SetBetzu(int value)
+		{
+			SetInt("Betzu", value);
+		}
+
+		public decimal GetAbfhoe()
+		{
+			return GetDecimal("Abfhoe");
+		}
+
+		public void SetAbfhoe(decimal value)
+		{
+			SetDecimal("Abfhoe", value);
+		}
+	}
+
+	/// Datenbaustein DBKE (Beendigung (DSAB)) einer BEA-Bescheinigung.
+	public class BeaDbke : BeaBeendigungRecord
+	{
+		public BeaDbke() : base("DBKE")
+		{
+		}
+
+		internal BeaDbke(XElement record) : base(record)
+		{
+		}
+
+		public BeaDbke(BeaDbke other) : base(new XElement(other.mRecord))
+		{
+		}
+
+		public VDate GetAvbfabschl()
+		{
+			return GetDate("Avbfabschl");
+		}
+
+		public void SetAvbfabschl(VDate value)
+		{
+			SetDate("Avbfabschl", value);
+		}
+
+		public VDate GetAvbfabvl()
+		{
+			return GetDate("Avbfabvl");
+		}
+
+		public void SetAvbfabvl(VDate value)
+		{
+			SetDate("Avbfabvl", value);
 		}
 
 		public VDate GetAvletztrl()
@@ -406,16 +588,6 @@ namespace PReportsWrapper
 			SetDate("Agkuezu", value);
 		}
 
-		public VDate GetBvegenb()
-		{
-			return GetDate("Bvegenb");
-		}
-
-		public void SetBvegenb(VDate value)
-		{
-			SetDate("Bvegenb", value);
-		}
-
 		public VDate GetBvenur()
 		{
 			return GetDate("Bvenur");
@@ -444,16 +616,6 @@ namespace PReportsWrapper
 		public void SetBfhg(VDate value)
 		{
 			SetDate("Bfhg", value);
-		}
-
-		public string GetAvbfr()
-		{
-			return GetText("Avbfr");
-		}
-
-		public void SetAvbfr(string value)
-		{
-			SetText("Avbfr", value);
 		}
 
 		public string GetAvbfschr()
@@ -486,16 +648,6 @@ namespace PReportsWrapper
 			SetText("Avbfrl", value);
 		}
 
-		public string GetAvuwfwz()
-		{
-			return GetText("Avuwfwz");
-		}
-
-		public void SetAvuwfwz(string value)
-		{
-			SetText("Avuwfwz", value);
-		}
-
 		public string GetAvkuesch()
 		{
 			return GetText("Avkuesch");
@@ -504,36 +656,6 @@ namespace PReportsWrapper
 		public void SetAvkuesch(string value)
 		{
 			SetText("Avkuesch", value);
-		}
-
-		public string GetAvkuebetr()
-		{
-			return GetText("Avkuebetr");
-		}
-
-		public void SetAvkuebetr(string value)
-		{
-			SetText("Avkuebetr", value);
-		}
-
-		public string GetAvkueschukl()
-		{
-			return GetText("Avkueschukl");
-		}
-
-		public void SetAvkueschukl(string value)
-		{
-			SetText("Avkueschukl", value);
-		}
-
-		public string GetAvkueal()
-		{
-			return GetText("Avkueal");
-		}
-
-		public void SetAvkueal(string value)
-		{
-			SetText("Avkueal", value);
 		}
 
 		public string GetAvkuealam()
@@ -616,46 +738,6 @@ namespace PReportsWrapper
 			SetText("Okglfg", value);
 		}
 
-		public string GetAvenlz()
-		{
-			return GetText("Avenlz");
-		}
-
-		public void SetAvenlz(string value)
-		{
-			SetText("Avenlz", value);
-		}
-
-		public string GetAbf()
-		{
-			return GetText("Abf");
-		}
-
-		public void SetAbf(string value)
-		{
-			SetText("Abf", value);
-		}
-
-		public string GetBvegen()
-		{
-			return GetText("Bvegen");
-		}
-
-		public void SetBvegen(string value)
-		{
-			SetText("Bvegen", value);
-		}
-
-		public string GetAvenuag()
-		{
-			return GetText("Avenuag");
-		}
-
-		public void SetAvenuag(string value)
-		{
-			SetText("Avenuag", value);
-		}
-
 		public string GetAvenvl()
 		{
 			return GetText("Avenvl");
@@ -696,16 +778,6 @@ namespace PReportsWrapper
 			SetText("Sawprsc", value);
 		}
 
-		public int GetAvkuedu()
-		{
-			return GetInt("Avkuedu");
-		}
-
-		public void SetAvkuedu(int value)
-		{
-			SetInt("Avkuedu", value);
-		}
-
 		public int GetAvkuezust()
 		{
 			return GetInt("Avkuezust");
@@ -714,66 +786,6 @@ namespace PReportsWrapper
 		public void SetAvkuezust(int value)
 		{
 			SetInt("Avkuezust", value);
-		}
-
-		public int GetKfze()
-		{
-			return GetInt("Kfze");
-		}
-
-		public void SetKfze(int value)
-		{
-			SetInt("Kfze", value);
-		}
-
-		public int GetKfbz()
-		{
-			return GetInt("Kfbz");
-		}
-
-		public void SetKfbz(int value)
-		{
-			SetInt("Kfbz", value);
-		}
-
-		public int GetAvenlzg()
-		{
-			return GetInt("Avenlzg");
-		}
-
-		public void SetAvenlzg(int value)
-		{
-			SetInt("Avenlzg", value);
-		}
-
-		public int GetKf()
-		{
-			return GetInt("Kf");
-		}
-
-		public void SetKf(int value)
-		{
-			SetInt("Kf", value);
-		}
-
-		public int GetBetzu()
-		{
-			return GetInt("Betzu");
-		}
-
-		public void SetBetzu(int value)
-		{
-			SetInt("Betzu", value);
-		}
-
-		public decimal GetAbfhoe()
-		{
-			return GetDecimal("Abfhoe");
-		}
-
-		public void SetAbfhoe(decimal value)
-		{
-			SetDecimal("Abfhoe", value);
 		}
 
 		public decimal GetAvenvg()
@@ -788,7 +800,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DBKU (Beendigung (DSEU)) einer BEA-Bescheinigung.
-	public class BeaDbku : ReportRecord
+	public class BeaDbku : BeaBeendigungRecord
 	{
 		public BeaDbku() : base("DBKU")
 		{
@@ -802,66 +814,6 @@ namespace PReportsWrapper
 		{
 		}
 
-		public VDate GetAvend()
-		{
-			return GetDate("Avend");
-		}
-
-		public void SetAvend(VDate value)
-		{
-			SetDate("Avend", value);
-		}
-
-		public VDate GetBvend()
-		{
-			return GetDate("Bvend");
-		}
-
-		public void SetBvend(VDate value)
-		{
-			SetDate("Bvend", value);
-		}
-
-		public VDate GetAvbfursp()
-		{
-			return GetDate("Avbfursp");
-		}
-
-		public void SetAvbfursp(VDate value)
-		{
-			SetDate("Avbfursp", value);
-		}
-
-		public VDate GetAvuwfwzbeg()
-		{
-			return GetDate("Avuwfwzbeg");
-		}
-
-		public void SetAvuwfwzbeg(VDate value)
-		{
-			SetDate("Avuwfwzbeg", value);
-		}
-
-		public VDate GetAvkueam()
-		{
-			return GetDate("Avkueam");
-		}
-
-		public void SetAvkueam(VDate value)
-		{
-			SetDate("Avkueam", value);
-		}
-
-		public VDate GetBvegenb()
-		{
-			return GetDate("Bvegenb");
-		}
-
-		public void SetBvegenb(VDate value)
-		{
-			SetDate("Bvegenb", value);
-		}
-
 		public VDate GetAvenur()
 		{
 			return GetDate("Avenur");
@@ -870,116 +822,6 @@ namespace PReportsWrapper
 		public void SetAvenur(VDate value)
 		{
 			SetDate("Avenur", value);
-		}
-
-		public string GetAvbfr()
-		{
-			return GetText("Avbfr");
-		}
-
-		public void SetAvbfr(string value)
-		{
-			SetText("Avbfr", value);
-		}
-
-		public string GetAvuwfwz()
-		{
-			return GetText("Avuwfwz");
-		}
-
-		public void SetAvuwfwz(string value)
-		{
-			SetText("Avuwfwz", value);
-		}
-
-		public string GetAvkuebetr()
-		{
-			return GetText("Avkuebetr");
-		}
-
-		public void SetAvkuebetr(string value)
-		{
-			SetText("Avkuebetr", value);
-		}
-
-		public string GetAvkueschukl()
-		{
-			return GetText("Avkueschukl");
-		}
-
-		public void SetAvkueschukl(string value)
-		{
-			SetText("Avkueschukl", value);
-		}
-
-		public string GetAvkueal()
-		{
-			return GetText("Avkueal");
-		}
-
-		public void SetAvkueal(string value)
-		{
-			SetText("Avkueal", value);
-		}
-
-		public string GetAvenlz()
-		{
-			return GetText("Avenlz");
-		}
-
-		public void SetAvenlz(string value)
-		{
-			SetText("Avenlz", value);
-		}
-
-		public string GetAbf()
-		{
-			return GetText("Abf");
-		}
-
-		public void SetAbf(string value)
-		{
-			SetText("Abf", value);
-		}
-
-		public string GetBvegen()
-		{
-			return GetText("Bvegen");
-		}
-
-		public void SetBvegen(string value)
-		{
-			SetText("Bvegen", value);
-		}
-
-		public string GetAvenuag()
-		{
-			return GetText("Avenuag");
-		}
-
-		public void SetAvenuag(string value)
-		{
-			SetText("Avenuag", value);
-		}
-
-		public int GetAvkuedu()
-		{
-			return GetInt("Avkuedu");
-		}
-
-		public void SetAvkuedu(int value)
-		{
-			SetInt("Avkuedu", value);
-		}
-
-		public int GetAvenlzg()
-		{
-			return GetInt("Avenlzg");
-		}
-
-		public void SetAvenlzg(int value)
-		{
-			SetInt("Avenlzg", value);
 		}
 
 		public int GetAvverz()
@@ -992,36 +834,6 @@ namespace PReportsWrapper
 			SetInt("Avverz", value);
 		}
 
-		public int GetKfze()
-		{
-			return GetInt("Kfze");
-		}
-
-		public void SetKfze(int value)
-		{
-			SetInt("Kfze", value);
-		}
-
-		public int GetKfbz()
-		{
-			return GetInt("Kfbz");
-		}
-
-		public void SetKfbz(int value)
-		{
-			SetInt("Kfbz", value);
-		}
-
-		public int GetBetzu()
-		{
-			return GetInt("Betzu");
-		}
-
-		public void SetBetzu(int value)
-		{
-			SetInt("Betzu", value);
-		}
-
 		public int GetUrltageav()
 		{
 			return GetInt("Urltageav");
@@ -1030,26 +842,6 @@ namespace PReportsWrapper
 		public void SetUrltageav(int value)
 		{
 			SetInt("Urltageav", value);
-		}
-
-		public int GetKf()
-		{
-			return GetInt("Kf");
-		}
-
-		public void SetKf(int value)
-		{
-			SetInt("Kf", value);
-		}
-
-		public decimal GetAbfhoe()
-		{
-			return GetDecimal("Abfhoe");
-		}
-
-		public void SetAbfhoe(decimal value)
-		{
-			SetDecimal("Abfhoe", value);
 		}
 
 		public decimal GetUaghoe()
