@@ -1645,18 +1645,14 @@ namespace PReportsWrapper
 		}
 	}
 
-	/// Datenbaustein DSAB (Arbeitsbescheinigung) einer BEA-Bescheinigung.
-	public class BeaDsab : ReportRecord
+	/// Was die Datensätze DSAB, DSEU und DSNE einer BEA-Bescheinigung gemeinsam haben.
+	public abstract class BeaDatensatzRecord : ReportRecord
 	{
-		public BeaDsab() : base("DSAB")
+		protected BeaDatensatzRecord(string kennung) : base(kennung)
 		{
 		}
 
-		internal BeaDsab(XElement record) : base(record)
-		{
-		}
-
-		public BeaDsab(BeaDsab other) : base(new XElement(other.mRecord))
+		protected BeaDatensatzRecord(XElement record) : base(record)
 		{
 		}
 
@@ -1665,19 +1661,9 @@ namespace PReportsWrapper
 			return GetText("Verfahren");
 		}
 
-		internal void SetVerfahren(string value)
-		{
-			SetText("Verfahren", value);
-		}
-
 		public int GetVersionsnr()
 		{
 			return GetInt("Versionsnr");
-		}
-
-		internal void SetVersionsnr(int value)
-		{
-			SetInt("Versionsnr", value);
 		}
 
 		public bool GetMmdbna()
@@ -1729,15 +1715,17 @@ namespace PReportsWrapper
 		{
 			SetBool("Mmdbsa", value);
 		}
+	}
 
-		public bool GetMmdbke()
+	/// Was die Arbeitsbescheinigungen DSAB und DSEU darüber hinaus gemeinsam haben.
+	public abstract class BeaArbeitsbescheinigungRecord : BeaDatensatzRecord
+	{
+		protected BeaArbeitsbescheinigungRecord(string kennung) : base(kennung)
 		{
-			return GetBool("Mmdbke");
 		}
 
-		public void SetMmdbke(bool value)
+		protected BeaArbeitsbescheinigungRecord(XElement record) : base(record)
 		{
-			SetBool("Mmdbke", value);
 		}
 
 		public void SetMmdbse(bool value)
@@ -1748,16 +1736,6 @@ namespace PReportsWrapper
 		public void SetMmdbsb(bool value)
 		{
 			SetBool("Mmdbsb", value);
-		}
-
-		public void SetMmdbaz(bool value)
-		{
-			SetBool("Mmdbaz", value);
-		}
-
-		public void SetMmdben(bool value)
-		{
-			SetBool("Mmdben", value);
 		}
 
 		public void SetMmdbfz(bool value)
@@ -1783,6 +1761,62 @@ namespace PReportsWrapper
 		public void SetNumberdbsb(int value)
 		{
 			SetInt("Numberdbsb", value);
+		}
+
+		public int GetNumberdbfz()
+		{
+			return GetInt("Numberdbfz");
+		}
+
+		public void SetNumberdbfz(int value)
+		{
+			SetInt("Numberdbfz", value);
+		}
+	}
+
+	/// Datenbaustein DSAB (Arbeitsbescheinigung) einer BEA-Bescheinigung.
+	public class BeaDsab : BeaArbeitsbescheinigungRecord
+	{
+		public BeaDsab() : base("DSAB")
+		{
+		}
+
+		internal BeaDsab(XElement record) : base(record)
+		{
+		}
+
+		public BeaDsab(BeaDsab other) : base(new XElement(other.mRecord))
+		{
+		}
+
+		internal void SetVerfahren(string value)
+		{
+			SetText("Verfahren", value);
+		}
+
+		internal void SetVersionsnr(int value)
+		{
+			SetInt("Versionsnr", value);
+		}
+
+		public bool GetMmdbke()
+		{
+			return GetBool("Mmdbke");
+		}
+
+		public void SetMmdbke(bool value)
+		{
+			SetBool("Mmdbke", value);
+		}
+
+		public void SetMmdbaz(bool value)
+		{
+			SetBool("Mmdbaz", value);
+		}
+
+		public void SetMmdben(bool value)
+		{
+			SetBool("Mmdben", value);
 		}
 
 		public int GetNumberdbaz()
@@ -1805,16 +1839,6 @@ namespace PReportsWrapper
 			SetInt("Numberdben", value);
 		}
 
-		public int GetNumberdbfz()
-		{
-			return GetInt("Numberdbfz");
-		}
-
-		public void SetNumberdbfz(int value)
-		{
-			SetInt("Numberdbfz", value);
-		}
-
 		/// Die Grunddaten (Absender, Versicherungsnummer, ...) stehen im Kindelement BASIS.
 		public BasicRecord GetBasicRecord()
 		{
@@ -1829,7 +1853,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DSEU (Arbeitsbescheinigung EU) einer BEA-Bescheinigung.
-	public class BeaDseu : ReportRecord
+	public class BeaDseu : BeaArbeitsbescheinigungRecord
 	{
 		public BeaDseu() : base("DSEU")
 		{
@@ -1843,74 +1867,14 @@ namespace PReportsWrapper
 		{
 		}
 
-		public string GetVerfahren()
-		{
-			return GetText("Verfahren");
-		}
-
 		internal void SetVerfahren(string value)
 		{
 			SetText("Verfahren", value);
 		}
 
-		public int GetVersionsnr()
-		{
-			return GetInt("Versionsnr");
-		}
-
 		internal void SetVersionsnr(int value)
 		{
 			SetInt("Versionsnr", value);
-		}
-
-		public bool GetMmdbna()
-		{
-			return GetBool("Mmdbna");
-		}
-
-		public void SetMmdbna(bool value)
-		{
-			SetBool("Mmdbna", value);
-		}
-
-		public bool GetMmdban()
-		{
-			return GetBool("Mmdban");
-		}
-
-		public void SetMmdban(bool value)
-		{
-			SetBool("Mmdban", value);
-		}
-
-		public bool GetMmdbag()
-		{
-			return GetBool("Mmdbag");
-		}
-
-		public void SetMmdbag(bool value)
-		{
-			SetBool("Mmdbag", value);
-		}
-
-		public bool GetMmdbab()
-		{
-			return GetBool("Mmdbab");
-		}
-
-		public void SetMmdbab(bool value)
-		{
-			SetBool("Mmdbab", value);
-		}
-
-		public bool GetMmdbsa()
-		{
-			return GetBool("Mmdbsa");
-		}
-
-		public void SetMmdbsa(bool value)
-		{
-			SetBool("Mmdbsa", value);
 		}
 
 		public bool GetMmdbku()
@@ -1923,16 +1887,6 @@ namespace PReportsWrapper
 			SetBool("Mmdbku", value);
 		}
 
-		public void SetMmdbse(bool value)
-		{
-			SetBool("Mmdbse", value);
-		}
-
-		public void SetMmdbsb(bool value)
-		{
-			SetBool("Mmdbsb", value);
-		}
-
 		public void SetMmdbez(bool value)
 		{
 			SetBool("Mmdbez", value);
@@ -1941,31 +1895,6 @@ namespace PReportsWrapper
 		public void SetMmdbee(bool value)
 		{
 			SetBool("Mmdbee", value);
-		}
-
-		public void SetMmdbfz(bool value)
-		{
-			SetBool("Mmdbfz", value);
-		}
-
-		public int GetNumberdbse()
-		{
-			return GetInt("Numberdbse");
-		}
-
-		public void SetNumberdbse(int value)
-		{
-			SetInt("Numberdbse", value);
-		}
-
-		public int GetNumberdbsb()
-		{
-			return GetInt("Numberdbsb");
-		}
-
-		public void SetNumberdbsb(int value)
-		{
-			SetInt("Numberdbsb", value);
 		}
 
 		public int GetNumberdbez()
@@ -1988,16 +1917,6 @@ namespace PReportsWrapper
 			SetInt("Numberdbee", value);
 		}
 
-		public int GetNumberdbfz()
-		{
-			return GetInt("Numberdbfz");
-		}
-
-		public void SetNumberdbfz(int value)
-		{
-			SetInt("Numberdbfz", value);
-		}
-
 		/// Die Grunddaten (Absender, Versicherungsnummer, ...) stehen im Kindelement BASIS.
 		public BasicRecord GetBasicRecord()
 		{
@@ -2012,7 +1931,7 @@ namespace PReportsWrapper
 	}
 
 	/// Datenbaustein DSNE (Nebeneinkommensbescheinigung) einer BEA-Bescheinigung.
-	public class BeaDsne : ReportRecord
+	public class BeaDsne : BeaDatensatzRecord
 	{
 		public BeaDsne() : base("DSNE")
 		{
@@ -2026,64 +1945,14 @@ namespace PReportsWrapper
 		{
 		}
 
-		public string GetVerfahren()
-		{
-			return GetText("Verfahren");
-		}
-
 		internal void SetVerfahren(string value)
 		{
 			SetText("Verfahren", value);
 		}
 
-		public int GetVersionsnr()
-		{
-			return GetInt("Versionsnr");
-		}
-
 		internal void SetVersionsnr(int value)
 		{
 			SetInt("Versionsnr", value);
-		}
-
-		public bool GetMmdbna()
-		{
-			return GetBool("Mmdbna");
-		}
-
-		public void SetMmdbna(bool value)
-		{
-			SetBool("Mmdbna", value);
-		}
-
-		public bool GetMmdban()
-		{
-			return GetBool("Mmdban");
-		}
-
-		public void SetMmdban(bool value)
-		{
-			SetBool("Mmdban", value);
-		}
-
-		public bool GetMmdbag()
-		{
-			return GetBool("Mmdbag");
-		}
-
-		public void SetMmdbag(bool value)
-		{
-			SetBool("Mmdbag", value);
-		}
-
-		public bool GetMmdbab()
-		{
-			return GetBool("Mmdbab");
-		}
-
-		public void SetMmdbab(bool value)
-		{
-			SetBool("Mmdbab", value);
 		}
 
 		public bool GetMmdbne()
@@ -2094,16 +1963,6 @@ namespace PReportsWrapper
 		public void SetMmdbne(bool value)
 		{
 			SetBool("Mmdbne", value);
-		}
-
-		public bool GetMmdbsa()
-		{
-			return GetBool("Mmdbsa");
-		}
-
-		public void SetMmdbsa(bool value)
-		{
-			SetBool("Mmdbsa", value);
 		}
 
 		public bool GetMmdbnb()
