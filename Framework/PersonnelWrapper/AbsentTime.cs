@@ -5,7 +5,7 @@ using BaseWrapper;
 
 namespace PersonnelWrapper
 {
-	/// Ein Fehlzeitschlüssel (Tabelle "AbsenceKeys": ObjectID, Key, Description).
+	/// Ein Fehlzeitschlüssel (Tabelle "AbsenceKeys": ObjectID, Key, Type der Fehlzeit, Description).
 	public static class AbsentTime
 	{
 		public static AbsentTimeShort GetObjectFromObjectId(string oid, VDate his, VDate val)

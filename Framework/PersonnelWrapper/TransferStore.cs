@@ -438,8 +438,9 @@ namespace PersonnelWrapper
 			XElement absence = new XElement("Absence");
 			Set(absence, "ObjectID", oid);
 			Set(absence, "Employee", Get(employee, "ObjectID"));
-			Set(absence, "Type", absenceKey.Trim().ToUpperInvariant());
-			Set(absence, "AbsenceKey", Get(FindAbsenceKey(absenceKey), "ObjectID"));
+			XElement key = FindAbsenceKey(absenceKey);
+			Set(absence, "Type", Get(key, "Type"));
+			Set(absence, "AbsenceKey", Get(key, "ObjectID"));
 			SetDate(absence, "From", from);
 			SetDate(absence, "Until", until == null || until.IsEmpty() ? from : until);
 			if (dailySymbol != null)

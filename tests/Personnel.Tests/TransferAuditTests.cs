@@ -184,8 +184,29 @@ namespace Personnel.Tests
 			Select(grid, "1006");
 			Click(mDoc.DatenImportToolButton);
 			Assert.Equal(absences + 1, DataStore.Current.GetRecords("Absences").Count());
-			Assert.Equal("K", (string)DataStore.Current.GetRecords("Absences").Last().Attribute("Type"));
-			Assert.Equal("AK1", (string)DataStore.Current.GetRecords("Absences").Last().Attribute("AbsenceKey"));
+			XElement absence = DataStore.Current.GetRecords("Absences").Last();
+			Assert.Equal("AK1", (string)absence.Attribute("AbsenceKey"));
+
+			// die eingelesene Krankheit ist eine AU wie die in der Abrechnung erfasste: die eAU findet sie
+			VEau.TVEauForm eau = Open<VEau.TVEauForm>("eAU");
+			VEau.TVEauEmploymentCBListFrame build = eau.VEauListFrame1.TVEauEmploymentCBListFrame1;
+			eau.VEauListFrame1.VPageControl1.SelectedTab = eau.VEauListFrame1.AufbauEauTabSheet;
+			Click(eau.ToolButton5);
+			WaitFor(() => !eau.mEauEmploymentCBListState.IsStopActionEnabled());
+			int row = System.Array.IndexOf(Column(build.Grid, 1), "1006");
+			typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(build.Grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+			build.Grid.SetCellValue(3, row, "07.12.2026");
+			build.Grid.Rows[row].Cells[4].Value = "Arbeitsunfähigkeit";
+			Click(eau.PrintButton);
+			eau.VEauListFrame1.VPageControl1.SelectedTab = eau.VEauListFrame1.MeldungenTabSheet;
+			Click(eau.ToolButton5);
+			Click(eau.RefreshStatusButton);
+			VStateGrid requests = eau.VEauListFrame1.Grid;
+			row = Enumerable.Range(0, requests.RowCount).Single(r => requests.GetCellValueAsString(0, r) == "1006" && requests.GetCellValueAsString(4, r) == "07.12.2026");
+			Assert.Equal("Rückmeldung erhalten", requests.GetCellValueAsString(15, row));
+			Assert.Equal("09.12.2026", requests.GetCellValueAsString(6, row));
+			Assert.Equal("true", (string)DataStore.Current.GetRecords("EauAccounts").Last().Attribute("AbsentTimeChanged"));
 		}
 
 		[Fact]
