@@ -49,9 +49,14 @@ namespace Personnel.Tests
 
 		private void SelectRequest(string pnr, string auab)
 		{
-			int row = Enumerable.Range(0, mList.Grid.RowCount)
-				.First(r => mList.Grid.GetCellValueAsString(0, r) == pnr && mList.Grid.GetCellValueAsString(4, r) == auab);
-			mList.Grid.SelectCellAt(0, row);
+			mList.Grid.SelectCellAt(0, RequestRow(mList.Grid, pnr, auab));
+		}
+
+		/// Die Zeile der Anforderung des Mitarbeiters mit dem AU-ab-Datum in der Liste der Meldungen.
+		internal static int RequestRow(VStateGrid grid, string pnr, string auab)
+		{
+			return Enumerable.Range(0, grid.RowCount)
+				.First(r => grid.GetCellValueAsString(0, r) == pnr && grid.GetCellValueAsString(4, r) == auab);
 		}
 
 		private static XElement Account(string oid)
@@ -59,12 +64,12 @@ namespace Personnel.Tests
 			return DataStore.Current.GetRecords("EauAccounts").Single(a => (string)a.Attribute("ObjectID") == oid);
 		}
 
-		private void Tick(int row, string auab, string reason)
+		internal static void Tick(TVEauEmploymentCBListFrame build, int row, string auab, string reason)
 		{
 			typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(mBuild.Grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-			mBuild.Grid.SetCellValue(3, row, auab);
-			mBuild.Grid.Rows[row].Cells[4].Value = reason;
+				.Invoke(build.Grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+			build.Grid.SetCellValue(3, row, auab);
+			build.Grid.Rows[row].Cells[4].Value = reason;
 		}
 
 		[Fact]
@@ -86,7 +91,7 @@ namespace Personnel.Tests
 		{
 			LoadBuild();
 			int before = DataStore.Current.GetRecords("EauAccounts").Count();
-			Tick(2, "", "");
+			Tick(mBuild, 2, "", "");
 			Assert.True(Action("PrintAction").Enabled);
 			Click(mDoc.PrintButton);
 			Assert.Contains(mMessages, m => m.Contains("AU-ab"));

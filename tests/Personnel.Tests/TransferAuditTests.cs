@@ -193,17 +193,13 @@ namespace Personnel.Tests
 			eau.VEauListFrame1.VPageControl1.SelectedTab = eau.VEauListFrame1.AufbauEauTabSheet;
 			Click(eau.ToolButton5);
 			WaitFor(() => !eau.mEauEmploymentCBListState.IsStopActionEnabled());
-			int row = System.Array.IndexOf(Column(build.Grid, 1), "1006");
-			typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.Invoke(build.Grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-			build.Grid.SetCellValue(3, row, "07.12.2026");
-			build.Grid.Rows[row].Cells[4].Value = "Arbeitsunfähigkeit";
+			EauTests.Tick(build, System.Array.IndexOf(Column(build.Grid, 1), "1006"), "07.12.2026", "Arbeitsunfähigkeit");
 			Click(eau.PrintButton);
 			eau.VEauListFrame1.VPageControl1.SelectedTab = eau.VEauListFrame1.MeldungenTabSheet;
 			Click(eau.ToolButton5);
 			Click(eau.RefreshStatusButton);
 			VStateGrid requests = eau.VEauListFrame1.Grid;
-			row = Enumerable.Range(0, requests.RowCount).Single(r => requests.GetCellValueAsString(0, r) == "1006" && requests.GetCellValueAsString(4, r) == "07.12.2026");
+			int row = EauTests.RequestRow(requests, "1006", "07.12.2026");
 			Assert.Equal("Rückmeldung erhalten", requests.GetCellValueAsString(15, row));
 			Assert.Equal("09.12.2026", requests.GetCellValueAsString(6, row));
 			Assert.Equal("true", (string)DataStore.Current.GetRecords("EauAccounts").Last().Attribute("AbsentTimeChanged"));
