@@ -132,6 +132,7 @@ namespace VAEins
 
 	    }
 	    catch (VException e) {
+		mAEinsAdvice = null;
 		TVMessageForm.ShowException(e);
 		return;
 	    }
