@@ -215,7 +215,9 @@ namespace VBea
             }
             catch (VException e)
             {
+                mBeaAdvice = null;
                 mDocumentController.ShowException(e);
+                return;
             }
 
             mAdviceState = mBo.GetAdviceState();
@@ -799,6 +801,7 @@ namespace VBea
                 mFrame.DbseVGrid.RemoveRow(lIndex);
             }
             else { mFrame.DbseVGrid.Empty(); }
+            if (lIndex >= 0 && lIndex < mDbses.Count) { mDbses.RemoveAt(lIndex); }
 
             mFrame.DbseVGrid.EndUpdate();
             mFrame.DbseVGrid.Repaint(0);
@@ -835,6 +838,7 @@ namespace VBea
                 mFrame.DbazVGrid.RemoveRow(lIndex);
             }
             else { mFrame.DbazVGrid.Empty(); }
+            if (lIndex >= 0 && lIndex < mDbazs.Count) { mDbazs.RemoveAt(lIndex); }
 
             mFrame.DbazVGrid.EndUpdate();
             mFrame.DbazVGrid.Repaint(0);
@@ -853,6 +857,7 @@ namespace VBea
                 mFrame.DbezVGrid.RemoveRow(lIndex);
             }
             else { mFrame.DbezVGrid.Empty(); }
+            if (lIndex >= 0 && lIndex < mDbezs.Count) { mDbezs.RemoveAt(lIndex); }
 
             mFrame.DbezVGrid.EndUpdate();
             mFrame.DbezVGrid.Repaint(0);
@@ -871,6 +876,7 @@ namespace VBea
                 mFrame.DbfzVGrid.RemoveRow(lIndex);
             }
             else { mFrame.DbfzVGrid.Empty(); }
+            if (lIndex >= 0 && lIndex < mDbfzs.Count) { mDbfzs.RemoveAt(lIndex); }
 
             mFrame.DbfzVGrid.EndUpdate();
             mFrame.DbfzVGrid.Repaint(0);
@@ -889,6 +895,7 @@ namespace VBea
                 mFrame.DbenVGrid.RemoveRow(lIndex);
             }
             else { mFrame.DbenVGrid.Empty(); }
+            if (lIndex >= 0 && lIndex < mDbens.Count) { mDbens.RemoveAt(lIndex); }
 
             mFrame.DbenVGrid.EndUpdate();
             mFrame.DbenVGrid.Repaint(0);
