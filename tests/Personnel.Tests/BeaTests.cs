@@ -164,6 +164,10 @@ namespace Personnel.Tests
 			Assert.Equal("31.12.2026", frame.KeAvendVDateField.Text);
 			Assert.Equal(11, frame.DbenVGrid.RowCount);
 			Assert.Equal("2100,00", frame.DbenVGrid.GetCellValueAsString(4, 5));
+			frame.DbazVGrid.CurrentCell = frame.DbazVGrid.Rows[0].Cells[0];
+			frame.RemoveDbazAction.DoExecute();
+			frame.AddDbazAction.DoExecute();
+			Assert.Equal(1, frame.DbazVGrid.RowCount);
 			Assert.True(mDoc.SaveButton.Enabled);
 			Assert.False(mDoc.PrintButton.Enabled);
 			Assert.Contains(frame.VPageControl1.TabPages.Cast<TabPage>(), p => p == frame.EntlassungTabPage);

@@ -925,6 +925,7 @@ namespace VBea
             {
                 mFrame.DbazVGrid.Empty();
             }
+            if (index >= 0 && index < mDbazs.Count) { mDbazs.RemoveAt(index); }
 
             mFrame.DbazVGrid.EndUpdate();
 
@@ -950,6 +951,7 @@ namespace VBea
             {
                 mFrame.DbezVGrid.Empty();
             }
+            if (index >= 0 && index < mDbezs.Count) { mDbezs.RemoveAt(index); }
 
             mFrame.DbezVGrid.EndUpdate();
 
@@ -1000,6 +1002,7 @@ namespace VBea
             {
                 mFrame.DbenVGrid.Empty();
             }
+            if (index >= 0 && index < mDbens.Count) { mDbens.RemoveAt(index); }
 
             mFrame.DbenVGrid.EndUpdate();
 
