@@ -162,6 +162,7 @@ namespace Personnel.Tests
 			Assert.Contains("14.11.2026", Column(mList.Grid, 4));
 
 			SelectRequest("1006", "16.11.2026");
+			mList.Grid[1, mList.Grid.CurrentCell.RowIndex].Selected = true;
 			Click(mDoc.RetryRequestButton);
 			Assert.Equal("1", (string)Account("EA3").Attribute("AdviceState"));
 

@@ -590,6 +590,7 @@ namespace VEau
                     if (mGrid.SelectedCells.Contains(mGrid[mGrid.DataToCellColumnIndex(i), mGrid.DataToCellRowIndex(j)]))
                     {
                         vCount++;
+                        break;
                     }
                 }
             }
