@@ -92,6 +92,7 @@ namespace VEEL
 
       #region EelAdvice
 			// Holen und Anzeigen der Daten im EELAdvice
+			mEelAdviceController = null;
 			try
 			{
 			  // Private Krankenversicherung
@@ -132,6 +133,10 @@ namespace VEEL
 			PReportsWrapper.EelAdvice eelAdvice = null;
 
 			account = mBo;
+			if (mEelAdviceController == null)
+			{
+				return;
+			}
 			eelAdvice = mEelAdviceController.GetEelAdvice();
 
 			try
@@ -184,6 +189,10 @@ namespace VEEL
 		{
 			try
 			{
+				if (mEelAdviceController == null)
+				{
+					return null;
+				}
 				PReportsWrapper.EelAdvice eelAdvice = mEelAdviceController.GetEelAdvice();
 				return PReportsWrapper.Eel.PrintEelAdvice(eelAdvice,mBo.GetObjectID() );
 			}
