@@ -242,6 +242,21 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void HoursChosenBeforeThePayTypeLeftHourlyAreNotTaken()
+		{
+			Load();
+			Create("1002", 7, dialog =>
+			{
+				dialog.Panel3.StatisticalValue0.VStatisticalValueShortField.Text = "AStd";
+				Raise(dialog.Panel3.StatisticalValue0.VStatisticalValueShortField, "OnLeave");
+				dialog.Panel3.Entgeltart.VComboBox.SelectedIndex = 1;
+				Raise(dialog.Panel3.Entgeltart.VComboBox, "OnSelectionChangeCommitted");
+			});
+			Click(mDoc.SaveButton);
+			Assert.Equal(new[] { "2", "522.60" }, new[] { "Entgart", "Anzahlstd" }.Select(a => (string)Account("EEL4").Descendants().Single(e => e.Attribute(a) != null).Attribute(a)).ToArray());
+		}
+
+		[Fact]
 		public void PermanentRaiseInTheMaternityPresetsGivesTheNetOfTheRaisedGross()
 		{
 			Load();

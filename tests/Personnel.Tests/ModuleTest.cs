@@ -96,7 +96,7 @@ namespace Personnel.Tests
 
 		protected static void Raise(Control control, string method)
 		{
-			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+			control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
 		/// Die Werte einer Spalte des Grids, Zeile für Zeile.

@@ -298,6 +298,8 @@ namespace VEEL
     			{
     				this.Del<StatisticalValueRow>(this.StatisticalValue0);
     				this.Del<StatisticalValueRow>(this.StatisticalValue1);
+    				this.StatisticalValue0 = null;
+    				this.StatisticalValue1 = null;
     				if (this.Entgeltart.GetInt() == 2 || this.Entgeltart.GetInt() == 3)
     				{
     					this.BruttoAbw = this.Add<BooleanRow>(new BooleanRow("Brutto abweichend", true), true);
@@ -313,6 +315,7 @@ namespace VEEL
     				if (this.Entgeltart.GetInt() == 1)
     				{
     					this.Del<BooleanRow>(this.BruttoAbw);
+    					this.BruttoAbw = null;
     					this.Del<AmountRow>(this.VereinbBrutto);
     					this.StatisticalValue0 = this.Add<StatisticalValueRow>(new StatisticalValueRow("Arbeitsstunden", true), true);
     					this.StatisticalValue1 = this.Add<StatisticalValueRow>(new StatisticalValueRow("Mehrarbeitsstunden", true), true);
@@ -326,6 +329,7 @@ namespace VEEL
     				if (this.Entgeltart.GetInt() == 1)
     				{
     					this.Del<BooleanRow>(this.BruttoAbw);
+    					this.BruttoAbw = null;
     					this.StatisticalValue0 = this.Add<StatisticalValueRow>(new StatisticalValueRow("Arbeitsstunden", true), true);
     					this.StatisticalValue1 = this.Add<StatisticalValueRow>(new StatisticalValueRow("Mehrarbeitsstunden", true), true);
     				}
@@ -351,6 +355,7 @@ namespace VEEL
     					this.Del<HeadlineRow>(this.mHrUnbezAStd);
     					this.Del<StatisticalValueRow>(this.StatisticalValue5);
     					this.Del<StatisticalValueRow>(this.StatisticalValue6);
+    					this.StatisticalValue3 = this.StatisticalValue4 = this.StatisticalValue5 = this.StatisticalValue6 = null;
     				}
     				break;
     			case 2:
@@ -377,6 +382,7 @@ namespace VEEL
     					this.Del<HeadlineRow>(this.mHrUnbezAStd);
     					this.Del<StatisticalValueRow>(this.StatisticalValue5);
     					this.Del<StatisticalValueRow>(this.StatisticalValue6);
+    					this.StatisticalValue3 = this.StatisticalValue4 = this.StatisticalValue5 = this.StatisticalValue6 = null;
     				}
     				break;
     			}
@@ -474,9 +480,17 @@ namespace VEEL
     	private void Del<T>(T userControl) where T : UserControl
     	{
     		int height = userControl.Size.Height;
+    		int top = userControl.Top;
     		this.mCountTest = base.Controls.Count;
     		base.Controls.Remove(userControl);
     		this.mCountTest = base.Controls.Count;
+    		foreach (Control control in base.Controls)
+    		{
+    			if (control.Top > top)
+    			{
+    				control.Top -= height;
+    			}
+    		}
     		this.yPos -= height;
     	}
     	public void pt()
