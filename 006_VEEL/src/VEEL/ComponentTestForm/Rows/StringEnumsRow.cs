@@ -58,7 +58,7 @@ namespace VEEL {
     public BooleanEnumRow (string label, string value, bool enabled) : base (label, new BooleanEnumStringList (), value, 75, enabled) {
     }
     
-    public BooleanEnumRow (string label, bool enabled) : base (label, new BooleanEnumStringList (), 0, enabled) {
+    public BooleanEnumRow (string label, bool enabled) : base (label, new BooleanEnumStringList (), 75, enabled) {
     }
   }
 
@@ -68,7 +68,7 @@ namespace VEEL {
     public ExtendedBooleanEnumRow (string label, string value, bool enabled) : base (label, new ExtendedBooleanEnumStringList (), value, 75, enabled) {
     }
     
-    public ExtendedBooleanEnumRow (string label, bool enabled) : base (label, new ExtendedBooleanEnumStringList (), 0, enabled) {
+    public ExtendedBooleanEnumRow (string label, bool enabled) : base (label, new ExtendedBooleanEnumStringList (), 75, enabled) {
     }
   }
 
@@ -78,7 +78,7 @@ namespace VEEL {
     public Extended2BooleanEnumRow (string label, string value, bool enabled) : base (label, new Extended2BooleanEnumStringList (), value, 150, enabled) {
     }
     
-    public Extended2BooleanEnumRow (string label, bool enabled) : base (label, new Extended2BooleanEnumStringList (), 0, enabled) {
+    public Extended2BooleanEnumRow (string label, bool enabled) : base (label, new Extended2BooleanEnumStringList (), 150, enabled) {
     }
   }
 }
