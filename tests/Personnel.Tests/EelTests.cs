@@ -257,6 +257,19 @@ namespace Personnel.Tests
 		}
 
 		[Fact]
+		public void PreviousSicknessesCountTheFilledPeriods()
+		{
+			Load();
+			Create("1005", 11);
+			Row<IntRow>(mDoc.SetupDetailsFrame, "Anzahl der zu prüfenden AUs im Datenbaustein").VNumberField.Text = "2";
+			Row<SpaceOfTimeRow>(mDoc.SetupDetailsFrame, "Vorherige Arbeitsunfähigkeit 1").VDateFieldFrom.Text = "01.03.2026";
+			Row<SpaceOfTimeRow>(mDoc.SetupDetailsFrame, "Vorherige Arbeitsunfähigkeit 1").VDateFieldUntil.Text = "06.03.2026";
+			Click(mDoc.SaveButton);
+			XElement dbvo = Account("EEL4").Descendants("DBVO").Single();
+			Assert.Equal(new[] { "1", "1" }, new[] { (string)dbvo.Attribute("Anzahlau"), dbvo.Elements("DBVOPART").Count().ToString() });
+		}
+
+		[Fact]
 		public void PermanentRaiseInTheMaternityPresetsGivesTheNetOfTheRaisedGross()
 		{
 			Load();

@@ -148,6 +148,7 @@ namespace VEEL
                         EelDbvoParts.Add(mEelDbvoPartControllers[i].GetDbvoPart());
                     }
                 }
+                mDbvo.SetAnzahlau(EelDbvoParts.Count);
                 mDbvo.SetEelDbvoParts(EelDbvoParts);
             }
 
