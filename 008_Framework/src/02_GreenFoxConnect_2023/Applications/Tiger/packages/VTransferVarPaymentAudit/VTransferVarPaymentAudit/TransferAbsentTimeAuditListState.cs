@@ -105,7 +105,7 @@ namespace VTransferVarPaymentAudit
             mTransferVarPayment.SetValuetypenumber(mGrid.GetCellValueAsInt(2, mPos));
             mTransferVarPayment.SetValidFrom(mGrid.GetCellValueAsVDate(3, mPos));
             mTransferVarPayment.SetValidUntil(mGrid.GetCellValueAsVDate(4, mPos));
-            mTransferVarPayment.SetOidvarpayment(mGrid.GetCellValueAsVString(5, mPos));
+            mTransferVarPayment.SetOidvarpayment(lTransferVarPaymentAudit.GetVarPaymentData().GetOidvarpayment());
             lTransferVarPaymentAudit.SetVarPaymentData(mTransferVarPayment);
         }
 
