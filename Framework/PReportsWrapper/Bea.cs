@@ -272,7 +272,7 @@ namespace PReportsWrapper
 					VDate from = VDate.Parse(Get(absence, "From"));
 					VDate until = VDate.Parse(Get(absence, "Until"));
 					bool maternity = Get(absence, "Type") == "MU";
-					if (Get(absence, "Employee") == preset.mOidEmployee && !from.IsEmpty() && from.GetDateTime() >= month.AddMonths(-12) && from.GetDateTime() < month
+					if (Get(absence, "Employee") == preset.mOidEmployee && !from.IsEmpty() && from.GetDateTime() >= month.AddMonths(-11) && from.GetDateTime() < month.AddMonths(1)
 						&& (maternity || (until.GetDateTime() - from.GetDateTime()).TotalDays >= 42))
 					{
 						BeaDbfz dbfz = new BeaDbfz();

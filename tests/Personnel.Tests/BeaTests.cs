@@ -176,10 +176,12 @@ namespace Personnel.Tests
 			Assert.Equal("2100.00", (string)Account("BEA4").Descendants("DBEN").ElementAt(5).Attribute("Svbrege"));
 		}
 
-		[Fact]
-		public void MaternityLeaveIsReportedAsMutterschutzFromItsFirstDay()
+		[Theory]
+		[InlineData("31.03.2027")]
+		[InlineData("31.12.2026")]
+		public void MaternityLeaveIsReportedAsMutterschutzFromItsFirstDay(string date)
 		{
-			Create("1006", 0, "31.03.2027");
+			Create("1006", 0, date);
 			VGrid absences = mDoc.VBeaDetailFrame1.DbfzVGrid;
 			Assert.Equal(new[] { "21.12.2026", "29.03.2027", "2 Mutterschutz" }, new[] { 0, 1, 2 }.Select(c => absences.GetCellValueAsString(c, 0)).ToArray());
 		}
