@@ -200,7 +200,7 @@ namespace VarCom10
 
 		public void SetInt(int value)
 		{
-			Text = value == 0 && !ShowZero ? "" : value.ToString(ShowThousandSeparator ? "#,0" : "0");
+			Text = value == 0 && !ShowZero ? "" : value.ToString(ShowThousandSeparator ? "#,0" : "0", System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
 		}
 	}
 
