@@ -398,7 +398,7 @@ namespace VarCom10
 		public override bool IsValid(string text)
 		{
 			int value;
-			return text.Trim().Length == 0 || int.TryParse(text.Trim(), out value);
+			return !IsMissing(text) && (text.Trim().Length == 0 || int.TryParse(text.Trim(), out value));
 		}
 	}
 
