@@ -1301,15 +1301,15 @@ namespace VBea
             mFrame.DsabVPanel.Visible                         = true;
             mFrame.DbnaVPanel.Visible                         = true;
             mFrame.DbanVPanel.Visible                         = true;
-            mFrame.DbabVPanel.Visible                         = ((!mBeaAdvice.HasBeaDbab() && mAdviceState >= 2) ? false : true);  //PAR_2009_21
+            mFrame.DbabVPanel.Visible                         = ((!mBeaAdvice.HasBeaDbab() && mAdviceState >= 2) ? false : true);
             mFrame.DbagVPanel.Visible                         = true;
             mFrame.DbseGridVPanel.Visible                     = true;
             mFrame.DbseVPanel.Visible                         = true;
             mFrame.DbsbGridVPanel.Visible                     = (mBeaAdvice.GetBeaDbsbs().Count > 0);
             mFrame.DbsbVPanel.Visible                         = (mBeaAdvice.GetBeaDbsbs().Count > 0);
             mFrame.DbsaVPanel.Visible                         = true;
-            mFrame.DbfzGridVPanel.Visible                     = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);  //PAR_2009_21
-            mFrame.DbfzVPanel.Visible                         = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);  //PAR_2009_21
+            mFrame.DbfzGridVPanel.Visible                     = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);
+            mFrame.DbfzVPanel.Visible                         = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);
             mFrame.DbazGridVPanel.Visible                     = true;
             mFrame.DbazVPanel.Visible                         = true;
             mFrame.DbenGridVPanel.Visible                     = true;
@@ -1337,15 +1337,15 @@ namespace VBea
             mFrame.DseuVPanel.Visible                         = true;
             mFrame.DbnaVPanel.Visible                         = true;
             mFrame.DbanVPanel.Visible                         = true;
-            mFrame.DbabVPanel.Visible                         = ((!mBeaAdvice.HasBeaDbab() && mAdviceState >= 2) ? false : true);  //PAR_2009_21
+            mFrame.DbabVPanel.Visible                         = ((!mBeaAdvice.HasBeaDbab() && mAdviceState >= 2) ? false : true);
             mFrame.DbagVPanel.Visible                         = true;
             mFrame.DbseGridVPanel.Visible                     = true;
             mFrame.DbseVPanel.Visible                         = true;
             mFrame.DbsbGridVPanel.Visible                     = (mBeaAdvice.GetBeaDbsbs().Count > 0);
             mFrame.DbsbVPanel.Visible                         = (mBeaAdvice.GetBeaDbsbs().Count > 0);
             mFrame.DbsaVPanel.Visible                         = true;
-            mFrame.DbfzGridVPanel.Visible                     = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);  //PAR_2009_21  
-            mFrame.DbfzVPanel.Visible                         = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);  //PAR_2009_21
+            mFrame.DbfzGridVPanel.Visible                     = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);
+            mFrame.DbfzVPanel.Visible                         = ((mBeaAdvice.GetBeaDbfzs().Count <= 0 && mAdviceState >= 2) ? false : true);
             mFrame.DbezGridVPanel.Visible                     = true;
             mFrame.DbezVPanel.Visible                         = true;
             mFrame.DbeeGridVPanel.Visible                     = true;
@@ -1382,7 +1382,7 @@ namespace VBea
             mFrame.DsneVPanel.Visible                         = true;
             mFrame.DbnaVPanel.Visible                         = true;
             mFrame.DbanVPanel.Visible                         = true;
-            mFrame.DbabVPanel.Visible                         = ((!mBeaAdvice.HasBeaDbab() && mAdviceState >= 2) ? false : true);  //PAR_2009_21
+            mFrame.DbabVPanel.Visible                         = ((!mBeaAdvice.HasBeaDbab() && mAdviceState >= 2) ? false : true);
             mFrame.DbagVPanel.Visible                         = true;
             mFrame.DbsaVPanel.Visible                         = true;
             mFrame.DbnbVPanel.Visible                         = true;
