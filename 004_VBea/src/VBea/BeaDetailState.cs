@@ -86,7 +86,7 @@ namespace VBea
             }
         }
 
-        private void ea()
+        private void DisposeResources()
         {
             mFrame.SetState2(null);
 
@@ -3012,7 +3012,7 @@ namespace VBea
             {
                 try
                 {
-                    ea();
+                    DisposeResources();
                 }
                 finally
                 {

@@ -46,7 +46,7 @@ namespace VEau
 			{
 				try
 				{
-					this.dx();
+					this.DisposeResources();
 				}
 				finally
 				{
@@ -320,7 +320,7 @@ namespace VEau
 		{
 		}
 
-		private void dx()
+		private void DisposeResources()
 		{
 			this.mFrame.SetState(null);
 			NetHelpers.delVec<EauDxkk>(ref this.mEauDxkks);

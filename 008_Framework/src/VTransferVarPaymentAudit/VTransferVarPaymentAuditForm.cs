@@ -503,7 +503,7 @@ namespace VTransferVarPaymentAudit
             {
                 try
                 {
-                    this.ex();
+                    this.DisposeResources();
                 }
                 finally
                 {
@@ -514,7 +514,7 @@ namespace VTransferVarPaymentAudit
             base.Dispose(false);
         }
 
-        private void ex()
+        private void DisposeResources()
         {
             IDisposable disposable = this.components;
             if (disposable != null)

@@ -175,7 +175,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 			mBo.Save();
 		}
 
-		void eb() {
+		void DisposeResources() {
 			IDisposable e = mStringList as IDisposable;
 			if (e != null) {
 				e.Dispose();
@@ -359,7 +359,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
 			if (A_0) {
 				try {
-					eb();
+					DisposeResources();
 				}
 				finally {
 					try {

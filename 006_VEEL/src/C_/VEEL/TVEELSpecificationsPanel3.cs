@@ -493,7 +493,7 @@ namespace VEEL
     		}
     		this.yPos -= height;
     	}
-    	public void pt()
+    	public void DisposeResources()
     	{
     	}
     	[HandleProcessCorruptedStateExceptions]
@@ -506,7 +506,7 @@ namespace VEEL
     		}
     		try
     		{
-    			this.pt();
+    			this.DisposeResources();
     		}
     		finally
     		{

@@ -17,7 +17,7 @@ namespace VTransferVarPaymentAudit
         private readonly TransferAbsentTimeDirect mTransferAbsentTimeDirect;
         private bool mImportable;
 
-        private void em()
+        private void DisposeResources()
         {
             mFrame.SetState(null);
         }
@@ -164,7 +164,7 @@ namespace VTransferVarPaymentAudit
             {
                 try
                 {
-                    em();
+                    DisposeResources();
                 }
                 finally
                 {

@@ -166,7 +166,7 @@ namespace VWithDrawal
             mState = state;
         }
 
-		private void dw()
+		private void DisposeResources()
 		{
             VObjectDetails1.OnReceiveMessage -= new VarCom10.MasterMessageEvent(this.VObjectDetails1ReceiveMessage);
 			if (components != null)
@@ -1310,7 +1310,7 @@ namespace VWithDrawal
 			{
 				try
 				{
-					dw();
+					DisposeResources();
 				}
 				finally
 				{

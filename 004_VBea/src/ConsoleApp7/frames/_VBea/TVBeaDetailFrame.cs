@@ -58,7 +58,7 @@ namespace VBea
 		{
 		  mState2 = state;
 		}
-		private void ec()
+		private void DisposeResources()
 		{
 			// Clean up any resources being used
 			if (components != null)

@@ -162,7 +162,7 @@ namespace VEau
             return mEauController;
         }
 
-        private void ed()
+        private void DisposeResources()
         {
             System.IDisposable localDispose;
 
@@ -171,7 +171,7 @@ namespace VEau
                 localDispose = components;
                 if (localDispose != null) localDispose.Dispose();
             }
-        } // ed
+        } // DisposeResources
 
 
         private Boolean IsDetailable()
@@ -758,7 +758,7 @@ namespace VEau
             {
                 try
                 {
-                    ed();
+                    DisposeResources();
                 }
                 finally
                 {

@@ -158,7 +158,7 @@ namespace VWithDrawal
             mBo.WithDrawal();
         }
 
-        private void dx()
+        private void DisposeResources()
         {
             if (mStringList is IDisposable disposable)
             {
@@ -425,7 +425,7 @@ namespace VWithDrawal
             {
                 try
                 {
-                    dx();
+                    DisposeResources();
                 }
                 finally
                 {
