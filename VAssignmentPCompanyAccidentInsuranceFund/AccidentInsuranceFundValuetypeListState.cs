@@ -178,8 +178,7 @@ public class AccidentInsuranceFundValuetypeListState : VListState<AccidentInsura
   }
 
   public override VarCom10.TVTranslator GetTranslator(){
-    VarCom10.TVTranslator VTranslator1 = mFrame.VTranslator1;
-    return VTranslator1;
+    return mFrame.VTranslator1;
   }
 
   public override List<AccidentInsuranceFundValuetype> GetBos(){
@@ -210,8 +209,7 @@ public class AccidentInsuranceFundValuetypeListState : VListState<AccidentInsura
   public override bool GridSetSelected(int pos){
     
     mPos = pos;
-    bool result0 = true;
-    return result0;
+    return true;
   }
 
   public override void Delete(){
@@ -224,8 +222,7 @@ public class AccidentInsuranceFundValuetypeListState : VListState<AccidentInsura
 
   [return: MarshalAs(UnmanagedType.U1)]
   public override bool FillAfterCreate(){
-    bool result0 = true;
-    return result0;
+    return true;
   }
 
   public void SetGridEditable([MarshalAs(UnmanagedType.U1)] bool v) {

@@ -224,8 +224,7 @@ namespace VAssignmentPCompanyAccidentInsuranceFund {
 		}
 
 		public override string GetId() {
-			string e = STATE_ID;
-			return e;
+			return STATE_ID;
 		}
 
 		public override void CheckValues() {

@@ -130,14 +130,12 @@ namespace VBea
 
 		public PReportsWrapper.BeaAdvice GetBeaAdvice()
 			{
-			PReportsWrapper.BeaAdvice GetBeaAdvice_recursive = mBeaAdvice;
-			return GetBeaAdvice_recursive;
+			return mBeaAdvice;
 			}
 
 		public  string GetOidEmployee()
 			{
-			string GetOidEmployee_recursive = mOidEmployee;
-			return GetOidEmployee_recursive;
+			return mOidEmployee;
 			}
 		public  void SetOidEmployee(string oidEmployee)
 			{
@@ -230,8 +228,7 @@ namespace VBea
 			}
 		public  string GetOidUrlaubsAbgeltungen()
 			{
-			string GetOidUrlaubsAbgeltungen_recursive = mOidUrlaubsAbgeltungen;
-			return GetOidUrlaubsAbgeltungen_recursive;
+			return mOidUrlaubsAbgeltungen;
 			}
 		public  void SetGueltigFuer(BaseWrapper.VDate gueltigFuer)
 			{
@@ -247,8 +244,7 @@ namespace VBea
 			}
 		private PForms.TVValueTypeUserSearchForm GetValueTypeUserSearchForm()
 			{
-			PForms.TVValueTypeUserSearchForm GetValueTypeUserSearchForm_recursive = mTVValueTypeUserSearchForm;
-			return GetValueTypeUserSearchForm_recursive;
+			return mTVValueTypeUserSearchForm;
 			}
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 			{

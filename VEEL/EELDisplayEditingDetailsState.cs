@@ -122,8 +122,7 @@ namespace VEEL
 
     public override String GetId()
 		{
-			String Id = "EELDisplayEditingDetailsState";
-			return Id;
+			return "EELDisplayEditingDetailsState";
 		} // GetId
 
     public override void Save()
@@ -207,8 +206,7 @@ namespace VEEL
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool IsPrintable()
 		{
-			bool bResult = IsCurrentState();
-			return bResult;
+			return IsCurrentState();
 		}// IsPrintable
 
 		public override void Print()

@@ -107,8 +107,7 @@ namespace VEEL
 
 		public override string GetId()
 		{
-			string ret = "EELDisplayEditingListState";
-			return ret;
+			return "EELDisplayEditingListState";
 		}
 
 		public override void Delete()
@@ -165,8 +164,7 @@ namespace VEEL
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool GridIsCellEditable(int column, int row)
 		{
-			bool ret = false;
-			return ret;
+			return false;
 		}
 
 		public override VarCom10.VCellFormatter GridGetCellFormatter(int col, int row)

@@ -141,8 +141,7 @@ namespace VEEL
 		//- public override string GetId()
 		public override string GetId()
 		{
-			string vSTRING = "EELSetupDetailsState";
-			return vSTRING;
+			return "EELSetupDetailsState";
 		}
 
 		/*+------------------------------------------------------------------------+*/

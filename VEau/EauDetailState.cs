@@ -277,8 +277,7 @@ namespace VEau
 
 		public override string GetId()
 		{
-			string sTATE_ID = STATE_ID;
-			return sTATE_ID;
+			return STATE_ID;
 		}
 
 		public override void Initialize()

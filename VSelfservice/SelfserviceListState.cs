@@ -66,28 +66,23 @@ namespace VSelfservice {
         }
 
         public override string GetId() {
-            string id = STATE_ID + Convert.ToString((int)mListType);
-            return id;
+            return STATE_ID + Convert.ToString((int)mListType);
         }
 
         public override bool IsCreateable() {
-            bool result = false;
-            return result;
+            return false;
         }
 
         public override bool IsDeleteable() {
-            bool result = false;
-            return result;
+            return false;
         }
 
         public override bool IsCompanySelectable() {
-            bool result = true;
-            return result;
+            return true;
         }
 
         public override TVTranslator GetTranslator() {
-            TVTranslator tranlator = mFrame.VTranslator1;
-            return tranlator;
+            return mFrame.VTranslator1;
         }
 
         public override void Reload() {

@@ -109,8 +109,7 @@ namespace VSelfservice
 
         public override VarCom10.VDocumentController GetDocumentController()
         {
-            VarCom10.VDocumentController result = mSelfserviceController;
-            return result;
+            return mSelfserviceController;
         }
 
         private void DisposeComponents()

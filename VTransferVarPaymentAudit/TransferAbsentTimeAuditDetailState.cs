@@ -38,8 +38,7 @@ namespace VTransferVarPaymentAudit
 
     public override TVTranslator GetTranslator()
     {
-      TVTranslator result = mFrame.DetailTranslator;
-      return result;
+      return mFrame.DetailTranslator;
     }
     
     public override void FillData()
@@ -127,8 +126,7 @@ namespace VTransferVarPaymentAudit
 
     public override string GetId()
     {
-      string result = STATE_ID;
-      return result;
+      return STATE_ID;
     }
 
     // IsCreateable

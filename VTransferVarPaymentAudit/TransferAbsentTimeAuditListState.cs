@@ -38,8 +38,7 @@ namespace VTransferVarPaymentAudit
 
         public override TVTranslator GetTranslator()
         {
-            TVTranslator lNew = mFrame.ListTranslator;
-            return lNew;
+            return mFrame.ListTranslator;
         }
 
         public override void Initialize()
@@ -111,8 +110,7 @@ namespace VTransferVarPaymentAudit
 
         public override string GetId()
         {
-            string lNew = STATE_ID;
-            return lNew;
+            return STATE_ID;
         }
 
         public override void UpdateActions()
@@ -135,8 +133,7 @@ namespace VTransferVarPaymentAudit
 
         public override bool IsCompanySelectable()
         {
-            bool lNew = false;
-            return lNew;
+            return false;
         }
 
         public override VCellFormatter GridGetCellFormatter(int col, int row)
@@ -239,8 +236,7 @@ namespace VTransferVarPaymentAudit
 
         public override bool IsCreateable()
         {
-            bool lNew = false;
-            return lNew;
+            return false;
         }
 
         public override void Save()

@@ -22,8 +22,7 @@ namespace VTransferVarPaymentAudit {
 			mFrame.SetState(null);
 		}
 		public override TVTranslator GetTranslator() {
-			TVTranslator translator = mFrame.ListTranslator;
-			return translator;
+			return mFrame.ListTranslator;
 		}
 		public override void Initialize() {
 			mFrame.SetState(this);
@@ -79,8 +78,7 @@ namespace VTransferVarPaymentAudit {
 			lTransferAbsentTimeDirectAudit.SetAbsentTimeDirectData(mTransferAbsentTimeDirect);
 		}
 		public override string GetId() {
-			string stringId = STATE_ID;
-			return stringId;
+			return STATE_ID;
 		}
 		public override void UpdateActions() {
 			mFrame.NewAction.Enabled = false;
@@ -94,8 +92,7 @@ namespace VTransferVarPaymentAudit {
 			}
 		}
 		public override bool IsCompanySelectable() {
-			bool isCompanySelectable = false;
-			return isCompanySelectable;
+			return false;
 		}
 		public override VCellFormatter GridGetCellFormatter(int col,int row) {
 			VCellFormatter gridGetCellFormatter;
@@ -169,8 +166,7 @@ namespace VTransferVarPaymentAudit {
 			mController.SetImportActionEnabled(false);
 		}
 		public override bool IsCreateable() {
-			bool isCreateable = false;
-			return isCreateable;
+			return false;
 		}
 		public override void Save() {
 			GetSelected().SetImport(false);

@@ -33,8 +33,7 @@ namespace VTransferVarPaymentAudit
 
         public override TVTranslator GetTranslator()
         {
-            TVTranslator result = mFrame.DetailTranslator;
-            return result;
+            return mFrame.DetailTranslator;
         }
         public override void FillData()
         {
@@ -146,15 +145,13 @@ namespace VTransferVarPaymentAudit
 
         public override string GetId()
         {
-            string result = STATE_ID;
-            return result;
+            return STATE_ID;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsCreateable()
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
         public void SetImportable(ref bool importable) { mImportable = importable; }
@@ -162,8 +159,7 @@ namespace VTransferVarPaymentAudit
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsImportable()
         {
-            bool result = mImportable;
-            return result;
+            return mImportable;
         }
 
         public override void UpdateActions()
@@ -175,15 +171,13 @@ namespace VTransferVarPaymentAudit
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsPrintable()
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsReloadable()
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         public static string STATE_ID = "TransferPieceWorkAuditDetailState";

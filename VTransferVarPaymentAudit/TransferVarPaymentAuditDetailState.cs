@@ -55,8 +55,7 @@ namespace VTransferVarPaymentAudit
 
     public override TVTranslator GetTranslator()
     {
-      TVTranslator translator = mFrame.DetailTranslator;
-      return translator;
+      return mFrame.DetailTranslator;
     }
 
     
@@ -163,8 +162,7 @@ namespace VTransferVarPaymentAudit
 
     public override bool IsCreateable(  )
     {
-      bool creatable = false;
-      return creatable;
+      return false;
     }
 
     public void SetImportable(ref bool importable )
@@ -189,8 +187,7 @@ namespace VTransferVarPaymentAudit
 
     public override bool IsReloadable(  )
     {
-      bool reloadable = true;
-      return reloadable;
+      return true;
     }
   }
 }

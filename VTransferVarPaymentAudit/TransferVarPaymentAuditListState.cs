@@ -37,8 +37,7 @@ namespace VTransferVarPaymentAudit
 
 		public override TVTranslator GetTranslator()
 		{
-			TVTranslator ts = mFrame.ListTranslator;
-			return ts;
+			return mFrame.ListTranslator;
 		}
 
 		public override void Initialize()
@@ -125,8 +124,7 @@ namespace VTransferVarPaymentAudit
 
 		public override string GetId()
 		{
-			string str = "TransferVarPaymentAuditListState";
-			return str;
+			return "TransferVarPaymentAuditListState";
 		}
 
 		public override void UpdateActions()
@@ -145,8 +143,7 @@ namespace VTransferVarPaymentAudit
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool IsCompanySelectable()
 		{
-			bool f = false;
-			return f;
+			return false;
 		}
 
 		public override VCellFormatter GridGetCellFormatter(int col, int row)
@@ -275,8 +272,7 @@ namespace VTransferVarPaymentAudit
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool IsCreateable()
 		{
-			bool f = false;
-			return f;
+			return false;
 		}
 
 		public override void Save()

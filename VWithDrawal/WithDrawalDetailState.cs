@@ -323,22 +323,19 @@ namespace VWithDrawal
 
         public override string GetId()
         {
-            string result = STATE_ID + Convert.ToString((int)mListType);
-            return result;
+            return STATE_ID + Convert.ToString((int)mListType);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsCreateable()
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsDeleteable()
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
         public void SetListType(StateType A_0)
