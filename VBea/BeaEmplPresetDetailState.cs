@@ -574,9 +574,7 @@ namespace VBea
 
         public override bool IsPrintable()
         {
-            bool lboPrintable = false;
-
-            return lboPrintable;
+            return false;
         }
 
         public VCellFormatter DbseGridGetCellFormatter(int col, int row)

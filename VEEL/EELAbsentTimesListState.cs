@@ -93,9 +93,7 @@ namespace VEEL
 
         public override bool GridIsCellEditable(int column, int row)
         {
-            bool ret = false;
-
-            return ret;
+            return false;
         }
 
         public override VCellFormatter GridGetCellFormatter(int col, int row)

@@ -157,9 +157,7 @@ namespace VEEL
     [return: MarshalAs(UnmanagedType.U1)]
 		public override bool IsDeleteable()
 		{
-			bool Resume = true;
-
-			return Resume;
+			return true;
 		}
 
     #endregion ###################################################################################

@@ -305,8 +305,7 @@ namespace VEau
 
 		public override bool IsPrintable()
 		{
-			int any1 = ((this.IsCurrentState() && this.IsValid()) && !this.IsPrintStopActionEnabled()) ? 1 : 0;
-			return (any1 != 0);
+			return (this.IsCurrentState() && this.IsValid()) && !this.IsPrintStopActionEnabled();
 		}
 
 		public override void Print()

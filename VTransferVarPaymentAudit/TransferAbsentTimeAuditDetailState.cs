@@ -132,19 +132,13 @@ namespace VTransferVarPaymentAudit
     // IsCreateable
     public override bool IsCreateable()
     {
-      bool result = false;
-
-
-      return result;
+      return false;
     }
 
     // IsReloadable
     public override bool IsReloadable()
     {
-      bool result = true;
-
-
-      return result;
+      return true;
     }
     
     public void SetImportable(ref bool importable)
@@ -155,9 +149,7 @@ namespace VTransferVarPaymentAudit
     // IsImportable
     public bool IsImportable()
     {
-      bool result = mImportable;
-
-      return result;
+      return mImportable;
     }
 
     //------------------------------------------------
@@ -181,9 +173,7 @@ namespace VTransferVarPaymentAudit
     // IsPrintable
     public override bool IsPrintable()
     {
-      bool result = false;
-
-      return result;
+      return false;
     }
 
     protected override void Dispose(bool disposing)
