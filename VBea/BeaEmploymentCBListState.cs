@@ -220,7 +220,7 @@ namespace VBea
             switch (col)
             {
                 case 0:
-                    return (VCellFormatter)new VIntCellFormatter();
+                    return new VIntCellFormatter();
                 case 2:
                 case 3:
                 case 4:
@@ -229,7 +229,7 @@ namespace VBea
                 case 17:
                     VDateCellFormatter vdateCellFormatter = new VDateCellFormatter();
                     vdateCellFormatter.SetInputRequired(false);
-                    return (VCellFormatter)vdateCellFormatter;
+                    return vdateCellFormatter;
                 case 6:
                 case 7:
                 case 8:
@@ -242,9 +242,9 @@ namespace VBea
                 case 15:
                     detailCellFormatter = new VDetailCellFormatter();
                     detailCellFormatter.SetInputRequired(true);
-                    return (VCellFormatter)detailCellFormatter;
+                    return detailCellFormatter;
                 default:
-                    return (VCellFormatter)null;
+                    return null;
             }
         }
 
@@ -296,10 +296,10 @@ namespace VBea
 
         public override EEEmploymentCallback GetCallback()
         {
-            EEEmploymentCallback employmentCallback = (EEEmploymentCallback)null;
+            EEEmploymentCallback employmentCallback = null;
             Sortierung sortierung = new Sortierung();
             ((System.IDisposable)this.mException)?.Dispose();
-            this.mException = (BaseWrapper.VException)null;
+            this.mException = null;
             int maxHitsForCallback;
             try
             {
@@ -328,7 +328,7 @@ namespace VBea
                 return;
             this.mDocumentController.ShowException(this.mException);
             (this.mException as IDisposable)?.Dispose();
-            this.mException = (BaseWrapper.VException)null;
+            this.mException = null;
         }
 
         public override EEEmployment PopFront(EEEmploymentCallback cb)

@@ -104,7 +104,7 @@ namespace VEEL {
 
         public EelAdvice GetEelAdvice() {
             EelAdvice suggestionEel = null;
-            VException vEx = (VException)null;
+            VException vEx = null;
 
             if (mEELAbsentTimesListState.IsValid()) {
                 try {

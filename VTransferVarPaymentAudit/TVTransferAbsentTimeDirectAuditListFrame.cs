@@ -113,7 +113,7 @@ namespace VTransferVarPaymentAudit
                 ((System.ComponentModel.ISupportInitialize)ActionList1).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)ListTranslator).BeginInit();
                 SuspendLayout();
-                ActionList1.SetAction(Panel_Aligner, (Burkovsky.Controls.TTntAction)null);
+                ActionList1.SetAction(Panel_Aligner, null);
                 Panel_Aligner.Controls.Add(Grid);
                 Panel_Aligner.Controls.Add(tvPanel1);
                 Panel_Aligner.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -201,7 +201,7 @@ namespace VTransferVarPaymentAudit
                 Import1.Size = new System.Drawing.Size(118, 22);
                 Import1.Text = "Import";
                 Import1.ToolTipText = "Daten importieren";
-                ActionList1.SetAction(tvPanel1, (Burkovsky.Controls.TTntAction)null);
+                ActionList1.SetAction(tvPanel1, null);
                 tvPanel1.Controls.Add(tvLabel1);
                 tvPanel1.Dock = System.Windows.Forms.DockStyle.Top;
                 tvPanel1.Location = new System.Drawing.Point(0, 0);
