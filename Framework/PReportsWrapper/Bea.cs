@@ -52,7 +52,7 @@ namespace PReportsWrapper
 		public static void DeleteAccount(string companyOid, string accountOid)
 		{
 			XElement record = GetAccountRecord(companyOid, accountOid);
-			if (new BeaAccount(record).GetAdviceState() >= 2)
+			if (new BeaAccount(record).GetAdviceState() >= (int)AdviceStateBeaEnum.Transmitted)
 			{
 				throw new VException(MODULE, "Die Bescheinigung ist übermittelt und kann nicht gelöscht werden.", 3);
 			}
@@ -76,7 +76,7 @@ namespace PReportsWrapper
 		public static BeaAccount SetData(string companyOid, string accountOid, BeaAdvice advice)
 		{
 			XElement record = GetAccountRecord(companyOid, accountOid);
-			if (new BeaAccount(record).GetAdviceState() >= 2)
+			if (new BeaAccount(record).GetAdviceState() >= (int)AdviceStateBeaEnum.Transmitted)
 			{
 				throw new VException(MODULE, "Die Bescheinigung ist übermittelt und kann nicht geändert werden.", 4);
 			}
@@ -412,7 +412,7 @@ namespace PReportsWrapper
 			}
 			account.RemoveNodes();
 			account.Add(new XElement(advice.mRecord));
-			account.SetAttributeValue("AdviceState", errors.Count > 0 ? "0" : "1");
+			account.SetAttributeValue("AdviceState", ((int)(errors.Count > 0 ? AdviceStateBeaEnum.CreatedWithErrors : AdviceStateBeaEnum.Ready)).ToString(CultureInfo.InvariantCulture));
 			account.SetAttributeValue("ErrorMessage", string.Join(",", errors));
 		}
 
