@@ -71,14 +71,14 @@ namespace VEEL
     		mHigh = 0;
     		mRodpe = eelReasonOfDeliveryPresetEnum;
     		mAbgabegrund03 = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_03 ?  true : false;
-    		bool flag = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_02 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_23 ?  true : false;
-    		bool flag2 = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_23 ?  true : false;
+    		bool showFreistellung = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_02 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_23 ?  true : false;
+    		bool showAccident = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_23 ?  true : false;
     		mEntgeltartig = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_01 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_04 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_11 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_12 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_31 ?  true : false;
     		mIsAbwZeitraumAel = (mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_01 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_03 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_04 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_11 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_12 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_31 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_41 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_41 || mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_51) ?  true : false;
-    		bool flag3 = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_99 ?  true : false;
+    		bool showRecipient = mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_99 ?  true : false;
     		this.mEmployment.Assign(employment.GetEmployment());
     		this.ResponseEel = this.Add<BooleanRow>(new BooleanRow("Rückmeldung EEL", true), this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_EMPTY && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_41 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_42 && this.mRodpe != EELReasonOfDeliveryPresetEnum.EELRODP_51);
-    		this.RecipientSW = this.Add<EnumsRow<RecipientEnum>>(new EnumsRow<RecipientEnum>("zuständiger SV-Träger", new RecipientEnumStringList(), 270, true), flag3);
+    		this.RecipientSW = this.Add<EnumsRow<RecipientEnum>>(new EnumsRow<RecipientEnum>("zuständiger SV-Träger", new RecipientEnumStringList(), 270, true), showRecipient);
     		if (this.mIsAbwZeitraumAel)
     		{
     			this.mHigh = 2;
@@ -105,11 +105,11 @@ namespace VEEL
     		}
     		this.WorkDisease = this.Add<BooleanRow>(new BooleanRow("Berufskrankheit", true), this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_23);
     		this.StatisticalValue2 = this.Add<StatisticalValueRow>(new StatisticalValueRow("SV-freie SFN-Zuschläge", true), this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_21 || this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22);
-    		this.KeineFreiSt = this.Add<EnumsRow<EELAnspruchAufBezahlteFreistellungEnum>>(new EnumsRow<EELAnspruchAufBezahlteFreistellungEnum>("Anspruch bezahlte Freistellung", new EELAnspruchAufBezahlteFreistellungEnumStringList(), 270, true), flag);
-    		this.BegrzFreiSt = this.Add<IntRow>(new IntRow("Tage", 2, true), flag);
-    		this.UnfallAz = this.Add<TextRow>(new TextRow("Unfallaktenzeichen", 20, true), flag2);
-    		this.Vtag = this.Add<DateRow>(new DateRow("Tag des Versicherungsfalles", true), flag2);
-    		this.Ikuv = this.Add<IkuvRow>(new IkuvRow("Institutionskennzeichen", true), flag2);
+    		this.KeineFreiSt = this.Add<EnumsRow<EELAnspruchAufBezahlteFreistellungEnum>>(new EnumsRow<EELAnspruchAufBezahlteFreistellungEnum>("Anspruch bezahlte Freistellung", new EELAnspruchAufBezahlteFreistellungEnumStringList(), 270, true), showFreistellung);
+    		this.BegrzFreiSt = this.Add<IntRow>(new IntRow("Tage", 2, true), showFreistellung);
+    		this.UnfallAz = this.Add<TextRow>(new TextRow("Unfallaktenzeichen", 20, true), showAccident);
+    		this.Vtag = this.Add<DateRow>(new DateRow("Tag des Versicherungsfalles", true), showAccident);
+    		this.Ikuv = this.Add<IkuvRow>(new IkuvRow("Institutionskennzeichen", true), showAccident);
     		this.FreistZuschl = this.Add<AmountRow>(new AmountRow("Ausgefallene Zuschläge", true), this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_23);
     		this.GrundAv = this.Add<EnumsRow<EELGrundAvEnum>>(new EnumsRow<EELGrundAvEnum>("Grund der Anforderung", new EELGrundAvEnumStringList(), 360, true), this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_41);
     		this.Wertart = this.Add<ValueTypeRow>(new ValueTypeRow("VWL-Anwenderwertart", true), this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_11 || this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_12 || this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_22 || this.mRodpe == EELReasonOfDeliveryPresetEnum.EELRODP_31);
@@ -343,8 +343,7 @@ namespace VEEL
     		}
     		if (this.mAbgabegrund03)
     		{
-    			int num = this.mVorherigeEntgeltart;
-    			switch (num)
+    			switch (this.mVorherigeEntgeltart)
     			{
     			case 1:
     				if (this.Entgeltart.GetInt() == 2)
@@ -410,12 +409,12 @@ namespace VEEL
     	}
     	private void SetDauEntgErhFields(List<BaseWrapper.VDate> daten)
     	{
-    		int num = 0;
+    		int dateCount = 0;
     		if (daten != null)
     		{
-    			num = daten.Count;
+    			dateCount = daten.Count;
     		}
-    		switch (num)
+    		switch (dateCount)
     		{
     		case 0:
     			this.DreiMonate.VDateField3.SetDate("");
