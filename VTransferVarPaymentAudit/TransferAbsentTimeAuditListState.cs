@@ -104,7 +104,6 @@ namespace VTransferVarPaymentAudit
             mTransferVarPayment.SetValuetypenumber(mGrid.GetCellValueAsInt(2, mPos));
             mTransferVarPayment.SetValidFrom(mGrid.GetCellValueAsVDate(3, mPos));
             mTransferVarPayment.SetValidUntil(mGrid.GetCellValueAsVDate(4, mPos));
-            mTransferVarPayment.SetOidvarpayment(lTransferVarPaymentAudit.GetVarPaymentData().GetOidvarpayment());
             lTransferVarPaymentAudit.SetVarPaymentData(mTransferVarPayment);
         }
 

@@ -72,7 +72,6 @@ namespace VTransferVarPaymentAudit {
 			mTransferAbsentTimeDirect.SetMonthYear(mGrid.GetCellValueAsInt(5,mPos));
 			mTransferAbsentTimeDirect.SetRetroactiveMY(mGrid.GetCellValueAsInt(6,mPos));
 			mTransferAbsentTimeDirect.SetDailySymbol(mGrid.GetCellValueAsVString(7,mPos));
-			mTransferAbsentTimeDirect.SetOidAbsentTime(lTransferAbsentTimeDirectAudit.GetAbsentTimeDirectData().GetOidAbsentTime());
 			mTransferAbsentTimeDirect.SetValidFrom(mGrid.GetCellValueAsVDate(3,mPos));
 			mTransferAbsentTimeDirect.SetValidUntil(mGrid.GetCellValueAsVDate(4,mPos));
 			lTransferAbsentTimeDirectAudit.SetAbsentTimeDirectData(mTransferAbsentTimeDirect);

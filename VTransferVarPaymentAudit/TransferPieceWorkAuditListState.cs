@@ -149,7 +149,6 @@ namespace VTransferVarPaymentAudit
 			mTransferPieceWork.SetPerformfactor(mGrid.GetCellValueAsFixed(11, mPos));
 			mTransferPieceWork.SetCostcenterkey(mGrid.GetCellValueAsVString(12, mPos));
 			mTransferPieceWork.SetCostunitkey(mGrid.GetCellValueAsVString(13, mPos));
-			mTransferPieceWork.SetOidPieceWork(selected.GetPieceWorkData().GetOidPieceWork());
 			mTransferPieceWork.SetValidFrom(mGrid.GetCellValueAsVDate(3, mPos));
 			mTransferPieceWork.SetValidUntil(mGrid.GetCellValueAsVDate(4, mPos));
 			mTransferPieceWork.SetDocumentDate(mGrid.GetCellValueAsVDate(14, mPos));

@@ -118,7 +118,6 @@ namespace VTransferVarPaymentAudit
 			mTransferVarPayment.SetPerformfactor(mGrid.GetCellValueAsFixed(11, mPos));
 			mTransferVarPayment.SetCostcenterkey(mGrid.GetCellValueAsVString(12, mPos));
 			mTransferVarPayment.SetCostunitkey(mGrid.GetCellValueAsVString(13, mPos));
-			mTransferVarPayment.SetOidvarpayment(transferVarPaymentAudit.GetVarPaymentData().GetOidvarpayment());
 			transferVarPaymentAudit.SetVarPaymentData(mTransferVarPayment);
 		}
 
