@@ -298,6 +298,7 @@ namespace VEau
 			{
 				exception = exception2;
 				this.mDocumentController.ShowException(exception);
+				return;
 			}
 			this.FillData();
 			this.mController.UpdateActions();

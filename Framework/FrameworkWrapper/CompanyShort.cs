@@ -5,14 +5,17 @@ using BaseWrapper;
 
 namespace FrameworkWrapper
 {
-	/// Kurzform einer Firma: Schlüssel und Name, wie ihn die Firmenauswahl zeigt.
+	/// Kurzform einer Firma: Schlüssel, Nummer und Name, wie ihn die Firmenauswahl zeigt.
 	public class CompanyShort : BWObjectStruct, IDisposable
 	{
-		public CompanyShort(string objectId, string name)
+		public CompanyShort(string objectId, string number, string name)
 		{
 			ObjectID = objectId;
+			Number = number;
 			Name = name;
 		}
+
+		public string Number { get; private set; }
 
 		public string Name { get; private set; }
 
@@ -22,7 +25,7 @@ namespace FrameworkWrapper
 			List<CompanyShort> result = new List<CompanyShort>();
 			foreach (XElement company in DataStore.Current.GetRecords("Companies"))
 			{
-				result.Add(new CompanyShort((string)company.Attribute("ObjectID"), (string)company.Attribute("Name")));
+				result.Add(new CompanyShort((string)company.Attribute("ObjectID"), (string)company.Attribute("Number"), (string)company.Attribute("Name")));
 			}
 			return result;
 		}

@@ -13,7 +13,7 @@ namespace VarCom10
 			}
 			foreach (CompanyShort company in CompanyShort.GetCompanies())
 			{
-				Strings.Add(company.Name);
+				Strings.Add(company.Number + " - " + company.Name);
 			}
 		}
 	}

@@ -144,6 +144,7 @@ namespace Personnel.Tests
 			Assert.Equal("Müller", mDetail.AnPNameVEdit.Text);
 			Assert.Equal("65120385S519", mDetail.AnVersicherungnummerVEdit.Text);
 			Assert.Equal("70565", mDetail.FPostleitzahlVEdit.Text);
+			Assert.Equal("1 - Muster Maschinenbau GmbH", mDetail.ReferenceCompanyVComboBox.Items[1]);
 			Assert.DoesNotContain("Rückmeldung", Tabs());
 			Click(mDoc.BackToolButton);
 			string[] labels = new string[4];

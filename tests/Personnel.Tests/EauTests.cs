@@ -179,6 +179,11 @@ namespace Personnel.Tests
 		public void DetailShowsRequestAndRepliesNavigatesAndPrints()
 		{
 			LoadRequests();
+			SelectRequest("1005", "12.10.2026");
+			Account("EA1").Remove();
+			Click(mDoc.DetailToolButton);
+			Assert.Contains("Die eAU-Anforderung gibt es nicht mehr.", mMessages);
+			Click(mDoc.BackToolButton);
 			SelectRequest("1001", "02.11.2026");
 			Click(mDoc.CreateSuccessionEauDataButton);
 			Click(mDoc.RefreshStatusButton);
